@@ -1,0 +1,2530 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Graph logic for the level-select screen. On start it shows the saved progress on the level
+/// button's material. A press on that button, when progress allows, plays a click, swaps the menu
+/// texture, runs the button and logo animations in a fixed chain and then loads the level.
+/// </summary>
+[System.Serializable]
+[FriendlyNameAttribute("Untitled", "")]
+[NodePath("Graphs")]
+public class Lvl_02 : uScriptLogic
+{
+
+    /// <summary>
+    /// Ceiling on nested relay calls between resets. The longest chain here, from a button press
+    /// through sixteen level animations and three logo animations, is about forty calls deep, well
+    /// under this limit.
+    /// </summary>
+    private const int MaxRelayCallCount = 1000;
+
+    private UnityEngine.GameObject parentGameObject;
+
+    private uScript_GUI thisScriptsOnGuiListener;
+    private bool m_RegisteredForEvents = false;
+    /// <summary>
+    /// A node hit by a breakpoint stores itself here so Update can call it again on the next frame.
+    /// </summary>
+    private delegate void ContinueExecution();
+    private ContinueExecution m_ContinueExecution;
+    private bool m_Breakpoint;
+    /// <summary>
+    /// Counts relay calls since the last reset in Update or in an event handler. Every Relay_
+    /// method that checks it also increments it.
+    /// </summary>
+    private int relayCallCount;
+
+public UnityEngine.AudioClip KnopkaK;
+public UnityEngine.Material Lavels_02_01M;
+public UnityEngine.Texture Lavels_02_01T;
+public UnityEngine.Texture Lavels_02_02T;
+public UnityEngine.Texture Lavels_02_03T;
+public UnityEngine.Material Menu_01M;
+public UnityEngine.Texture Menu_01T;
+
+/// <summary>
+/// Preference key holding the saved progress. It is read at start to pick the button texture.
+/// </summary>
+private string logic_uScriptAct_GetPreferenceKeyInt_KeyName_66 = "Lvl_int";
+private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_58 = default(UnityEngine.AudioClip);
+private bool logic_uScriptAct_PlaySound_loop_58 = (bool) false;
+/// <summary>
+/// The three logo nodes (3, 5, 8) use speed -1. Every level-button node uses -2. The values go to
+/// PlayAnimation unchanged.
+/// </summary>
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = -1f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = -1f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = -1f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = -2f;
+private float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = -2f;
+
+public  string Logo_L_anim1 = "Logo_L_anim";
+
+public UnityEngine.GameObject Logo_L1;
+private UnityEngine.GameObject Logo_L1_previous = default(UnityEngine.GameObject);
+
+public  string Logo_R_anim1 = "Logo_R_anim";
+
+public UnityEngine.GameObject Logo_R1;
+private UnityEngine.GameObject Logo_R1_previous = default(UnityEngine.GameObject);
+
+public  string Logo_V_anim1 = "Logo_V_anim";
+
+public UnityEngine.GameObject Logo_V1;
+private UnityEngine.GameObject Logo_V1_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_010a;
+private UnityEngine.GameObject Lvl_010a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_011a;
+private UnityEngine.GameObject Lvl_011a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_012a;
+private UnityEngine.GameObject Lvl_012a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_013a;
+private UnityEngine.GameObject Lvl_013a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_014a;
+private UnityEngine.GameObject Lvl_014a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_015a;
+private UnityEngine.GameObject Lvl_015a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_016a;
+private UnityEngine.GameObject Lvl_016a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_01a;
+private UnityEngine.GameObject Lvl_01a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_02a;
+private UnityEngine.GameObject Lvl_02a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_02K;
+private UnityEngine.GameObject Lvl_02K_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_03a;
+private UnityEngine.GameObject Lvl_03a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_04a;
+private UnityEngine.GameObject Lvl_04a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_05a;
+private UnityEngine.GameObject Lvl_05a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_06a;
+private UnityEngine.GameObject Lvl_06a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_07a;
+private UnityEngine.GameObject Lvl_07a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_08a;
+private UnityEngine.GameObject Lvl_08a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Lvl_09a;
+private UnityEngine.GameObject Lvl_09a_previous = default(UnityEngine.GameObject);
+
+public UnityEngine.GameObject Main_CameraC;
+private UnityEngine.GameObject Main_CameraC_previous = default(UnityEngine.GameObject);
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_3 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_3 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_5 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_5 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_8 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_8 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_8 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_8 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_10 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_10 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_12 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_12 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_12 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_12 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_13 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_13 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_13 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_13 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_15 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_15 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_17 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_17 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_17 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_17 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_21 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_28 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_28 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_29 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_29 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_29 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_31 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_37 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_37 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_44 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_44 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_44 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_45 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_45 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_45 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_45 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_46 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_46 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_50 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_50 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_54 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_54 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_54 = true;
+private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57 = new uScriptAct_PlayAnimation( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_57 = new UnityEngine.GameObject[] {};
+private string logic_uScriptAct_PlayAnimation_Animation_57 = string.Empty;
+private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_57 = WrapMode.Once;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_Out_57 = true;
+private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58 = new uScriptAct_PlaySound( );
+private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_58 = new UnityEngine.GameObject[] {};
+private float logic_uScriptAct_PlaySound_volume_58 = (float) 1;
+private bool logic_uScriptAct_PlaySound_Out_58 = true;
+private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61 = new uScriptAct_LoadLevel( );
+/// <summary>
+/// Scene opened once the Logo_V animation finishes. It is only reached through Relay_Finished_5.
+/// </summary>
+private System.String logic_uScriptAct_LoadLevel_name_61 = "Lvl_02";
+private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = (System.Boolean) true;
+private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = (System.Boolean) true;
+private bool logic_uScriptAct_LoadLevel_Out_61 = true;
+
+/// <summary>
+/// Animation clip names for the level buttons. Each one matches the object name its node targets,
+/// for example node 13 plays "Lvl_01" on Lvl_01a.
+/// </summary>
+private string local_16_System_String = "Lvl_01";
+
+private string local_18_System_String = "Lvl_06";
+
+private string local_20_System_String = "Lvl_03";
+
+private string local_25_System_String = "Lvl_015";
+
+private string local_26_System_String = "Lvl_010";
+
+private string local_30_System_String = "Lvl_07";
+
+private string local_32_System_String = "Lvl_012";
+
+private string local_33_System_String = "Lvl_013";
+
+private string local_34_System_String = "Lvl_016";
+
+private string local_40_System_String = "Lvl_02";
+
+private string local_42_System_String = "Lvl_011";
+
+private string local_43_System_String = "Lvl_08";
+
+private string local_48_System_String = "Lvl_05";
+
+private string local_49_System_String = "Lvl_04";
+
+private string local_55_System_String = "Lvl_09";
+
+private string local_56_System_String = "Lvl_014";
+private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_64 = default(UnityEngine.Material);
+private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_64 = default(UnityEngine.Texture);
+private int local_67_System_Int32 = (int) 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int) 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = (int) 0;
+private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64 = new uScriptAct_SetMainTexture( );
+private bool logic_uScriptAct_SetMainTexture_Out_64 = true;
+private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66 = new uScriptAct_GetPreferenceKeyInt( );
+private bool logic_uScriptAct_GetPreferenceKeyInt_Out_66 = true;
+private int logic_uScriptCon_CompareInt_A_68 = (int) 0;
+/// <summary>
+/// Progress is compared with 1. Greater picks Lavels_02_03T, equal picks Lavels_02_02T, less
+/// (including the default 0 when the key is missing) picks Lavels_02_01T.
+/// </summary>
+private int logic_uScriptCon_CompareInt_B_68 = (int) 1;
+private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68 = new uScriptCon_CompareInt( );
+private bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
+private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
+private bool logic_uScriptCon_CompareInt_EqualTo_68 = true;
+private bool logic_uScriptCon_CompareInt_NotEqualTo_68 = true;
+private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_68 = true;
+private bool logic_uScriptCon_CompareInt_LessThan_68 = true;
+private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_70 = default(UnityEngine.Material);
+private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_70 = default(UnityEngine.Texture);
+private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_70 = new uScriptAct_SetMainTexture( );
+private bool logic_uScriptAct_SetMainTexture_Out_70 = true;
+private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_73 = default(UnityEngine.Material);
+private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_73 = default(UnityEngine.Texture);
+private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_73 = new uScriptAct_SetMainTexture( );
+private bool logic_uScriptAct_SetMainTexture_Out_73 = true;
+private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_76 = default(UnityEngine.Material);
+private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_76 = default(UnityEngine.Texture);
+private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_76 = new uScriptAct_SetMainTexture( );
+private bool logic_uScriptAct_SetMainTexture_Out_76 = true;
+private int local_80_System_Int32 = (int) 0;
+/// <summary>
+/// Same key as node 66. It is read again on each press so that progress saved after start is
+/// respected.
+/// </summary>
+private string logic_uScriptAct_GetPreferenceKeyInt_KeyName_79 = "Lvl_int";
+private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int) 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = (int) 0;
+private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79 = new uScriptAct_GetPreferenceKeyInt( );
+private bool logic_uScriptAct_GetPreferenceKeyInt_Out_79 = true;
+private int logic_uScriptCon_CompareInt_A_81 = (int) 0;
+/// <summary>
+/// The press is accepted only when progress &gt;= 1. With 0, or with the key absent, nothing
+/// happens.
+/// </summary>
+private int logic_uScriptCon_CompareInt_B_81 = (int) 1;
+private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81 = new uScriptCon_CompareInt( );
+private bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
+private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
+private bool logic_uScriptCon_CompareInt_EqualTo_81 = true;
+private bool logic_uScriptCon_CompareInt_NotEqualTo_81 = true;
+private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_81 = true;
+private bool logic_uScriptCon_CompareInt_LessThan_81 = true;
+private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = default(UnityEngine.GameObject);
+    /// <summary>
+    /// Fills any scene references that are unset by looking them up by name, then wires the mouse
+    /// events on Lvl_02K. On the first run (not yet registered) every lookup is redone, even for
+    /// fields already set in the inspector.
+    /// </summary>
+    private void SyncUnityHooks()
+    {
+        SyncEventListeners();
+
+        // GameObject.Find returns null when no active object has this exact name. The field then
+        // stays null and the animation aimed at it gets a null target.
+        if ((null == Logo_R1) || (m_RegisteredForEvents == false))
+        {
+            Logo_R1 = (UnityEngine.GameObject)GameObject.Find("Logo_R (UnityEngine.GameObject)");
+        }
+        if ((Logo_R1_previous != Logo_R1) || (m_RegisteredForEvents == false))
+        {
+            Logo_R1_previous = Logo_R1;
+        }
+        if ((null == Logo_V1) || (m_RegisteredForEvents == false))
+        {
+            Logo_V1 = (UnityEngine.GameObject)GameObject.Find("Logo_V (UnityEngine.GameObject)");
+        }
+        if ((Logo_V1_previous != Logo_V1) || (m_RegisteredForEvents == false))
+        {
+            Logo_V1_previous = Logo_V1;
+        }
+        if ((null == Logo_L1) || (m_RegisteredForEvents == false))
+        {
+            Logo_L1 = (UnityEngine.GameObject)GameObject.Find("Logo_L (UnityEngine.GameObject)");
+        }
+        if ((Logo_L1_previous != Logo_L1) || (m_RegisteredForEvents == false))
+        {
+            Logo_L1_previous = Logo_L1;
+        }
+        if ((null == Lvl_012a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_012a = (UnityEngine.GameObject)GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_012a_previous != Lvl_012a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_012a_previous = Lvl_012a;
+        }
+        if ((null == Lvl_04a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_04a = (UnityEngine.GameObject)GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_04a_previous != Lvl_04a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_04a_previous = Lvl_04a;
+        }
+        if ((null == Lvl_011a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_011a = (UnityEngine.GameObject)GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_011a_previous != Lvl_011a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_011a_previous = Lvl_011a;
+        }
+        if ((null == Lvl_02a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_02a = (UnityEngine.GameObject)GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_02a_previous != Lvl_02a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_02a_previous = Lvl_02a;
+        }
+        if ((null == Lvl_09a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_09a = (UnityEngine.GameObject)GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_09a_previous != Lvl_09a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_09a_previous = Lvl_09a;
+        }
+        if ((null == Lvl_010a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_010a = (UnityEngine.GameObject)GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_010a_previous != Lvl_010a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_010a_previous = Lvl_010a;
+        }
+        if ((null == Lvl_014a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_014a = (UnityEngine.GameObject)GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_014a_previous != Lvl_014a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_014a_previous = Lvl_014a;
+        }
+        if ((null == Lvl_08a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_08a = (UnityEngine.GameObject)GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_08a_previous != Lvl_08a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_08a_previous = Lvl_08a;
+        }
+        if ((null == Lvl_03a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_03a = (UnityEngine.GameObject)GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_03a_previous != Lvl_03a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_03a_previous = Lvl_03a;
+        }
+        if ((null == Lvl_06a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_06a = (UnityEngine.GameObject)GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_06a_previous != Lvl_06a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_06a_previous = Lvl_06a;
+        }
+        if ((null == Lvl_07a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_07a = (UnityEngine.GameObject)GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_07a_previous != Lvl_07a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_07a_previous = Lvl_07a;
+        }
+        if ((null == Lvl_05a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_05a = (UnityEngine.GameObject)GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_05a_previous != Lvl_05a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_05a_previous = Lvl_05a;
+        }
+        if ((null == Lvl_016a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_016a = (UnityEngine.GameObject)GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_016a_previous != Lvl_016a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_016a_previous = Lvl_016a;
+        }
+        if ((null == Lvl_015a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_015a = (UnityEngine.GameObject)GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_015a_previous != Lvl_015a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_015a_previous = Lvl_015a;
+        }
+        if ((null == Lvl_013a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_013a = (UnityEngine.GameObject)GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_013a_previous != Lvl_013a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_013a_previous = Lvl_013a;
+        }
+        if ((null == Lvl_01a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_01a = (UnityEngine.GameObject)GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
+        }
+        if ((Lvl_01a_previous != Lvl_01a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_01a_previous = Lvl_01a;
+        }
+        if ((null == Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC = (UnityEngine.GameObject)GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
+        }
+        if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC_previous = Main_CameraC;
+        }
+        // This lookup uses the bare name "Lvl_02", unlike the decorated names above. The object it
+        // finds receives the click handler.
+        if ((null == Lvl_02K) || (m_RegisteredForEvents == false))
+        {
+            Lvl_02K = (UnityEngine.GameObject)GameObject.Find("Lvl_02");
+        }
+        // Handlers are removed from the previously wired object before being added to the new one.
+        // Without this, a changed reference would leave the old object still firing, and
+        // re-running would add a second copy of each handler.
+        if ((Lvl_02K_previous != Lvl_02K) || (m_RegisteredForEvents == false))
+        {
+            if (null != Lvl_02K_previous)
+            {
+                uScript_Mouse evtComponent = Lvl_02K_previous.GetComponent<uScript_Mouse>();
+                if (null != evtComponent)
+                {
+                    evtComponent.OnEnter -= Instance_OnEnter_9;
+                    evtComponent.OnOver -= Instance_OnOver_9;
+                    evtComponent.OnExit -= Instance_OnExit_9;
+                    evtComponent.OnDown -= Instance_OnDown_9;
+                    evtComponent.OnUp -= Instance_OnUp_9;
+                    evtComponent.OnDrag -= Instance_OnDrag_9;
+                }
+            }
+            Lvl_02K_previous = Lvl_02K;
+            if (null != Lvl_02K)
+            {
+                uScript_Mouse evtComponent = Lvl_02K.GetComponent<uScript_Mouse>();
+                // A uScript_Mouse component is added when missing, because the click events come
+                // only from that component.
+                if (null == evtComponent)
+                {
+                    evtComponent = Lvl_02K.AddComponent<uScript_Mouse>();
+                }
+                if (null != evtComponent)
+                {
+                    evtComponent.OnEnter += Instance_OnEnter_9;
+                    evtComponent.OnOver += Instance_OnOver_9;
+                    evtComponent.OnExit += Instance_OnExit_9;
+                    evtComponent.OnDown += Instance_OnDown_9;
+                    evtComponent.OnUp += Instance_OnUp_9;
+                    evtComponent.OnDrag += Instance_OnDrag_9;
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Same wiring as SyncUnityHooks but with no name lookups. It is used on enable, when the
+    /// fields already hold whatever Start or the inspector gave them.
+    /// </summary>
+    private void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+
+        if ((Logo_R1_previous != Logo_R1) || (m_RegisteredForEvents == false))
+        {
+            Logo_R1_previous = Logo_R1;
+        }
+        if ((Logo_V1_previous != Logo_V1) || (m_RegisteredForEvents == false))
+        {
+            Logo_V1_previous = Logo_V1;
+        }
+        if ((Logo_L1_previous != Logo_L1) || (m_RegisteredForEvents == false))
+        {
+            Logo_L1_previous = Logo_L1;
+        }
+        if ((Lvl_012a_previous != Lvl_012a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_012a_previous = Lvl_012a;
+        }
+        if ((Lvl_04a_previous != Lvl_04a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_04a_previous = Lvl_04a;
+        }
+        if ((Lvl_011a_previous != Lvl_011a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_011a_previous = Lvl_011a;
+        }
+        if ((Lvl_02a_previous != Lvl_02a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_02a_previous = Lvl_02a;
+        }
+        if ((Lvl_09a_previous != Lvl_09a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_09a_previous = Lvl_09a;
+        }
+        if ((Lvl_010a_previous != Lvl_010a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_010a_previous = Lvl_010a;
+        }
+        if ((Lvl_014a_previous != Lvl_014a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_014a_previous = Lvl_014a;
+        }
+        if ((Lvl_08a_previous != Lvl_08a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_08a_previous = Lvl_08a;
+        }
+        if ((Lvl_03a_previous != Lvl_03a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_03a_previous = Lvl_03a;
+        }
+        if ((Lvl_06a_previous != Lvl_06a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_06a_previous = Lvl_06a;
+        }
+        if ((Lvl_07a_previous != Lvl_07a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_07a_previous = Lvl_07a;
+        }
+        if ((Lvl_05a_previous != Lvl_05a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_05a_previous = Lvl_05a;
+        }
+        if ((Lvl_016a_previous != Lvl_016a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_016a_previous = Lvl_016a;
+        }
+        if ((Lvl_015a_previous != Lvl_015a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_015a_previous = Lvl_015a;
+        }
+        if ((Lvl_013a_previous != Lvl_013a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_013a_previous = Lvl_013a;
+        }
+        if ((Lvl_01a_previous != Lvl_01a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_01a_previous = Lvl_01a;
+        }
+        if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC_previous = Main_CameraC;
+        }
+        if ((Lvl_02K_previous != Lvl_02K) || (m_RegisteredForEvents == false))
+        {
+            if (null != Lvl_02K_previous)
+            {
+                uScript_Mouse evtComponent = Lvl_02K_previous.GetComponent<uScript_Mouse>();
+                if (null != evtComponent)
+                {
+                    evtComponent.OnEnter -= Instance_OnEnter_9;
+                    evtComponent.OnOver -= Instance_OnOver_9;
+                    evtComponent.OnExit -= Instance_OnExit_9;
+                    evtComponent.OnDown -= Instance_OnDown_9;
+                    evtComponent.OnUp -= Instance_OnUp_9;
+                    evtComponent.OnDrag -= Instance_OnDrag_9;
+                }
+            }
+            Lvl_02K_previous = Lvl_02K;
+            if (null != Lvl_02K)
+            {
+                uScript_Mouse evtComponent = Lvl_02K.GetComponent<uScript_Mouse>();
+                if (null == evtComponent)
+                {
+                    evtComponent = Lvl_02K.AddComponent<uScript_Mouse>();
+                }
+                if (null != evtComponent)
+                {
+                    evtComponent.OnEnter += Instance_OnEnter_9;
+                    evtComponent.OnOver += Instance_OnOver_9;
+                    evtComponent.OnExit += Instance_OnExit_9;
+                    evtComponent.OnDown += Instance_OnDown_9;
+                    evtComponent.OnUp += Instance_OnUp_9;
+                    evtComponent.OnDrag += Instance_OnDrag_9;
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Attaches to the current uScript master so that uScriptStart reaches this graph. It runs
+    /// every Update but only acts while the master reference is null or the graph is unregistered.
+    /// This keeps the start handlers from being added once per frame.
+    /// </summary>
+    private void SyncEventListeners()
+    {
+        if ((null == event_UnityEngine_GameObject_Instance_65) || (m_RegisteredForEvents == false))
+        {
+            event_UnityEngine_GameObject_Instance_65 = uScript_MasterComponent.LatestMaster;
+            
+            if (null != event_UnityEngine_GameObject_Instance_65)
+            {
+                uScript_Global evtComponent = event_UnityEngine_GameObject_Instance_65.GetComponent<uScript_Global>();
+                // The global event component is added to the master when missing, since the start
+                // event comes only from it.
+                if (null == evtComponent)
+                {
+                    evtComponent = event_UnityEngine_GameObject_Instance_65.AddComponent<uScript_Global>();
+                }
+                if (null != evtComponent)
+                {
+                    evtComponent.uScriptStart += Instance_uScriptStart_65;
+                    evtComponent.uScriptLateStart += Instance_uScriptLateStart_65;
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Removes every handler that the hook methods added. Lvl_02K or the master being null simply
+    /// skips that part.
+    /// </summary>
+    private void UnregisterEventListeners()
+    {
+        if (null != Lvl_02K)
+        {
+            uScript_Mouse evtComponent = Lvl_02K.GetComponent<uScript_Mouse>();
+            if (null != evtComponent)
+            {
+                evtComponent.OnEnter -= Instance_OnEnter_9;
+                evtComponent.OnOver -= Instance_OnOver_9;
+                evtComponent.OnExit -= Instance_OnExit_9;
+                evtComponent.OnDown -= Instance_OnDown_9;
+                evtComponent.OnUp -= Instance_OnUp_9;
+                evtComponent.OnDrag -= Instance_OnDrag_9;
+            }
+        }
+        if (null != event_UnityEngine_GameObject_Instance_65)
+        {
+            uScript_Global evtComponent = event_UnityEngine_GameObject_Instance_65.GetComponent<uScript_Global>();
+            if (null != evtComponent)
+            {
+                evtComponent.uScriptStart -= Instance_uScriptStart_65;
+                evtComponent.uScriptLateStart -= Instance_uScriptLateStart_65;
+            }
+        }
+    }
+
+    public override void SetParent(GameObject g)
+    {
+        parentGameObject = g;
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.SetParent(g);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.SetParent(g);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.SetParent(g);
+        logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61.SetParent(g);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.SetParent(g);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_70.SetParent(g);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_73.SetParent(g);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_76.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81.SetParent(g);
+}
+
+    /// <summary>
+    /// Subscribes to node completion events once per instance. OnDestroy removes the same set.
+    /// </summary>
+    public void Awake()
+{
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.Finished += uScriptAct_PlayAnimation_Finished_3;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Finished += uScriptAct_PlayAnimation_Finished_5;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Finished += uScriptAct_PlayAnimation_Finished_8;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.Finished += uScriptAct_PlayAnimation_Finished_10;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Finished += uScriptAct_PlayAnimation_Finished_12;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Finished += uScriptAct_PlayAnimation_Finished_13;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Finished += uScriptAct_PlayAnimation_Finished_15;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Finished += uScriptAct_PlayAnimation_Finished_17;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Finished += uScriptAct_PlayAnimation_Finished_21;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Finished += uScriptAct_PlayAnimation_Finished_28;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Finished += uScriptAct_PlayAnimation_Finished_29;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Finished += uScriptAct_PlayAnimation_Finished_31;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Finished += uScriptAct_PlayAnimation_Finished_37;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Finished += uScriptAct_PlayAnimation_Finished_44;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Finished += uScriptAct_PlayAnimation_Finished_45;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Finished += uScriptAct_PlayAnimation_Finished_46;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Finished += uScriptAct_PlayAnimation_Finished_50;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Finished += uScriptAct_PlayAnimation_Finished_54;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Finished += uScriptAct_PlayAnimation_Finished_57;
+        this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Finished += uScriptAct_PlaySound_Finished_58;
+        // LoadLevel reports through Loaded rather than Finished.
+        this.logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61.Loaded += uScriptAct_LoadLevel_Loaded_61;
+}
+
+    /// <summary>
+    /// With OnEnable having run first, registration is already true here. The lookups in
+    /// SyncUnityHooks then only fill fields that are still null.
+    /// </summary>
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+}
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+}
+
+    /// <summary>
+    /// Clearing the flag forces the next enable or sync to redo every lookup and re-wire from
+    /// scratch.
+    /// </summary>
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+}
+
+    public void Update()
+    {
+        // Resets the relay budget for this frame. Once the count has reached the ceiling, the
+        // reset is skipped and the count stays there.
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        // A paused breakpoint resumes here. The stored step runs alone, and the rest of the frame,
+        // including the node updates, is skipped until the next Update.
+        if (null != m_ContinueExecution)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+    }
+        UpdateEditorValues();
+
+        // Re-attaches to the master if it was replaced.
+        SyncEventListeners();
+        // Nodes are polled each frame. This polling is what lets them raise Finished or Loaded
+        // after their work ends.
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Update();
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Update();
+        this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Update();
+        this.logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61.Update();
+}
+
+    public void OnDestroy()
+    {
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.Finished -= uScriptAct_PlayAnimation_Finished_3;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Finished -= uScriptAct_PlayAnimation_Finished_5;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Finished -= uScriptAct_PlayAnimation_Finished_8;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.Finished -= uScriptAct_PlayAnimation_Finished_10;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Finished -= uScriptAct_PlayAnimation_Finished_12;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Finished -= uScriptAct_PlayAnimation_Finished_13;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Finished -= uScriptAct_PlayAnimation_Finished_15;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Finished -= uScriptAct_PlayAnimation_Finished_17;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Finished -= uScriptAct_PlayAnimation_Finished_21;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Finished -= uScriptAct_PlayAnimation_Finished_28;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Finished -= uScriptAct_PlayAnimation_Finished_29;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Finished -= uScriptAct_PlayAnimation_Finished_31;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Finished -= uScriptAct_PlayAnimation_Finished_37;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Finished -= uScriptAct_PlayAnimation_Finished_44;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Finished -= uScriptAct_PlayAnimation_Finished_45;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Finished -= uScriptAct_PlayAnimation_Finished_46;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Finished -= uScriptAct_PlayAnimation_Finished_50;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Finished -= uScriptAct_PlayAnimation_Finished_54;
+        this.logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Finished -= uScriptAct_PlayAnimation_Finished_57;
+        this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Finished -= uScriptAct_PlaySound_Finished_58;
+        this.logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61.Loaded -= uScriptAct_LoadLevel_Loaded_61;
+}
+
+
+/// <summary>
+/// Each external event resets the relay budget (unless it sits at the ceiling) before entering the
+/// graph, so separate clicks do not add up toward the limit.
+/// </summary>
+private void Instance_OnEnter_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnEnter_9();
+}
+
+private void Instance_OnOver_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnOver_9();
+}
+
+private void Instance_OnExit_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnExit_9();
+}
+
+private void Instance_OnDown_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnDown_9();
+}
+
+private void Instance_OnUp_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnUp_9();
+}
+
+private void Instance_OnDrag_9(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_OnDrag_9();
+}
+
+private void Instance_uScriptStart_65(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_uScriptStart_65();
+}
+
+private void Instance_uScriptLateStart_65(object o, System.EventArgs e)
+{
+    if (relayCallCount < MaxRelayCallCount)
+    {
+        relayCallCount = 0;
+    }
+    Relay_uScriptLateStart_65();
+}
+
+private void uScriptAct_PlayAnimation_Finished_3(object o, System.EventArgs e)
+{
+    Relay_Finished_3();
+}
+
+private void uScriptAct_PlayAnimation_Finished_5(object o, System.EventArgs e)
+{
+    Relay_Finished_5();
+}
+
+private void uScriptAct_PlayAnimation_Finished_8(object o, System.EventArgs e)
+{
+    Relay_Finished_8();
+}
+
+private void uScriptAct_PlayAnimation_Finished_10(object o, System.EventArgs e)
+{
+    Relay_Finished_10();
+}
+
+private void uScriptAct_PlayAnimation_Finished_12(object o, System.EventArgs e)
+{
+    Relay_Finished_12();
+}
+
+private void uScriptAct_PlayAnimation_Finished_13(object o, System.EventArgs e)
+{
+    Relay_Finished_13();
+}
+
+private void uScriptAct_PlayAnimation_Finished_15(object o, System.EventArgs e)
+{
+    Relay_Finished_15();
+}
+
+private void uScriptAct_PlayAnimation_Finished_17(object o, System.EventArgs e)
+{
+    Relay_Finished_17();
+}
+
+private void uScriptAct_PlayAnimation_Finished_21(object o, System.EventArgs e)
+{
+    Relay_Finished_21();
+}
+
+private void uScriptAct_PlayAnimation_Finished_28(object o, System.EventArgs e)
+{
+    Relay_Finished_28();
+}
+
+private void uScriptAct_PlayAnimation_Finished_29(object o, System.EventArgs e)
+{
+    Relay_Finished_29();
+}
+
+private void uScriptAct_PlayAnimation_Finished_31(object o, System.EventArgs e)
+{
+    Relay_Finished_31();
+}
+
+private void uScriptAct_PlayAnimation_Finished_37(object o, System.EventArgs e)
+{
+    Relay_Finished_37();
+}
+
+private void uScriptAct_PlayAnimation_Finished_44(object o, System.EventArgs e)
+{
+    Relay_Finished_44();
+}
+
+private void uScriptAct_PlayAnimation_Finished_45(object o, System.EventArgs e)
+{
+    Relay_Finished_45();
+}
+
+private void uScriptAct_PlayAnimation_Finished_46(object o, System.EventArgs e)
+{
+    Relay_Finished_46();
+}
+
+private void uScriptAct_PlayAnimation_Finished_50(object o, System.EventArgs e)
+{
+    Relay_Finished_50();
+}
+
+private void uScriptAct_PlayAnimation_Finished_54(object o, System.EventArgs e)
+{
+    Relay_Finished_54();
+}
+
+private void uScriptAct_PlayAnimation_Finished_57(object o, System.EventArgs e)
+{
+    Relay_Finished_57();
+}
+
+private void uScriptAct_PlaySound_Finished_58(object o, System.EventArgs e)
+{
+    Relay_Finished_58();
+}
+
+private void uScriptAct_LoadLevel_Loaded_61(object o, System.EventArgs e)
+{
+    Relay_Loaded_61();
+}
+
+private void Relay_Finished_3()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        // When this returns true the step has been stored, or another break is pending. The rest
+        // of the node is skipped.
+        if (CheckDebugBreak("c2ddf2e8-6351-4d26-978d-a4cedfa1e6de", "Play Animation", new ContinueExecution(Relay_Finished_3)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Last step of the animation chain: plays Logo_R_anim on Logo_R1. Nothing follows it, and its
+/// Finished relay does nothing past the breakpoint check.
+/// </summary>
+private void Relay_In_3()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c2ddf2e8-6351-4d26-978d-a4cedfa1e6de", "Play Animation", new ContinueExecution(Relay_In_3)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_3 = new List<UnityEngine.GameObject>();
+    
+        if ((Logo_R1_previous != Logo_R1) || (m_RegisteredForEvents == false))
+        {
+            Logo_R1_previous = Logo_R1;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_3.Add(Logo_R1);
+    
+        logic_uScriptAct_PlayAnimation_Target_3 = all_logic_uScriptAct_PlayAnimation_Target_3.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_3 = (string)(Logo_R_anim1);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.In(logic_uScriptAct_PlayAnimation_Target_3, logic_uScriptAct_PlayAnimation_Animation_3, logic_uScriptAct_PlayAnimation_SpeedFactor_3, logic_uScriptAct_PlayAnimation_AnimWrapMode_3, logic_uScriptAct_PlayAnimation_StopOtherAnimations_3);
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// When the Logo_V animation ends, the level is loaded. Loading therefore waits for this clip, not
+/// for Logo_R.
+/// </summary>
+private void Relay_Finished_5()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("905c5a19-99ad-4a9b-8984-b7b856a02639", "Play Animation", new ContinueExecution(Relay_Finished_5)))
+        {
+            return;
+        }
+        Relay_In_61();
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Starts Logo_V_anim, then right away starts Logo_R when the node reports Out. Both logos play at
+/// the same time.
+/// </summary>
+private void Relay_In_5()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("905c5a19-99ad-4a9b-8984-b7b856a02639", "Play Animation", new ContinueExecution(Relay_In_5)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_5 = new List<UnityEngine.GameObject>();
+    
+        if ((Logo_V1_previous != Logo_V1) || (m_RegisteredForEvents == false))
+        {
+            Logo_V1_previous = Logo_V1;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_5.Add(Logo_V1);
+    
+        logic_uScriptAct_PlayAnimation_Target_5 = all_logic_uScriptAct_PlayAnimation_Target_5.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_5 = (string)(Logo_V_anim1);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.In(logic_uScriptAct_PlayAnimation_Target_5, logic_uScriptAct_PlayAnimation_Animation_5, logic_uScriptAct_PlayAnimation_SpeedFactor_5, logic_uScriptAct_PlayAnimation_AnimWrapMode_5, logic_uScriptAct_PlayAnimation_StopOtherAnimations_5);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Out)
+        {
+            Relay_In_3();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_8()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("0219a78c-f058-4bc6-95ac-1d862a03581e", "Play Animation", new ContinueExecution(Relay_Finished_8)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Starts Logo_L_anim and immediately chains to Logo_V. Logo_L's own end is not awaited.
+/// </summary>
+private void Relay_In_8()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("0219a78c-f058-4bc6-95ac-1d862a03581e", "Play Animation", new ContinueExecution(Relay_In_8)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_8 = new List<UnityEngine.GameObject>();
+    
+        if ((Logo_L1_previous != Logo_L1) || (m_RegisteredForEvents == false))
+        {
+            Logo_L1_previous = Logo_L1;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_8.Add(Logo_L1);
+    
+        logic_uScriptAct_PlayAnimation_Target_8 = all_logic_uScriptAct_PlayAnimation_Target_8.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_8 = (string)(Logo_L_anim1);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.In(logic_uScriptAct_PlayAnimation_Target_8, logic_uScriptAct_PlayAnimation_Animation_8, logic_uScriptAct_PlayAnimation_SpeedFactor_8, logic_uScriptAct_PlayAnimation_AnimWrapMode_8, logic_uScriptAct_PlayAnimation_StopOtherAnimations_8);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Out)
+        {
+            Relay_In_5();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_OnEnter_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnEnter_9)))
+        {
+            return;
+        }
+}
+
+private void Relay_OnOver_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnOver_9)))
+        {
+            return;
+        }
+}
+
+private void Relay_OnExit_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnExit_9)))
+        {
+            return;
+        }
+}
+
+/// <summary>
+/// Only a press continues the graph. Enter, over, exit, release and drag stop after the breakpoint
+/// check.
+/// </summary>
+private void Relay_OnDown_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnDown_9)))
+        {
+            return;
+        }
+        // Progress is read again here rather than reusing the start value.
+        Relay_In_79();
+}
+
+private void Relay_OnUp_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnUp_9)))
+        {
+            return;
+        }
+}
+
+private void Relay_OnDrag_9()
+{
+        if (CheckDebugBreak("57c7da66-62a1-447e-a16e-ae23352a69b7", "Mouse Cursor Events", new ContinueExecution(Relay_OnDrag_9)))
+        {
+            return;
+        }
+}
+
+/// <summary>
+/// The logo sequence waits for the Lvl_016 animation to end, since that is the last node of the
+/// level chain. Every earlier level node chains on Out, so all sixteen start within one call.
+/// </summary>
+private void Relay_Finished_10()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("3d3efe7d-df4c-4bbd-b98e-5d71037906b0", "Play Animation", new ContinueExecution(Relay_Finished_10)))
+        {
+            return;
+        }
+        Relay_In_8();
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// End of the level-button chain. It continues only through Finished_10, not Out.
+/// </summary>
+private void Relay_In_10()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("3d3efe7d-df4c-4bbd-b98e-5d71037906b0", "Play Animation", new ContinueExecution(Relay_In_10)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_10 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_016a_previous != Lvl_016a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_016a_previous = Lvl_016a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_10.Add(Lvl_016a);
+    
+        logic_uScriptAct_PlayAnimation_Target_10 = all_logic_uScriptAct_PlayAnimation_Target_10.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_10 = (string)(local_34_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.In(logic_uScriptAct_PlayAnimation_Target_10, logic_uScriptAct_PlayAnimation_Animation_10, logic_uScriptAct_PlayAnimation_SpeedFactor_10, logic_uScriptAct_PlayAnimation_AnimWrapMode_10, logic_uScriptAct_PlayAnimation_StopOtherAnimations_10);
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_12()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("72546c4f-c69b-43d9-9e3a-31b9b4e2aac5", "Play Animation", new ContinueExecution(Relay_Finished_12)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_12()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("72546c4f-c69b-43d9-9e3a-31b9b4e2aac5", "Play Animation", new ContinueExecution(Relay_In_12)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_12 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_09a_previous != Lvl_09a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_09a_previous = Lvl_09a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_12.Add(Lvl_09a);
+    
+        logic_uScriptAct_PlayAnimation_Target_12 = all_logic_uScriptAct_PlayAnimation_Target_12.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_12 = (string)(local_55_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.In(logic_uScriptAct_PlayAnimation_Target_12, logic_uScriptAct_PlayAnimation_Animation_12, logic_uScriptAct_PlayAnimation_SpeedFactor_12, logic_uScriptAct_PlayAnimation_AnimWrapMode_12, logic_uScriptAct_PlayAnimation_StopOtherAnimations_12);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Out)
+        {
+            Relay_In_50();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_13()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("9232eeb3-0512-467a-8289-e5b8c92de939", "Play Animation", new ContinueExecution(Relay_Finished_13)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Head of the level animation chain, entered from the click sound's Out. Order: 01, 02, 03, 04,
+/// 05, 06, 07, 08, 09, 010, 011, 012, 013, 014, 015, 016.
+/// </summary>
+private void Relay_In_13()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("9232eeb3-0512-467a-8289-e5b8c92de939", "Play Animation", new ContinueExecution(Relay_In_13)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_13 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_01a_previous != Lvl_01a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_01a_previous = Lvl_01a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_13.Add(Lvl_01a);
+    
+        logic_uScriptAct_PlayAnimation_Target_13 = all_logic_uScriptAct_PlayAnimation_Target_13.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_13 = (string)(local_16_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.In(logic_uScriptAct_PlayAnimation_Target_13, logic_uScriptAct_PlayAnimation_Animation_13, logic_uScriptAct_PlayAnimation_SpeedFactor_13, logic_uScriptAct_PlayAnimation_AnimWrapMode_13, logic_uScriptAct_PlayAnimation_StopOtherAnimations_13);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Out)
+        {
+            Relay_In_46();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_15()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("73338da8-b24a-407b-8d16-289fc083654c", "Play Animation", new ContinueExecution(Relay_Finished_15)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_15()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("73338da8-b24a-407b-8d16-289fc083654c", "Play Animation", new ContinueExecution(Relay_In_15)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_15 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_08a_previous != Lvl_08a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_08a_previous = Lvl_08a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_15.Add(Lvl_08a);
+    
+        logic_uScriptAct_PlayAnimation_Target_15 = all_logic_uScriptAct_PlayAnimation_Target_15.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_15 = (string)(local_43_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.In(logic_uScriptAct_PlayAnimation_Target_15, logic_uScriptAct_PlayAnimation_Animation_15, logic_uScriptAct_PlayAnimation_SpeedFactor_15, logic_uScriptAct_PlayAnimation_AnimWrapMode_15, logic_uScriptAct_PlayAnimation_StopOtherAnimations_15);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Out)
+        {
+            Relay_In_12();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_17()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("7718abba-fafc-425a-a523-a88c2e7a06fa", "Play Animation", new ContinueExecution(Relay_Finished_17)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_17()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("7718abba-fafc-425a-a523-a88c2e7a06fa", "Play Animation", new ContinueExecution(Relay_In_17)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_17 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_013a_previous != Lvl_013a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_013a_previous = Lvl_013a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_17.Add(Lvl_013a);
+    
+        logic_uScriptAct_PlayAnimation_Target_17 = all_logic_uScriptAct_PlayAnimation_Target_17.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_17 = (string)(local_33_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.In(logic_uScriptAct_PlayAnimation_Target_17, logic_uScriptAct_PlayAnimation_Animation_17, logic_uScriptAct_PlayAnimation_SpeedFactor_17, logic_uScriptAct_PlayAnimation_AnimWrapMode_17, logic_uScriptAct_PlayAnimation_StopOtherAnimations_17);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Out)
+        {
+            Relay_In_37();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_21()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("09a58fd1-08cb-47f5-a8f1-08853317cebe", "Play Animation", new ContinueExecution(Relay_Finished_21)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_21()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("09a58fd1-08cb-47f5-a8f1-08853317cebe", "Play Animation", new ContinueExecution(Relay_In_21)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_21 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_015a_previous != Lvl_015a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_015a_previous = Lvl_015a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_21.Add(Lvl_015a);
+    
+        logic_uScriptAct_PlayAnimation_Target_21 = all_logic_uScriptAct_PlayAnimation_Target_21.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_21 = (string)(local_25_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.In(logic_uScriptAct_PlayAnimation_Target_21, logic_uScriptAct_PlayAnimation_Animation_21, logic_uScriptAct_PlayAnimation_SpeedFactor_21, logic_uScriptAct_PlayAnimation_AnimWrapMode_21, logic_uScriptAct_PlayAnimation_StopOtherAnimations_21);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Out)
+        {
+            Relay_In_10();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_28()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("150f4401-a5a8-4c03-8d05-e5aad00ed73c", "Play Animation", new ContinueExecution(Relay_Finished_28)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_28()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("150f4401-a5a8-4c03-8d05-e5aad00ed73c", "Play Animation", new ContinueExecution(Relay_In_28)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_28 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_06a_previous != Lvl_06a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_06a_previous = Lvl_06a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_28.Add(Lvl_06a);
+    
+        logic_uScriptAct_PlayAnimation_Target_28 = all_logic_uScriptAct_PlayAnimation_Target_28.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_28 = (string)(local_18_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.In(logic_uScriptAct_PlayAnimation_Target_28, logic_uScriptAct_PlayAnimation_Animation_28, logic_uScriptAct_PlayAnimation_SpeedFactor_28, logic_uScriptAct_PlayAnimation_AnimWrapMode_28, logic_uScriptAct_PlayAnimation_StopOtherAnimations_28);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Out)
+        {
+            Relay_In_44();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_29()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("8bfedfe7-6d32-4cb1-87e5-73aca35aae85", "Play Animation", new ContinueExecution(Relay_Finished_29)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_29()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("8bfedfe7-6d32-4cb1-87e5-73aca35aae85", "Play Animation", new ContinueExecution(Relay_In_29)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_29 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_012a_previous != Lvl_012a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_012a_previous = Lvl_012a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_29.Add(Lvl_012a);
+    
+        logic_uScriptAct_PlayAnimation_Target_29 = all_logic_uScriptAct_PlayAnimation_Target_29.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_29 = (string)(local_32_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.In(logic_uScriptAct_PlayAnimation_Target_29, logic_uScriptAct_PlayAnimation_Animation_29, logic_uScriptAct_PlayAnimation_SpeedFactor_29, logic_uScriptAct_PlayAnimation_AnimWrapMode_29, logic_uScriptAct_PlayAnimation_StopOtherAnimations_29);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Out)
+        {
+            Relay_In_17();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_31()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c3b3f5dd-5697-4c1e-9775-203dd0262087", "Play Animation", new ContinueExecution(Relay_Finished_31)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_31()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c3b3f5dd-5697-4c1e-9775-203dd0262087", "Play Animation", new ContinueExecution(Relay_In_31)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_31 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_03a_previous != Lvl_03a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_03a_previous = Lvl_03a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_31.Add(Lvl_03a);
+    
+        logic_uScriptAct_PlayAnimation_Target_31 = all_logic_uScriptAct_PlayAnimation_Target_31.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_31 = (string)(local_20_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.In(logic_uScriptAct_PlayAnimation_Target_31, logic_uScriptAct_PlayAnimation_Animation_31, logic_uScriptAct_PlayAnimation_SpeedFactor_31, logic_uScriptAct_PlayAnimation_AnimWrapMode_31, logic_uScriptAct_PlayAnimation_StopOtherAnimations_31);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Out)
+        {
+            Relay_In_54();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_37()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("cde86df5-57a7-4986-831d-a8a902b63066", "Play Animation", new ContinueExecution(Relay_Finished_37)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_37()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("cde86df5-57a7-4986-831d-a8a902b63066", "Play Animation", new ContinueExecution(Relay_In_37)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_37 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_014a_previous != Lvl_014a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_014a_previous = Lvl_014a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_37.Add(Lvl_014a);
+    
+        logic_uScriptAct_PlayAnimation_Target_37 = all_logic_uScriptAct_PlayAnimation_Target_37.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_37 = (string)(local_56_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.In(logic_uScriptAct_PlayAnimation_Target_37, logic_uScriptAct_PlayAnimation_Animation_37, logic_uScriptAct_PlayAnimation_SpeedFactor_37, logic_uScriptAct_PlayAnimation_AnimWrapMode_37, logic_uScriptAct_PlayAnimation_StopOtherAnimations_37);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Out)
+        {
+            Relay_In_21();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_44()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("f20e601c-8eac-4130-80a2-feb7833a2556", "Play Animation", new ContinueExecution(Relay_Finished_44)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_44()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("f20e601c-8eac-4130-80a2-feb7833a2556", "Play Animation", new ContinueExecution(Relay_In_44)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_44 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_07a_previous != Lvl_07a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_07a_previous = Lvl_07a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_44.Add(Lvl_07a);
+    
+        logic_uScriptAct_PlayAnimation_Target_44 = all_logic_uScriptAct_PlayAnimation_Target_44.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_44 = (string)(local_30_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.In(logic_uScriptAct_PlayAnimation_Target_44, logic_uScriptAct_PlayAnimation_Animation_44, logic_uScriptAct_PlayAnimation_SpeedFactor_44, logic_uScriptAct_PlayAnimation_AnimWrapMode_44, logic_uScriptAct_PlayAnimation_StopOtherAnimations_44);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Out)
+        {
+            Relay_In_15();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_45()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("4364fa07-ff02-4bc4-aa4e-c83b7609cfd8", "Play Animation", new ContinueExecution(Relay_Finished_45)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_45()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("4364fa07-ff02-4bc4-aa4e-c83b7609cfd8", "Play Animation", new ContinueExecution(Relay_In_45)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_45 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_011a_previous != Lvl_011a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_011a_previous = Lvl_011a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_45.Add(Lvl_011a);
+    
+        logic_uScriptAct_PlayAnimation_Target_45 = all_logic_uScriptAct_PlayAnimation_Target_45.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_45 = (string)(local_42_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.In(logic_uScriptAct_PlayAnimation_Target_45, logic_uScriptAct_PlayAnimation_Animation_45, logic_uScriptAct_PlayAnimation_SpeedFactor_45, logic_uScriptAct_PlayAnimation_AnimWrapMode_45, logic_uScriptAct_PlayAnimation_StopOtherAnimations_45);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Out)
+        {
+            Relay_In_29();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_46()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c5e9d624-b3c5-4b81-a4df-d3a807618bca", "Play Animation", new ContinueExecution(Relay_Finished_46)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_46()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c5e9d624-b3c5-4b81-a4df-d3a807618bca", "Play Animation", new ContinueExecution(Relay_In_46)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_46 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_02a_previous != Lvl_02a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_02a_previous = Lvl_02a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_46.Add(Lvl_02a);
+    
+        logic_uScriptAct_PlayAnimation_Target_46 = all_logic_uScriptAct_PlayAnimation_Target_46.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_46 = (string)(local_40_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.In(logic_uScriptAct_PlayAnimation_Target_46, logic_uScriptAct_PlayAnimation_Animation_46, logic_uScriptAct_PlayAnimation_SpeedFactor_46, logic_uScriptAct_PlayAnimation_AnimWrapMode_46, logic_uScriptAct_PlayAnimation_StopOtherAnimations_46);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Out)
+        {
+            Relay_In_31();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_50()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c2ad2518-dbfa-4204-9959-59319287dab3", "Play Animation", new ContinueExecution(Relay_Finished_50)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_50()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c2ad2518-dbfa-4204-9959-59319287dab3", "Play Animation", new ContinueExecution(Relay_In_50)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_50 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_010a_previous != Lvl_010a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_010a_previous = Lvl_010a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_50.Add(Lvl_010a);
+    
+        logic_uScriptAct_PlayAnimation_Target_50 = all_logic_uScriptAct_PlayAnimation_Target_50.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_50 = (string)(local_26_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.In(logic_uScriptAct_PlayAnimation_Target_50, logic_uScriptAct_PlayAnimation_Animation_50, logic_uScriptAct_PlayAnimation_SpeedFactor_50, logic_uScriptAct_PlayAnimation_AnimWrapMode_50, logic_uScriptAct_PlayAnimation_StopOtherAnimations_50);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Out)
+        {
+            Relay_In_45();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_54()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("ea6fda68-0327-44e4-9292-756b315cfa61", "Play Animation", new ContinueExecution(Relay_Finished_54)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_54()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("ea6fda68-0327-44e4-9292-756b315cfa61", "Play Animation", new ContinueExecution(Relay_In_54)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_54 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_04a_previous != Lvl_04a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_04a_previous = Lvl_04a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_54.Add(Lvl_04a);
+    
+        logic_uScriptAct_PlayAnimation_Target_54 = all_logic_uScriptAct_PlayAnimation_Target_54.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_54 = (string)(local_49_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.In(logic_uScriptAct_PlayAnimation_Target_54, logic_uScriptAct_PlayAnimation_Animation_54, logic_uScriptAct_PlayAnimation_SpeedFactor_54, logic_uScriptAct_PlayAnimation_AnimWrapMode_54, logic_uScriptAct_PlayAnimation_StopOtherAnimations_54);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Out)
+        {
+            Relay_In_57();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_57()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c0c0db85-9c9e-4e3b-b331-a0899cf92188", "Play Animation", new ContinueExecution(Relay_Finished_57)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_57()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c0c0db85-9c9e-4e3b-b331-a0899cf92188", "Play Animation", new ContinueExecution(Relay_In_57)))
+        {
+            return;
+        }
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlayAnimation_Target_57 = new List<UnityEngine.GameObject>();
+    
+        if ((Lvl_05a_previous != Lvl_05a) || (m_RegisteredForEvents == false))
+        {
+            Lvl_05a_previous = Lvl_05a;
+        }
+        all_logic_uScriptAct_PlayAnimation_Target_57.Add(Lvl_05a);
+    
+        logic_uScriptAct_PlayAnimation_Target_57 = all_logic_uScriptAct_PlayAnimation_Target_57.ToArray();
+        logic_uScriptAct_PlayAnimation_Animation_57 = (string)(local_48_System_String);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.In(logic_uScriptAct_PlayAnimation_Target_57, logic_uScriptAct_PlayAnimation_Animation_57, logic_uScriptAct_PlayAnimation_SpeedFactor_57, logic_uScriptAct_PlayAnimation_AnimWrapMode_57, logic_uScriptAct_PlayAnimation_StopOtherAnimations_57);
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Out)
+        {
+            Relay_In_28();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Finished_58()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a6af3b61-943e-4185-9da0-4affaf590228", "Play Sound", new ContinueExecution(Relay_Finished_58)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Plays KnopkaK once through the Main_CameraC object at volume 1. Its Out starts the level
+/// animations straight away, without waiting for the sound to end.
+/// </summary>
+private void Relay_Play_58()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a6af3b61-943e-4185-9da0-4affaf590228", "Play Sound", new ContinueExecution(Relay_Play_58)))
+        {
+            return;
+        }
+        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
+    
+        if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC_previous = Main_CameraC;
+        }
+        // A null camera reference is still added, so the sound node receives a one-element array
+        // holding null.
+        all_logic_uScriptAct_PlaySound_target_58.Add(Main_CameraC);
+    
+        logic_uScriptAct_PlaySound_target_58 = all_logic_uScriptAct_PlaySound_target_58.ToArray();
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Play(logic_uScriptAct_PlaySound_audioClip_58, logic_uScriptAct_PlaySound_target_58, logic_uScriptAct_PlaySound_volume_58, logic_uScriptAct_PlaySound_loop_58);
+        if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Out)
+        {
+            Relay_In_13();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// The volume and stop entries lead into the same animation chain as Play, but nothing shown calls
+/// them.
+/// </summary>
+private void Relay_UpdateVolume_58()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a6af3b61-943e-4185-9da0-4affaf590228", "Play Sound", new ContinueExecution(Relay_UpdateVolume_58)))
+        {
+            return;
+        }
+        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
+    
+        if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC_previous = Main_CameraC;
+        }
+        all_logic_uScriptAct_PlaySound_target_58.Add(Main_CameraC);
+    
+        logic_uScriptAct_PlaySound_target_58 = all_logic_uScriptAct_PlaySound_target_58.ToArray();
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_58, logic_uScriptAct_PlaySound_target_58, logic_uScriptAct_PlaySound_volume_58, logic_uScriptAct_PlaySound_loop_58);
+        if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Out)
+        {
+            Relay_In_13();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Stop_58()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a6af3b61-943e-4185-9da0-4affaf590228", "Play Sound", new ContinueExecution(Relay_Stop_58)))
+        {
+            return;
+        }
+        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
+    
+        if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
+        {
+            Main_CameraC_previous = Main_CameraC;
+        }
+        all_logic_uScriptAct_PlaySound_target_58.Add(Main_CameraC);
+    
+        logic_uScriptAct_PlaySound_target_58 = all_logic_uScriptAct_PlaySound_target_58.ToArray();
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Stop(logic_uScriptAct_PlaySound_audioClip_58, logic_uScriptAct_PlaySound_target_58, logic_uScriptAct_PlaySound_volume_58, logic_uScriptAct_PlaySound_loop_58);
+        if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58.Out)
+        {
+            Relay_In_13();
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_Loaded_61()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("623cf833-f81a-4ff4-882c-8f258bef404a", "Load Level", new ContinueExecution(Relay_Loaded_61)))
+        {
+            return;
+        }
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Load Level.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+private void Relay_In_61()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("623cf833-f81a-4ff4-882c-8f258bef404a", "Load Level", new ContinueExecution(Relay_In_61)))
+        {
+            return;
+        }
+        logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61.In(logic_uScriptAct_LoadLevel_name_61, logic_uScriptAct_LoadLevel_destroyOtherObjects_61, logic_uScriptAct_LoadLevel_blockUntilLoaded_61);
+    }
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Load Level.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+    }
+}
+
+/// <summary>
+/// Shown for progress greater than 1.
+/// </summary>
+private void Relay_In_64()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("05cf2f25-caef-452e-82fb-01ee97c08267", "Set Texture", new ContinueExecution(Relay_In_64)))
+        {
+            return;
+        }
+        logic_uScriptAct_SetMainTexture_material_64 = (UnityEngine.Material)(Lavels_02_01M);
+        logic_uScriptAct_SetMainTexture_texture_64 = (UnityEngine.Texture)(Lavels_02_03T);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64.In(logic_uScriptAct_SetMainTexture_material_64, logic_uScriptAct_SetMainTexture_texture_64);
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Set Texture.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+/// <summary>
+/// Entry point at scene start. It sets the button texture from the saved progress.
+/// </summary>
+private void Relay_uScriptStart_65()
+{
+    if (CheckDebugBreak("9cc3182b-2259-40f4-b6f5-3bfe2dd5f85e", "uScript Events", new ContinueExecution(Relay_uScriptStart_65)))
+    {
+        return;
+    }
+    Relay_In_66();
+}
+
+private void Relay_uScriptLateStart_65()
+{
+    if (CheckDebugBreak("9cc3182b-2259-40f4-b6f5-3bfe2dd5f85e", "uScript Events", new ContinueExecution(Relay_uScriptLateStart_65)))
+    {
+        return;
+    }
+}
+
+private void Relay_In_66()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("4f999612-208b-4a63-a0d3-da0fee6c5ae9", "Get Preference Key (Int)", new ContinueExecution(Relay_In_66)))
+        {
+            return;
+        }
+        // The preference read fills Value with DefaultValue 0 when the key is absent. That value
+        // falls into the LessThan branch of node 68.
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_66, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66, out logic_uScriptAct_GetPreferenceKeyInt_Value_66);
+        local_67_System_Int32 = (System.Int32)(logic_uScriptAct_GetPreferenceKeyInt_Value_66);
+        if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66.Out)
+        {
+            Relay_In_68();
+        }
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+private void Relay_In_68()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("31f83392-2ab2-47bc-94c8-4ddd91a7ceba", "Compare Int", new ContinueExecution(Relay_In_68)))
+        {
+            return;
+        }
+        logic_uScriptCon_CompareInt_A_68 = (System.Int32)(local_67_System_Int32);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.In(logic_uScriptCon_CompareInt_A_68, logic_uScriptCon_CompareInt_B_68);
+        // The three checks are independent ifs, but exactly one comparison of A with B holds, so
+        // only one texture is applied.
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.GreaterThan)
+        {
+            Relay_In_64();
+        }
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.EqualTo)
+        {
+            Relay_In_73();
+        }
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.LessThan)
+        {
+            Relay_In_76();
+        }
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+/// <summary>
+/// Replaces the texture on Menu_01M after a press. It runs after the click sound and the whole
+/// Out-driven animation start, because Relay_Play_58 is called first.
+/// </summary>
+private void Relay_In_70()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a97f91f0-1511-47f9-a9a1-a9127c77c1a7", "Set Texture", new ContinueExecution(Relay_In_70)))
+        {
+            return;
+        }
+        logic_uScriptAct_SetMainTexture_material_70 = (UnityEngine.Material)(Menu_01M);
+        logic_uScriptAct_SetMainTexture_texture_70 = (UnityEngine.Texture)(Menu_01T);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_70.In(logic_uScriptAct_SetMainTexture_material_70, logic_uScriptAct_SetMainTexture_texture_70);
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Set Texture.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+/// <summary>
+/// Shown for progress equal to 1.
+/// </summary>
+private void Relay_In_73()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("a52fea8d-6c08-4c8c-be73-c710b67e8703", "Set Texture", new ContinueExecution(Relay_In_73)))
+        {
+            return;
+        }
+        logic_uScriptAct_SetMainTexture_material_73 = (UnityEngine.Material)(Lavels_02_01M);
+        logic_uScriptAct_SetMainTexture_texture_73 = (UnityEngine.Texture)(Lavels_02_02T);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_73.In(logic_uScriptAct_SetMainTexture_material_73, logic_uScriptAct_SetMainTexture_texture_73);
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Set Texture.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+/// <summary>
+/// Shown for progress below 1, including a missing key.
+/// </summary>
+private void Relay_In_76()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("f5167446-98fd-4523-8161-797604d0e942", "Set Texture", new ContinueExecution(Relay_In_76)))
+        {
+            return;
+        }
+        logic_uScriptAct_SetMainTexture_material_76 = (UnityEngine.Material)(Lavels_02_01M);
+        logic_uScriptAct_SetMainTexture_texture_76 = (UnityEngine.Texture)(Lavels_02_01T);
+        logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_76.In(logic_uScriptAct_SetMainTexture_material_76, logic_uScriptAct_SetMainTexture_texture_76);
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Set Texture.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+/// <summary>
+/// Press handler. It reads progress again so the gate reflects the current saved value.
+/// </summary>
+private void Relay_In_79()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("7e487159-6b31-4995-ae8f-37cbf6dcef85", "Get Preference Key (Int)", new ContinueExecution(Relay_In_79)))
+        {
+            return;
+        }
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_79, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79, out logic_uScriptAct_GetPreferenceKeyInt_Value_79);
+        local_80_System_Int32 = (System.Int32)(logic_uScriptAct_GetPreferenceKeyInt_Value_79);
+        if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79.Out)
+        {
+            Relay_In_81();
+        }
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+private void Relay_In_81()
+{
+    if (relayCallCount++ < MaxRelayCallCount)
+    {
+        if (CheckDebugBreak("c4acea89-59be-41a8-9229-dbe1f17bfcc2", "Compare Int", new ContinueExecution(Relay_In_81)))
+        {
+            return;
+        }
+        logic_uScriptCon_CompareInt_A_81 = (System.Int32)(local_80_System_Int32);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81.In(logic_uScriptCon_CompareInt_A_81, logic_uScriptCon_CompareInt_B_81);
+        // Sound (and with it the animation chain) comes first and the menu texture second.
+        // Swapping these would change the menu before the animations start.
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81.GreaterThanOrEqualTo)
+        {
+            Relay_Play_58();
+            Relay_In_70();
+        }
+}
+    else
+    {
+        uScriptDebug.Log("Possible infinite loop detected in uScript Lvl_02.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+}
+}
+
+
+    /// <summary>
+    /// Pushes the current values to the uScript master for editor display. Each value is sent under
+    /// both its graph name and its node id. The master must exist, because LatestMasterComponent is
+    /// dereferenced without a check.
+    /// </summary>
+    private void UpdateEditorValues()
+    {
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_R1" , Logo_R1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("28c5e6e4-8a22-4f54-80b5-d07dfd72af1b" , Logo_R1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_V_anim1" , Logo_V_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("17cb014c-7e3f-4eba-9689-0c26056ca550" , Logo_V_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_L_anim1" , Logo_L_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("29532594-3dd3-4d68-883c-7f914936f230" , Logo_L_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_V1" , Logo_V1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("30bac0f0-038e-4829-875f-8760ead35574" , Logo_V1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_R_anim1" , Logo_R_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1af1a340-622d-49e3-a8c8-5701807385d3" , Logo_R_anim1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Logo_L1" , Logo_L1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d4b5b8a8-07f3-424a-8836-d57a0f720c60" , Logo_L1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_012a" , Lvl_012a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2a85f3a3-27ba-4fea-97fe-c76534e90efc" , Lvl_012a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_04a" , Lvl_04a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("a961f501-d30a-432a-9d2b-afa29f8ad676" , Lvl_04a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:16" , local_16_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("edf7ef70-f4b1-49b9-9da5-61b9db5a7aa4" , local_16_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:18" , local_18_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("aff66969-0a44-4164-937d-2215197669f6" , local_18_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_011a" , Lvl_011a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("308462a1-d05f-46c6-ba91-cd0bcf1de716" , Lvl_011a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:20" , local_20_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c29580bc-facd-4851-b14c-25598aac3dec" , local_20_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_02a" , Lvl_02a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0bce0fc3-cba4-41eb-bc75-62e0ed07092e" , Lvl_02a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_09a" , Lvl_09a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d72875b0-c7a1-4423-a315-4aa27e3838df" , Lvl_09a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_010a" , Lvl_010a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("83acd217-85a7-4692-bc11-19c7203b7be3" , Lvl_010a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:25" , local_25_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0ff4340b-87cc-48ac-a5ad-7d543ca4b50e" , local_25_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:26" , local_26_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cbf0cb0e-3d10-4e4c-9aba-545c7895891d" , local_26_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_014a" , Lvl_014a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("74cde348-2c7b-45bc-b347-d24a605ad4ce" , Lvl_014a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:30" , local_30_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("8a37aa54-f5fc-4083-9226-e5bee26318db" , local_30_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:32" , local_32_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ec28bf66-34b6-482c-80af-b290a6c14bfd" , local_32_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:33" , local_33_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eef77439-21a4-47c3-83f6-c7965c972c16" , local_33_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:34" , local_34_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c33236d3-9ba2-45cf-809b-98648a150e3b" , local_34_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_08a" , Lvl_08a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("40862b08-b13f-4fba-b250-4394168008a7" , Lvl_08a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_03a" , Lvl_03a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("124f2da3-1521-4657-835b-0781b59818a8" , Lvl_03a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_06a" , Lvl_06a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ed6790fe-85bc-4b79-8275-0bbbca5b7371" , Lvl_06a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_07a" , Lvl_07a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4278fddc-899c-4758-a3bb-90169132c075" , Lvl_07a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:40" , local_40_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ec9a5416-089d-487e-b7fe-14e6833107c0" , local_40_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_05a" , Lvl_05a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0dd9c6b6-eed5-47c4-8b2b-c6c4f6addf63" , Lvl_05a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:42" , local_42_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5c837e89-fa7a-4ff7-89c0-741debc31ac6" , local_42_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:43" , local_43_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dfc231eb-6ca7-4d8c-afec-11e25b66d11c" , local_43_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_016a" , Lvl_016a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("06319511-e00b-4e60-b642-22ce8e27a87c" , Lvl_016a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:48" , local_48_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d4dbade0-2365-4a40-82bf-3095e45be134" , local_48_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:49" , local_49_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("db398265-a432-4ee2-9d11-7308dd86ccbd" , local_49_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_015a" , Lvl_015a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58c4c8e4-eba6-4d45-934a-f3ceb86b1d7b" , Lvl_015a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_013a" , Lvl_013a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("075b8847-4ffc-44db-be7b-cae177d50458" , Lvl_013a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_01a" , Lvl_01a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("50f45d31-fe1f-4e11-af0a-2da698120b14" , Lvl_01a);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:55" , local_55_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7316371b-7d65-4d5e-a68c-e84159cd3c3c" , local_55_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:56" , local_56_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("87288541-f7e7-4645-9c3a-2e2132821c11" , local_56_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Main CameraC" , Main_CameraC);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("db074a06-5248-4fa0-8461-40ee42075ef1" , Main_CameraC);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:KnopkaK" , KnopkaK);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("adb46203-f17a-4afd-af6f-b8d36ea209ec" , KnopkaK);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lavels_02_03T" , Lavels_02_03T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("e291571d-9541-4369-ba9d-9232aa0e31bc" , Lavels_02_03T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:67" , local_67_System_Int32);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fdb548d6-37ac-4e8b-959d-6e4e74703e7a" , local_67_System_Int32);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Menu_01M" , Menu_01M);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("732065b7-4ce7-49f7-acaa-ea256f821344" , Menu_01M);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Menu_01T" , Menu_01T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("479a0e30-6119-4fb0-a660-0fd4dabf2bfc" , Menu_01T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lvl_02K" , Lvl_02K);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d796c3b1-a9ad-4044-9c21-b11c1163513b" , Lvl_02K);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lavels_02_02T" , Lavels_02_02T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("869abfd4-403b-4216-9895-2366c0f7c350" , Lavels_02_02T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lavels_02_01T" , Lavels_02_01T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("71a5740f-7994-4894-b85c-1d7eb675a376" , Lavels_02_01T);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:Lavels_02_01M" , Lavels_02_01M);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("54f4f3e8-e99d-49d0-9428-fdddd906a314" , Lavels_02_01M);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Lvl_02.uscript:80" , local_80_System_Int32);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f53059e8-f43e-4233-af55-bd59085f0a8e" , local_80_System_Int32);
+}
+
+    /// <summary>
+    /// Returns true when execution must stop at this node. A pending break stops every node. A node
+    /// with a breakpoint pauses the editor the first time it is reached and stores its method to
+    /// resume. On resume the same id matches CurrentBreakpoint, which is cleared so the node runs
+    /// through.
+    /// </summary>
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        // While paused, every other node reached in the same call chain is also held back.
+        if (m_Breakpoint)
+        {
+            return true;
+        }
+
+        if (uScript_MasterComponent.LatestMasterComponent.HasBreakpoint(guid))
+        {
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+    }
+            else
+    {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+                UpdateEditorValues();
+                Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + "");
+                Debug.Break();
+                m_ContinueExecution = new ContinueExecution(method);
+                m_Breakpoint = true;
+                return true;
+            }
+        }
+            return false;
+    }
+}
