@@ -9,7 +9,7 @@ public class Finih_013_Z_Component : uScriptCode
    /// <summary>
    /// This graph instance holds all exposed state; the component keeps no copies of its own.
    /// </summary>
-   public Finih_013_Z ExposedVariables = new Finih_013_Z();
+   public Finih_013 ExposedVariables = new Finih_013();
 
    /// <summary>
    /// Each property reads and writes the graph's field directly, so Inspector edits change the

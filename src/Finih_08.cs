@@ -1115,7 +1115,7 @@ public class Finih_08 : uScriptLogic
 		}
 	}
 	/// <summary>
-	/// When the V animation ends, the reload delay starts and then loads "Lvl_15".
+	/// When the V animation ends, the reload delay starts and then loads "Lvl_015".
 	/// </summary>
 	void Relay_Finished_36()
 	{
@@ -2163,7 +2163,7 @@ public class Finih_08 : uScriptLogic
 	   //8fc10776-956c-4d57-8a85-80583cccf203
 	   			private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_26 = new uScriptAct_LoadLevel( );
 	   //28e1d5be-7321-4442-a190-363747a3b8aa
-	   			private string logic_uScriptAct_LoadLevel_name_29 = "Lvl_15";
+	   			private string logic_uScriptAct_LoadLevel_name_29 = "Lvl_015";
 	   			private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = (bool)true;
 	   			private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = (bool)true;
 	   			private bool logic_uScriptAct_LoadLevel_Out_29 = true;

@@ -5,8 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using uScript;
-using uScriptAct;
 
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;

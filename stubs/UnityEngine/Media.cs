@@ -94,29 +94,29 @@ namespace UnityEngine
 
         public void Play()
         {
+            if (!clip) return;
             playedFor = 0f;
             Report(clip, volume, loop);
         }
         public void PlayOneShot(AudioClip oneShot) { PlayOneShot(oneShot, 1f); }
-        public void PlayOneShot(AudioClip oneShot, float volumeScale) { Report(oneShot, volume * volumeScale, false); }
+        public void PlayOneShot(AudioClip oneShot, float volumeScale) { if (oneShot) Report(oneShot, volume * volumeScale, false); }
         public void Stop()
         {
             if (!isPlaying) return;
             playedFor = -1f;
-            Runtime.Report("[sound-stop] " + gameObject.name + " " + ClipName(clip));
+            Runtime.Report("[sound-stop] " + gameObject.name + " " + clip.name);
         }
 
         void Report(AudioClip played, float v, bool l)
         {
-            Runtime.Report("[sound] " + gameObject.name + " " + ClipName(played) + " volume=" + Mathf.Format(v) + " loop=" + (l ? "true" : "false"));
+            Runtime.Report("[sound] " + gameObject.name + " " + played.name + " volume=" + Mathf.Format(v) + " loop=" + (l ? "true" : "false"));
         }
-        static string ClipName(AudioClip c) { return c ? c.name : "none"; }
 
         internal void Tick(float dt)
         {
             if (!isPlaying) return;
             playedFor += dt;
-            if (playedFor >= (clip ? clip.length : 0f) && !loop) playedFor = -1f;
+            if (playedFor >= clip.length && !loop) playedFor = -1f;
         }
     }
 

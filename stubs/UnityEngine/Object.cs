@@ -11,6 +11,7 @@ namespace UnityEngine
         string objectName = "";
         internal bool destroyed;
 
+        public int GetInstanceID() { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
         public virtual string name { get { return objectName; } set { objectName = value; } }
 
         public static implicit operator bool(Object o) { return !IsNull(o); }
@@ -36,8 +37,7 @@ namespace UnityEngine
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             GameObject copy = Runtime.Instantiate((GameObject)original);
-            copy.transform.position = position;
-            copy.transform.rotation = rotation;
+            copy.transform.SetWorld(position, rotation);
             Runtime.Report("[spawn] " + copy.name + " at " + position);
             return copy;
         }
