@@ -10,7 +10,7 @@ public partial class Logo_Save : uScriptLogic
 		// Every relay entry adds one to relayCallCount, even when it is already over the limit.
 		// Once the count reaches MaxRelayCallCount, this node's body is skipped and only the error
 		// below is logged, so the animation chain stops here.
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			// A true result pauses execution at this node and returns at once. The delegate lets
 			// the same method be entered again later, and that second entry adds to relayCallCount
@@ -52,7 +52,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_In_139()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("68136a66-c652-4097-8e90-e1fd25e30a1b", "Delay", new Logo_Save.ContinueExecution(this.Relay_In_139)))
 			{
@@ -83,7 +83,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_Stop_139()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("68136a66-c652-4097-8e90-e1fd25e30a1b", "Delay", new Logo_Save.ContinueExecution(this.Relay_Stop_139)))
 			{
@@ -109,7 +109,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_139()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			this.logic_uScriptAct_Delay_DrivenDelay_139 = this.logic_uScriptAct_Delay_uScriptAct_Delay_139.DrivenDelay();
 			// Both conditions must hold. The delay has to still be driven and its time has to be
@@ -131,7 +131,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_Finished_140()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("02306b63-1f43-4989-bbba-99f2215be99a", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_140)))
 			{
@@ -146,7 +146,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_140()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("02306b63-1f43-4989-bbba-99f2215be99a", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_140)))
 			{
@@ -181,7 +181,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_Finished_143()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("90bb2acf-bf3b-4fd5-bcc3-ba39252e4422", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_143)))
 			{
@@ -204,7 +204,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_In_143()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("90bb2acf-bf3b-4fd5-bcc3-ba39252e4422", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_143)))
 			{
@@ -228,7 +228,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_Finished_144()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("b8c27dcb-2f18-41aa-885c-576580925d1d", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_144)))
 			{
@@ -245,7 +245,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_144()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("b8c27dcb-2f18-41aa-885c-576580925d1d", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_144)))
 			{
@@ -276,7 +276,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_Finished_145()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("fea8e09b-b2a1-49fe-b34b-5c9ad1f500fa", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_145)))
 			{
@@ -291,7 +291,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_145()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("fea8e09b-b2a1-49fe-b34b-5c9ad1f500fa", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_145)))
 			{
@@ -322,7 +322,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_146()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("9784df30-ac89-40e2-96cd-582f12aaae25", "Invert Bool", new Logo_Save.ContinueExecution(this.Relay_In_146)))
 			{
@@ -345,7 +345,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_In_147()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("92c50070-59f8-4650-9fa3-019a19b5df91", "Compare Bool", new Logo_Save.ContinueExecution(this.Relay_In_147)))
 			{
@@ -384,7 +384,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_In_149()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("a773be93-8dfb-414c-9f58-55b5ccdbda91", "Compare Bool", new Logo_Save.ContinueExecution(this.Relay_In_149)))
 			{
@@ -410,7 +410,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_Finished_152()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("be5123b5-68e8-4fc6-8230-b2234ad4156a", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_152)))
 			{
@@ -425,7 +425,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_152()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("be5123b5-68e8-4fc6-8230-b2234ad4156a", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_152)))
 			{
@@ -457,7 +457,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_Finished_154()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("03c68ca8-5483-4e0c-997c-c788f8f62a57", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_Finished_154)))
 			{
@@ -472,7 +472,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_154()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("03c68ca8-5483-4e0c-997c-c788f8f62a57", "Play Animation", new Logo_Save.ContinueExecution(this.Relay_In_154)))
 			{
@@ -502,7 +502,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_157()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("98a88a73-9401-4a78-a58a-69b1f368c71e", "Delay", new Logo_Save.ContinueExecution(this.Relay_In_157)))
 			{
@@ -526,7 +526,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_Stop_157()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("98a88a73-9401-4a78-a58a-69b1f368c71e", "Delay", new Logo_Save.ContinueExecution(this.Relay_Stop_157)))
 			{
@@ -549,7 +549,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_DrivenDelay_157()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			// This poll continues only when the delay is still driven and has elapsed.
 			this.logic_uScriptAct_Delay_DrivenDelay_157 = this.logic_uScriptAct_Delay_uScriptAct_Delay_157.DrivenDelay();
@@ -566,7 +566,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_158()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("c2bec9d7-d05c-4b40-b14a-3a746dc95de9", "Delay", new Logo_Save.ContinueExecution(this.Relay_In_158)))
 			{
@@ -590,7 +590,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_Stop_158()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("c2bec9d7-d05c-4b40-b14a-3a746dc95de9", "Delay", new Logo_Save.ContinueExecution(this.Relay_Stop_158)))
 			{
@@ -613,7 +613,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_DrivenDelay_158()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			// This poll continues only when the delay is still driven and has elapsed.
 			this.logic_uScriptAct_Delay_DrivenDelay_158 = this.logic_uScriptAct_Delay_uScriptAct_Delay_158.DrivenDelay();
@@ -630,7 +630,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_159()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("21283c2a-cde4-411e-825f-3deca439f3e6", "Set Texture", new Logo_Save.ContinueExecution(this.Relay_In_159)))
 			{
@@ -650,7 +650,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_163()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("ba8d767e-ff8c-4f42-9ae4-9c1e193ddc44", "Set Texture", new Logo_Save.ContinueExecution(this.Relay_In_163)))
 			{
@@ -723,7 +723,7 @@ public partial class Logo_Save : uScriptLogic
 
 	private void Relay_In_167()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("56eeb00c-afb2-44dc-bd30-f277c7ac3207", "Invert Bool", new Logo_Save.ContinueExecution(this.Relay_In_167)))
 			{
@@ -760,7 +760,7 @@ public partial class Logo_Save : uScriptLogic
 	/// </summary>
 	private void Relay_In_168()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (this.CheckDebugBreak("df326194-a79e-4bac-be56-1ca46ac50f13", "Compare Bool", new Logo_Save.ContinueExecution(this.Relay_In_168)))
 			{

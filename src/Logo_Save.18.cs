@@ -33,7 +33,7 @@ public partial class Logo_Save : uScriptLogic
                 return;
             // These locals start as null and are always overwritten below before use.
             var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( AnimationClip ) null;
+            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             // The _previous copy is brought up to date whenever the field has changed or events
             // are not registered yet. Nothing else happens on a change in this method, so it only
@@ -88,7 +88,7 @@ public partial class Logo_Save : uScriptLogic
             if ( CheckDebugBreak( "42d0506b-b44e-4fe5-a716-2d5feaf6bea3" , "Play Animation" , new ContinueExecution ( Relay_In_388 ) ) )
                 return;
             var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( AnimationClip ) null;
+            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             if ( this.Logo_R1_previous != Logo_R1 || m_RegisteredForEvents == false )
             {
@@ -127,7 +127,7 @@ public partial class Logo_Save : uScriptLogic
             if ( CheckDebugBreak( "7d340c64-5363-478f-952b-1cff2ed4d6cd" , "Play Animation" , new ContinueExecution ( Relay_In_390 ) ) )
                 return;
             var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( AnimationClip ) null;
+            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             if ( this.Logo_L1_previous != Logo_L1 || m_RegisteredForEvents == false )
             {

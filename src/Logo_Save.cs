@@ -5,6 +5,14 @@ using UnityEngine;
 
 public partial class Logo_Save : uScriptLogic
 {
+    private const int MaxRelayCallCount = 1000;
+    private UnityEngine.GameObject parentGameObject = null;
+    private bool m_RegisteredForEvents = false;
+    delegate void ContinueExecution();
+    private ContinueExecution m_ContinueExecution = null;
+    private bool m_Breakpoint = false;
+    private int relayCallCount = 0;
+
     /// <summary>
     /// Each node gets its own copy of an animation name, so the same clip name appears several
     /// times. Renaming a clip means changing every field that holds it, or some buttons will fall
@@ -32,6 +40,7 @@ public partial class Logo_Save : uScriptLogic
     /// starting value decides which branch runs first.
     /// </summary>
     private bool local_148_System_Boolean = (bool) true;
+    private bool local_150_System_Boolean = (bool) false;
     private string local_151_System_String = "Levels_Anim";
     private string local_155_System_String = "Levels_Anim";
     private bool local_169_System_Boolean = (bool) true;
@@ -78,11 +87,14 @@ public partial class Logo_Save : uScriptLogic
     private string local_289_System_String = "Levels_Tex_Anim";
     private string local_29_System_String = "Lvl_02";
     private string local_290_System_String = "Lvl_014";
+    private UnityEngine.GameObject local_302_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_302_UnityEngine_GameObject_previous = null;
     private string local_306_System_String = "Exit_Anim";
     private string local_309_System_String = "Levels_Anim";
     private string local_311_System_String = "Sound_off_Anim";
     private string local_317_System_String = "Delete_Results_Anim";
     private string local_32_System_String = "Lvl_03";
+    private bool local_322_System_Boolean = (bool) false;
     private string local_35_System_String = "Lvl_04";
     private bool local_361_System_Boolean = (bool) true;
     private string local_38_System_String = "Lvl_05";
@@ -115,6 +127,7 @@ public partial class Logo_Save : uScriptLogic
     private string local_76_System_String = "Goco_Anim";
     private string local_84_System_String = "Goco_Anim";
     private string local_87_System_String = "Goco_Anim";
+    private bool local_92_System_Boolean = (bool) false;
     private bool local_93_System_Boolean = (bool) true;
     private bool local_96_System_Boolean = (bool) true;
     private string local_99_System_String = "Sound_off_Anim";
@@ -130,6 +143,89 @@ public partial class Logo_Save : uScriptLogic
     /// </summary>
     public System.String Pleyr_Stop = (System.String) @"";
     public System.String Plyer1 = "Plyer";
+    public UnityEngine.GameObject Box_CAMERA_D = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Box_CAMERA_D_previous = null;
+    public UnityEngine.GameObject Delete_Results_Texa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Delete_Results_Texa_previous = null;
+    public UnityEngine.GameObject Exit_TexK = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Exit_TexK_previous = null;
+    public UnityEngine.GameObject Exit_Texa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Exit_Texa_previous = null;
+    public UnityEngine.GameObject FonF = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject FonF_previous = null;
+    public UnityEngine.AudioClip Fon_MuzikaM = default(UnityEngine.AudioClip);
+    public UnityEngine.GameObject GOCOa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject GOCOa_previous = null;
+    public UnityEngine.AudioClip KnopkaK = default(UnityEngine.AudioClip);
+    public UnityEngine.GameObject Levels_Tex_KnopK = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Levels_Tex_KnopK_previous = null;
+    public UnityEngine.GameObject Levels_Tex_Knopa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Levels_Tex_Knopa_previous = null;
+    public UnityEngine.GameObject Levels_Texa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Levels_Texa_previous = null;
+    public UnityEngine.GameObject Logo_L1 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Logo_L1_previous = null;
+    public UnityEngine.GameObject Logo_R1 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Logo_R1_previous = null;
+    public UnityEngine.GameObject Logo_V1 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Logo_V1_previous = null;
+    public UnityEngine.GameObject Lvl_010a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_010a_previous = null;
+    public UnityEngine.GameObject Lvl_011a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_011a_previous = null;
+    public UnityEngine.GameObject Lvl_012a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_012a_previous = null;
+    public UnityEngine.GameObject Lvl_013a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_013a_previous = null;
+    public UnityEngine.GameObject Lvl_014a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_014a_previous = null;
+    public UnityEngine.GameObject Lvl_015a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_015a_previous = null;
+    public UnityEngine.GameObject Lvl_016a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_016a_previous = null;
+    public UnityEngine.GameObject Lvl_01K = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_01K_previous = null;
+    public UnityEngine.GameObject Lvl_01a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_01a_previous = null;
+    public UnityEngine.GameObject Lvl_02a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_02a_previous = null;
+    public UnityEngine.GameObject Lvl_03a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_03a_previous = null;
+    public UnityEngine.GameObject Lvl_04a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_04a_previous = null;
+    public UnityEngine.GameObject Lvl_05a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_05a_previous = null;
+    public UnityEngine.GameObject Lvl_06a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_06a_previous = null;
+    public UnityEngine.GameObject Lvl_07a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_07a_previous = null;
+    public UnityEngine.GameObject Lvl_08a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_08a_previous = null;
+    public UnityEngine.GameObject Lvl_09a = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Lvl_09a_previous = null;
+    public UnityEngine.GameObject MENU_TexK = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject MENU_TexK_previous = null;
+    public UnityEngine.GameObject Main_CameraC = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Main_CameraC_previous = null;
+    public UnityEngine.Material Menu_01M = default(UnityEngine.Material);
+    public UnityEngine.Texture2D Menu_01T = default(UnityEngine.Texture2D);
+    public UnityEngine.Texture2D Menu_02T = default(UnityEngine.Texture2D);
+    public UnityEngine.GameObject Mesto_SpamaS = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Mesto_SpamaS_previous = null;
+    public UnityEngine.Material PlayM = default(UnityEngine.Material);
+    public UnityEngine.Texture2D Play_01T = default(UnityEngine.Texture2D);
+    public UnityEngine.Texture2D Play_02T = default(UnityEngine.Texture2D);
+    public UnityEngine.GameObject Play_TexK = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Play_TexK_previous = null;
+    public UnityEngine.Texture2D Restart_01T = default(UnityEngine.Texture2D);
+    public UnityEngine.Texture2D Restart_02T = default(UnityEngine.Texture2D);
+    public UnityEngine.Material Sound_off_02M = default(UnityEngine.Material);
+    public UnityEngine.Texture2D Sound_off_02T = default(UnityEngine.Texture2D);
+    public UnityEngine.GameObject Sound_off_TexK = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Sound_off_TexK_previous = null;
+    public UnityEngine.GameObject Sound_off_Texa = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject Sound_off_Texa_previous = null;
+    public UnityEngine.Texture2D Sound_on_01T = default(UnityEngine.Texture2D);
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_0 = new UnityEngine.GameObject[] {};
@@ -156,6 +252,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_1 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_1 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_1 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_1 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_1 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new UnityEngine.GameObject[] {};
@@ -182,6 +280,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_13 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_13 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_13 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_13 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_13 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_16 = new UnityEngine.GameObject[] {};
@@ -211,6 +311,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_23 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_23 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_23 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_23 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_23 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new UnityEngine.GameObject[] {};
@@ -377,6 +479,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_80 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_80 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_80 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_80 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_80 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_82 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_82 = new UnityEngine.GameObject[] {};
@@ -399,6 +503,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_88 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_90 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_90 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_90 = (bool) false;
     /// <summary>
     /// An invert node flips a boolean in place. Running it twice in a row returns the original
     /// value.
@@ -406,6 +512,7 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_InvertBool_Out_90 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_91 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_91 = (bool) false;
     /// <summary>
     /// Only one of these outputs fires on a compare. Both start true only as initial field values.
     /// </summary>
@@ -413,14 +520,18 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptCon_CompareBool_False_91 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_94 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_94 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_94 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_95 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_95 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_95 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_95 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_97 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_97 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_97 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_97 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_100 = new uScriptAct_PlayAnimation( );
@@ -452,18 +563,24 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_107 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_107 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_107 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_107 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_107 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_108 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_108 = (float) .2;
     System.Boolean logic_uScriptAct_Delay_Immediate_108 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_108 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_108 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_108 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_108 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_109 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_109 = (float) .2;
     System.Boolean logic_uScriptAct_Delay_Immediate_109 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_109 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_109 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_109 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_109 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_112 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_112 = new UnityEngine.GameObject[] {};
@@ -497,6 +614,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_117 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_117 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_117 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_117 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_117 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_120 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_120 = new UnityEngine.GameObject[] {};
@@ -511,8 +630,12 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_125 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_125 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_125 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_125 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_125 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_127 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_127 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_127 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_127 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_128 = new uScriptAct_Delay( );
@@ -520,6 +643,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_128 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_128 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_128 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_128 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_128 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_131 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_131 = new UnityEngine.GameObject[] {};
@@ -534,6 +659,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_133 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_133 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_133 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_133 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_133 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_135 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_135 = new UnityEngine.GameObject[] {};
@@ -548,6 +675,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_139 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_139 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_139 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_139 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_139 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_140 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_140 = new UnityEngine.GameObject[] {};
@@ -582,13 +711,17 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_145 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_146 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_146 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_146 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_146 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_147 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_147 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_147 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_149 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_149 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_149 = (bool) true;
     //pointer to script instanced logic node
@@ -613,14 +746,20 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_157 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_157 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_157 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_157 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_157 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_158 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_158 = (float) .2;
     System.Boolean logic_uScriptAct_Delay_Immediate_158 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_158 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_158 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_158 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_158 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_159 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_159 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_159 = default(UnityEngine.Texture);
     /// <summary>
     /// The texture set here takes effect at once. The order relative to the level animations
     /// decides whether the change is visible mid-motion.
@@ -628,23 +767,32 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_SetMainTexture_Out_159 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_163 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_163 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_163 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_163 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_167 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_167 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_167 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_167 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_168 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_168 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_168 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_168 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_170 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_170 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_170 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_171 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_171 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_171 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_171 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_172 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_172 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_172 = (bool) true;
     //pointer to script instanced logic node
@@ -653,6 +801,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_175 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_175 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_175 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_175 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_175 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_176 = new UnityEngine.GameObject[] {};
@@ -667,6 +817,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_178 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_178 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_178 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_178 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_178 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_182 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_182 = new UnityEngine.GameObject[] {};
@@ -693,6 +845,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_186 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_188 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_188 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_188 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_188 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190 = new uScriptAct_PlayAnimation( );
@@ -972,6 +1126,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_291 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_293 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_293 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_293 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_293 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_295 = new uScriptAct_Delay( );
@@ -979,11 +1135,16 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_295 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_295 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_295 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_295 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_295 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_296 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_296 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_296 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_296 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_297 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_297 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_297 = (bool) true;
     //pointer to script instanced logic node
@@ -992,6 +1153,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_298 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_298 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_298 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_298 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_298 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_299 = new uScriptAct_SetGameObjectPosition( );
     UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_299 = new UnityEngine.GameObject[] {};
@@ -1000,6 +1163,8 @@ public partial class Logo_Save : uScriptLogic
     /// and Z.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_299 = new Vector3( (float) 0, (float) 20, (float) 0 );
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_299 = (bool) false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_299 = (bool) false;
     System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_299 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_301 = new uScriptAct_SetGameObjectPosition( );
@@ -1008,6 +1173,8 @@ public partial class Logo_Save : uScriptLogic
     /// This is a second placement target, at (25, 20, 10). It shares its height with the one above.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_301 = new Vector3( (float) 25, (float) 20, (float) 10 );
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_301 = (bool) false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_301 = (bool) false;
     System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_301 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_305 = new uScriptAct_PlayAnimation( );
@@ -1031,6 +1198,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_308 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_308 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_308 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_308 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_308 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_310 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_310 = new UnityEngine.GameObject[] {};
@@ -1045,12 +1214,16 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_314 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_314 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_314 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_314 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_314 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_315 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_315 = (float) .2;
     System.Boolean logic_uScriptAct_Delay_Immediate_315 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_315 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_315 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_315 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_315 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_318 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_318 = new UnityEngine.GameObject[] {};
@@ -1061,10 +1234,13 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_318 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_320 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_320 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_320 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_320 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_321 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_321 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_321 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_321 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_323 = new uScriptAct_Delay( );
@@ -1076,8 +1252,12 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_323 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_323 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_323 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_323 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_323 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_324 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_324 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_324 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_324 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_329 = new uScriptAct_PlayAnimation( );
@@ -1109,6 +1289,8 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_334 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_334 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_334 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_334 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_334 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_335 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_335 = new UnityEngine.GameObject[] {};
@@ -1135,27 +1317,36 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_PlayAnimation_Out_339 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_344 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_344 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_344 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_344 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_345 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_345 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_345 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_345 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_346 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_346 = (bool) false;
     bool logic_uScriptAct_SetBool_Out_346 = true;
     bool logic_uScriptAct_SetBool_SetTrue_346 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_346 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_347 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_347 = (bool) false;
     bool logic_uScriptAct_SetBool_Out_347 = true;
     bool logic_uScriptAct_SetBool_SetTrue_347 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_347 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_348 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_348 = (bool) false;
     bool logic_uScriptAct_SetBool_Out_348 = true;
     bool logic_uScriptAct_SetBool_SetTrue_348 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_348 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_352 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_352 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_352 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_352 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_355 = new uScriptAct_Delay( );
@@ -1163,15 +1354,22 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_355 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_355 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_355 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_355 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_355 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_356 = new uScriptAct_InvertBool( );
+    System.Boolean logic_uScriptAct_InvertBool_Target_356 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_356 = (bool) false;
     System.Boolean logic_uScriptAct_InvertBool_Out_356 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_357 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_357 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_357 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_357 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_359 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_359 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_359 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_359 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_362 = new uScriptAct_GetPreferenceKeyBool( );
@@ -1180,9 +1378,12 @@ public partial class Logo_Save : uScriptLogic
     /// two separate settings, and the saved music choice is lost.
     /// </summary>
     System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_362 = (System.String) @"MuzikaSave";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_362 = (bool) false;
+    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Value_362 = false;
     System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Out_362 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_363 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_363 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_363 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_363 = (bool) true;
     //pointer to script instanced logic node
@@ -1191,34 +1392,45 @@ public partial class Logo_Save : uScriptLogic
     /// This key pairs with the getter above and writes the music on/off setting.
     /// </summary>
     System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_364 = (System.String) @"MuzikaSave";
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_364 = (bool) false;
     System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_364 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_365 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_365 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_365 = new UnityEngine.GameObject[] {};
     /// <summary>
     /// A volume of 1 is full scale for the sound nodes.
     /// </summary>
     System.Single logic_uScriptAct_PlaySound_volume_365 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_365 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_365 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_369 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_369 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_369 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_369 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_369 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_369 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_371 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_371 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_371 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_371 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_371 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_371 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_374 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_374 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_374 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_374 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_374 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_374 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_377 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_377 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_377 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_377 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_377 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_377 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_Quit logic_uScriptAct_Quit_uScriptAct_Quit_380 = new uScriptAct_Quit( );
@@ -1256,11 +1468,17 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_392 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_392 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_392 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_392 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_392 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_395 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_395 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_395 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_395 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_397 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_397 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_397 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_397 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_402 = new uScriptAct_SpawnPrefab( );
@@ -1270,35 +1488,46 @@ public partial class Logo_Save : uScriptLogic
     /// </summary>
     System.String logic_uScriptAct_SpawnPrefab_PrefabName_402 = System.String.Empty;
     System.String logic_uScriptAct_SpawnPrefab_ResourcePath_402 = System.String.Empty;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_402 = default(UnityEngine.GameObject);
     System.String logic_uScriptAct_SpawnPrefab_SpawnedName_402 = System.String.Empty;
     /// <summary>
     /// A zero offset spawns the object exactly at the reference location.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_402 = new Vector3( (float) 0, (float) 0, (float) 0 );
     System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_402 = (bool) true;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_402 = default(UnityEngine.GameObject);
+    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_402 = 0;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_405 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_405 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_405 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_405 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_408 = new uScriptAct_SpawnPrefab( );
     System.String logic_uScriptAct_SpawnPrefab_PrefabName_408 = System.String.Empty;
     System.String logic_uScriptAct_SpawnPrefab_ResourcePath_408 = System.String.Empty;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_408 = default(UnityEngine.GameObject);
     System.String logic_uScriptAct_SpawnPrefab_SpawnedName_408 = System.String.Empty;
     UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_408 = new Vector3( (float) 0, (float) 0, (float) 0 );
     System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_408 = (bool) true;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_408 = default(UnityEngine.GameObject);
+    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_408 = 0;
     /// <summary>
     /// Unlike the other nodes, this destroy node is public.
     /// </summary>
     public uScriptAct_Destroy Plyer_Clone_ = new uScriptAct_Destroy( );
     UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_410 = new UnityEngine.GameObject[] {};
+    System.Single logic_uScriptAct_Destroy_DelayTime_410 = (float) 0;
     System.Boolean logic_uScriptAct_Destroy_Out_410 = true;
     System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_410 = true;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_410 = false;
     //pointer to script instanced logic node
     private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_417 = new uScriptAct_Destroy( );
     UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_417 = new UnityEngine.GameObject[] {};
+    System.Single logic_uScriptAct_Destroy_DelayTime_417 = (float) 0;
     System.Boolean logic_uScriptAct_Destroy_Out_417 = true;
     System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_417 = true;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_417 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_418 = new uScriptAct_Delay( );
     /// <summary>
@@ -1309,13 +1538,17 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_418 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_418 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_418 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_418 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_418 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_419 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_419 = (bool) true;
     bool logic_uScriptAct_SetBool_Out_419 = true;
     bool logic_uScriptAct_SetBool_SetTrue_419 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_419 = (bool) true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_420 = new uScriptCon_CompareBool( );
+    System.Boolean logic_uScriptCon_CompareBool_Bool_420 = (bool) false;
     System.Boolean logic_uScriptCon_CompareBool_True_420 = (bool) true;
     System.Boolean logic_uScriptCon_CompareBool_False_420 = (bool) true;
     //pointer to script instanced logic node
@@ -1324,8 +1557,11 @@ public partial class Logo_Save : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_Immediate_422 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_422 = (bool) true;
     System.Boolean logic_uScriptAct_Delay_Stopped_422 = (bool) true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_422 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_422 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_423 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_423 = (bool) true;
     bool logic_uScriptAct_SetBool_Out_423 = true;
     bool logic_uScriptAct_SetBool_SetTrue_423 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_423 = (bool) true;
@@ -1333,50 +1569,77 @@ public partial class Logo_Save : uScriptLogic
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_427 = new uScriptAct_SpawnPrefab( );
     System.String logic_uScriptAct_SpawnPrefab_PrefabName_427 = System.String.Empty;
     System.String logic_uScriptAct_SpawnPrefab_ResourcePath_427 = System.String.Empty;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_427 = default(UnityEngine.GameObject);
     System.String logic_uScriptAct_SpawnPrefab_SpawnedName_427 = System.String.Empty;
     UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_427 = new Vector3( (float) 0, (float) 0, (float) 0 );
     System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_427 = (bool) true;
+    UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_427 = default(UnityEngine.GameObject);
+    System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_427 = 0;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_428 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_428 = (bool) true;
     bool logic_uScriptAct_SetBool_Out_428 = true;
     bool logic_uScriptAct_SetBool_SetTrue_428 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_428 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_429 = new uScriptAct_SetBool( );
+    bool logic_uScriptAct_SetBool_Target_429 = (bool) true;
     bool logic_uScriptAct_SetBool_Out_429 = true;
     bool logic_uScriptAct_SetBool_SetTrue_429 = (bool) true;
     bool logic_uScriptAct_SetBool_SetFalse_429 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_432 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_432 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_432 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_432 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_435 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_435 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_435 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_435 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_438 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_438 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_438 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_438 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_441 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_441 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_441 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_441 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_444 = new uScriptAct_SetMainTexture( );
+    UnityEngine.Material logic_uScriptAct_SetMainTexture_material_444 = default(UnityEngine.Material);
+    UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_444 = default(UnityEngine.Texture);
     System.Boolean logic_uScriptAct_SetMainTexture_Out_444 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_447 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_447 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_447 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_447 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_447 = (bool) true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450 = new uScriptAct_PlaySound( );
+    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_450 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_450 = new UnityEngine.GameObject[] {};
     System.Single logic_uScriptAct_PlaySound_volume_450 = (float) 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_450 = (bool) false;
     System.Boolean logic_uScriptAct_PlaySound_Out_450 = (bool) true;
     /// <summary>
     /// These fields hold collision event data. They start zeroed until an event supplies real
     /// values.
     /// </summary>
     UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_452 = new Vector3( (float) 0, (float) 0, (float) 0 );
+    UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_452 = default(UnityEngine.Rigidbody);
+    UnityEngine.Collider event_UnityEngine_GameObject_Collider_452 = default(UnityEngine.Collider);
+    UnityEngine.Transform event_UnityEngine_GameObject_Transform_452 = default(UnityEngine.Transform);
     UnityEngine.ContactPoint[] event_UnityEngine_GameObject_Contacts_452 = new UnityEngine.ContactPoint[]{};
+    UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_452 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_10 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_12 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_354 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_424 = default(UnityEngine.GameObject);
     /// <summary>
     /// The tag input starts empty and has to be filled before the lookup.
     /// </summary>
@@ -1393,5 +1656,154 @@ public partial class Logo_Save : uScriptLogic
     /// </summary>
     public Logo_Save()
     {
+    }
+
+    public void Awake()
+    {
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_0);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_2);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_3);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_16);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_20.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_20);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_24);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_27.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_27);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_28);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_31);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_34.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_34);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_37);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_40.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_40);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_43.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_43);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_46);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_49.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_49);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_52.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_52);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_55);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_58.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_58);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_61.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_61);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_66.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_66);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_68.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_68);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_71.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_71);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_74.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_74);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_77.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_77);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_82.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_82);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_88.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_88);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_100.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_100);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_103.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_103);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_106.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_106);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_112.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_112);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_113.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_113);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_116);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_120.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_120);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_131.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_131);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_135.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_135);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_140.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_140);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_143.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_143);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_144.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_144);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_145.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_145);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_152.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_152);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_154.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_154);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_176);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_182.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_182);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_183);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_186.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_186);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_190);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_193);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_197);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_201);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_202);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_203);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_211.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_211);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_217.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_217);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_219.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_219);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_220.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_220);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_225.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_225);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_226.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_226);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_229.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_229);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_233.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_233);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_235.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_235);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_238.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_238);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_240.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_240);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_241.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_241);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_243.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_243);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_244.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_244);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_246.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_246);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_248.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_248);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_252.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_252);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_255.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_255);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_260.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_260);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_261.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_261);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_263.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_263);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_269.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_269);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_277.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_277);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_278.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_278);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_279.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_279);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_283.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_283);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_287.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_287);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_291.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_291);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_305.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_305);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_307.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_307);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_310.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_310);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_318.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_318);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_329.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_329);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_332.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_332);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_333.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_333);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_335.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_335);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_337.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_337);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_339.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_339);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_365.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_365);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_369.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_369);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_371.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_371);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_374.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_374);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_377.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_377);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_383.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_383);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_388.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_388);
+        logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_390.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_390);
+        logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_402.FinishedSpawning += new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_402);
+        logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_408.FinishedSpawning += new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_408);
+        logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_427.FinishedSpawning += new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_427);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_447);
+        logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450.Finished += new System.EventHandler(uScriptAct_PlaySound_Finished_450);
+    }
+
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        if (m_Breakpoint) return true;
+
+        if (uScript_MasterComponent.LatestMasterComponent.HasBreakpoint(guid))
+        {
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            }
+            else
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+                UpdateEditorValues();
+                UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + "");
+                UnityEngine.Debug.Break();
+                m_ContinueExecution = new ContinueExecution(method);
+                m_Breakpoint = true;
+                return true;
+            }
+        }
+
+        return false;
     }
 }
