@@ -1,16 +1,5 @@
 using System;
 
-using ArithmeticNodes;
-using BitwiseNodes;
-using ComparisonNodes;
-using ConversionNodes;
-using FlowNodes;
-using LogicalNodes;
-using MathfNodes;
-using QuaternionNodes;
-using StringNodes;
-using Vector3Nodes;
-using VariableNodes;
 
 using UnityEngine;
 
