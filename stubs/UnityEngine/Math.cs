@@ -105,8 +105,15 @@ namespace UnityEngine
                     ey = (float)Math.Atan2(-r.z, r.x) * Mathf.Rad2Deg;
                     ez = 0f;
                 }
-                return new Vector3(Mathf.Repeat(ex, 360f), Mathf.Repeat(ey, 360f), Mathf.Repeat(ez, 360f));
+                return new Vector3(Wrap(ex), Wrap(ey), Wrap(ez));
             }
+        }
+
+        // 0 to 360, with what rounds to 360 shown as 0.
+        static float Wrap(float angle)
+        {
+            angle = Mathf.Repeat(angle, 360f);
+            return angle >= 359.995f ? 0f : angle;
         }
 
         public static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
@@ -129,14 +136,30 @@ namespace UnityEngine
         public static Quaternion LookRotation(Vector3 forward, Vector3 up)
         {
             if (forward.sqrMagnitude < 1e-12f) return identity;
-            Quaternion turn = FromToRotation(Vector3.forward, forward);
-            Vector3 side = Vector3.Cross(up, forward);
-            if (side.sqrMagnitude < 1e-12f) return turn;
-            Vector3 wantedUp = Vector3.Cross(forward, side).normalized;
-            Vector3 turnedUp = turn * Vector3.up;
-            float angle = Vector3.Angle(turnedUp, wantedUp);
-            if (Vector3.Dot(Vector3.Cross(turnedUp, wantedUp), forward) < 0) angle = -angle;
-            return AngleAxis(angle, forward) * turn;
+            Vector3 f = forward.normalized;
+            Vector3 r = Vector3.Cross(up, f);
+            if (r.sqrMagnitude < 1e-12f) return FromToRotation(Vector3.forward, f);
+            r = r.normalized;
+            Vector3 u = Vector3.Cross(f, r);
+            // The rotation whose matrix has the columns r, u, f.
+            float trace = r.x + u.y + f.z;
+            if (trace > 0f)
+            {
+                float s = (float)Math.Sqrt(trace + 1f) * 2f;
+                return new Quaternion((u.z - f.y) / s, (f.x - r.z) / s, (r.y - u.x) / s, 0.25f * s);
+            }
+            if (r.x > u.y && r.x > f.z)
+            {
+                float s = (float)Math.Sqrt(1f + r.x - u.y - f.z) * 2f;
+                return new Quaternion(0.25f * s, (u.x + r.y) / s, (f.x + r.z) / s, (u.z - f.y) / s);
+            }
+            if (u.y > f.z)
+            {
+                float s = (float)Math.Sqrt(1f + u.y - r.x - f.z) * 2f;
+                return new Quaternion((u.x + r.y) / s, 0.25f * s, (f.y + u.z) / s, (f.x - r.z) / s);
+            }
+            float t = (float)Math.Sqrt(1f + f.z - r.x - u.y) * 2f;
+            return new Quaternion((f.x + r.z) / t, (f.y + u.z) / t, 0.25f * t, (r.y - u.x) / t);
         }
 
         public static float Angle(Quaternion a, Quaternion b)

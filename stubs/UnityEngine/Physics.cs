@@ -20,7 +20,8 @@ namespace UnityEngine
         public float angularDrag = 0.05f;
         public float maxAngularVelocity = 7f;
 
-        public Vector3 angularVelocity { get { return angular; } set { angular = Clamped(value); } }
+        // Clamped to maxAngularVelocity in the physics step, as in Unity.
+        public Vector3 angularVelocity { get { return angular; } set { angular = value; } }
 
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode)
@@ -35,7 +36,7 @@ namespace UnityEngine
         {
             if (isKinematic) return;
             sleeping = false;
-            angularVelocity += Change(torque, mode);
+            angular += Change(torque, mode);
         }
         public void AddRelativeTorque(Vector3 torque) { AddTorque(transform.rotation * torque); }
 

@@ -97,8 +97,8 @@ namespace UnityEngine
             foreach (AudioSource s in Live().OfType<AudioSource>()) s.Tick(Time.deltaTime);
             Each("LateUpdate");
             EndOfFrame();
-            Time.time += Time.deltaTime;
             Time.frameCount++;
+            Time.time = (float)(Time.frameCount * (double)Time.deltaTime);
         }
 
         public static void EndOfFrame()
