@@ -55,7 +55,7 @@ namespace UnityEngine
         // Awake, then OnEnable when the component is enabled on an active object.
         public static void Wake(Component c)
         {
-            if (!awake.Add(c) || !c.gameObject.activeInHierarchy) return;
+            if (!c.gameObject.activeInHierarchy || !awake.Add(c)) return;
             Call(c, "Awake");
             if (!(c is Behaviour) || ((Behaviour)c).enabled) Call(c, "OnEnable");
         }
@@ -179,7 +179,7 @@ namespace UnityEngine
             return copy;
         }
 
-        internal static GameObject NewTemplate(string name) { return new GameObject(name, false); }
-        public static GameObject NewResource(string name) { return NewTemplate(name); }
+        // A resource's object: outside the scene until a copy of it is made.
+        public static GameObject NewResource(string name) { return new GameObject(name, false); }
     }
 }
