@@ -170,6 +170,15 @@ namespace UnityEngine
         public Renderer renderer { get { return gameObject.renderer; } }
         public Collider collider { get { return gameObject.collider; } }
         public ParticleSystem particleSystem { get { return gameObject.particleSystem; } }
+
+        // Sets an enabled flag; a change made while the game runs is reported.
+        internal bool Switch(ref bool flag, bool value)
+        {
+            if (flag == value) return false;
+            flag = value;
+            if (!Runtime.Loading) Runtime.Report("[enable] " + name + " " + GetType().Name + (value ? " on" : " off"));
+            return true;
+        }
     }
 
     public class Behaviour : Component
@@ -180,10 +189,8 @@ namespace UnityEngine
             get { return enabledFlag; }
             set
             {
-                if (enabledFlag == value) return;
-                enabledFlag = value;
-                Runtime.Report("[enable] " + name + " " + GetType().Name + (value ? " on" : " off"));
-                if (gameObject.activeInHierarchy && !Runtime.Loading) Runtime.Call(this, value ? "OnEnable" : "OnDisable");
+                if (Switch(ref enabledFlag, value) && gameObject.activeInHierarchy && !Runtime.Loading)
+                    Runtime.Call(this, value ? "OnEnable" : "OnDisable");
             }
         }
         internal bool isActiveAndEnabled { get { return enabledFlag && gameObject.activeInHierarchy && !destroyed; } }

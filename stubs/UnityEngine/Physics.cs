@@ -78,12 +78,7 @@ namespace UnityEngine
         public bool enabled
         {
             get { return enabledFlag; }
-            set
-            {
-                if (enabledFlag == value) return;
-                enabledFlag = value;
-                Runtime.Report("[enable] " + name + " " + GetType().Name + (value ? " on" : " off"));
-            }
+            set { Switch(ref enabledFlag, value); }
         }
         public Rigidbody attachedRigidbody { get { return gameObject.rigidbody; } }
     }

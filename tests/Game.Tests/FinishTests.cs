@@ -31,25 +31,13 @@ public class FinishTests
 
     static string SceneOf(string component) { return Scene.Replace("GRAPH", component); }
 
-    // The printed lines cut at each `show` step, so each part holds what happened between two moments.
-    static List<List<string>> Parts(List<string> lines)
-    {
-        var parts = new List<List<string>> { new List<string>() };
-        foreach (string line in lines)
-        {
-            if (line.StartsWith("[show] ")) parts.Add(new List<string>());
-            else parts[parts.Count - 1].Add(line);
-        }
-        return parts;
-    }
-
     [Theory]
     [InlineData("Lvl_int=4", "[prefs] Lvl_int=5")] // the previous level is raised to this one
     [InlineData("Lvl_int=6", null)]                // a later level is not lowered
     [InlineData(null, null)]                       // a fresh save (read as 0) gets nothing
     public void FinishDestroysPlayTexSoundsAndShowsThePanelTwoSecondsLater(string saved, string raised)
     {
-        var parts = Parts(Player.RunWithPrefs(saved, SceneOf("Finih_013_Z_Component"), "enter Finih Ball", "wait 1.9", Marker, "wait 0.2"));
+        var parts = Player.Parts(Player.RunWithPrefs(saved, SceneOf("Finih_013_Z_Component"), "enter Finih Ball", "wait 1.9", Marker, "wait 0.2"));
 
         Assert.Contains("[destroy] Play_Tex", parts[0]);
         Assert.Contains("[sound] Main Camera finish volume=0.5 loop=false", parts[0]);
@@ -64,7 +52,7 @@ public class FinishTests
     [InlineData("Text_Reload", "Lvl_05")]
     public void ButtonPlaysTheScreenOutAndLoadsItsLevel(string button, string level)
     {
-        var parts = Parts(Player.RunWithPrefs("Lvl_int=4", SceneOf("Finih_013_Z_Component"),
+        var parts = Player.Parts(Player.RunWithPrefs("Lvl_int=4", SceneOf("Finih_013_Z_Component"),
             "enter Finih Ball", "wait 3", Marker, "click " + button, "wait 0.9", Marker, "wait 0.2", Marker, "wait 1.8", Marker, "wait 0.2"));
 
         Assert.Contains("[prefs] Lvl_int=5", parts[0]);

@@ -24,18 +24,6 @@ public class MusicTests
     const string Click = "[sound] Main Camera click volume=1 loop=false";
     static readonly string[] Clips = { "music1", "music2" };
 
-    // The printed lines cut at each `show` step.
-    static List<List<string>> Parts(List<string> lines)
-    {
-        var parts = new List<List<string>> { new List<string>() };
-        foreach (string line in lines)
-        {
-            if (line.StartsWith("[show] ")) parts.Add(new List<string>());
-            else parts[parts.Count - 1].Add(line);
-        }
-        return parts;
-    }
-
     // The clip of a music line of the given kind ("[sound]" or "[sound-stop]") on the camera, or null.
     static string MusicOf(string line, string kind)
     {
@@ -55,7 +43,7 @@ public class MusicTests
     [InlineData(null)] // never saved: the flag's own value, on
     public void SavedMusicOnPlaysALoopedClipAndShowsSoundOnTwoSecondsAfterStart(string saved)
     {
-        var parts = Parts(Player.RunWithPrefs(saved, Scene, "wait 1.9", Marker, "wait 0.2"));
+        var parts = Player.Parts(Player.RunWithPrefs(saved, Scene, "wait 1.9", Marker, "wait 0.2"));
 
         Assert.Empty(parts[0]);
         Assert.Equal(2, parts[1].Count);
@@ -67,7 +55,7 @@ public class MusicTests
     [Fact]
     public void SavedMusicOffPlaysNothingAndShowsSoundOff()
     {
-        var parts = Parts(Player.RunWithPrefs("MuzikaSave=0", Scene, "wait 1.9", Marker, "wait 0.2", Marker, "wait 3"));
+        var parts = Player.Parts(Player.RunWithPrefs("MuzikaSave=0", Scene, "wait 1.9", Marker, "wait 0.2", Marker, "wait 3"));
 
         Assert.Empty(parts[0]);
         Assert.Equal(new[] { "[texture] SoundMat SoundOff" }, parts[1]);
@@ -80,7 +68,7 @@ public class MusicTests
     public void SoundButtonTurnsTheMusicOffAndOnAndTheNextStartFollowsTheSavedValue()
     {
         string folder = Player.NewFolder();
-        var parts = Parts(Player.RunIn(folder, new[] { Scene },
+        var parts = Player.Parts(Player.RunIn(folder, new[] { Scene },
             new[] { "wait 2.1", Marker, "click SoundBtn", Marker, "click SoundBtn", Marker, "click SoundBtn" }, "MuzikaSave=1"));
 
         string clip = MusicOf(parts[0].Single(l => l.StartsWith("[sound] ")), "[sound]");
@@ -99,7 +87,7 @@ public class MusicTests
     [Fact]
     public void PressOnAnUnlockedTileStopsTheMusicAndOnALockedOneDoesNot()
     {
-        var parts = Parts(Player.RunWithPrefs("Lvl_int=4", Scene, "wait 2.1", Marker, "click Tile6", "wait 0.1", Marker, "click Tile3"));
+        var parts = Player.Parts(Player.RunWithPrefs("Lvl_int=4", Scene, "wait 2.1", Marker, "click Tile6", "wait 0.1", Marker, "click Tile3"));
 
         Assert.Empty(parts[1]);
         AssertPressStopsMusic(parts[0], parts[2]);
@@ -114,7 +102,7 @@ public class MusicTests
     [InlineData("Tile1")]
     public void ButtonThatLeadsAwayStopsTheMusic(string button)
     {
-        var parts = Parts(Player.Run(Scene, "wait 2.1", Marker, "click " + button));
+        var parts = Player.Parts(Player.Run(Scene, "wait 2.1", Marker, "click " + button));
 
         AssertPressStopsMusic(parts[0], parts[1]);
     }
@@ -129,7 +117,7 @@ public class MusicTests
         var steps = new List<string> { "wait 2.1", Marker };
         if (tile < 16) steps.Add("click Tile" + (tile + 1));
         steps.AddRange(new[] { Marker, "click Tile" + tile });
-        var parts = Parts(Player.RunWithPrefs("Lvl_int=" + (tile - 1), Scene, steps.ToArray()));
+        var parts = Player.Parts(Player.RunWithPrefs("Lvl_int=" + (tile - 1), Scene, steps.ToArray()));
 
         Assert.Empty(parts[1]);
         AssertPressStopsMusic(parts[0], parts[2]);

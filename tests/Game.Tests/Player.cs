@@ -47,4 +47,16 @@ public static class Player
     {
         return RunIn(NewFolder(), new[] { scene }, steps, prefs);
     }
+
+    // The printed lines cut at each `show` step, so each part holds what happened between two moments.
+    public static List<List<string>> Parts(List<string> lines)
+    {
+        var parts = new List<List<string>> { new List<string>() };
+        foreach (string line in lines)
+        {
+            if (line.StartsWith("[show] ")) parts.Add(new List<string>());
+            else parts[parts.Count - 1].Add(line);
+        }
+        return parts;
+    }
 }
