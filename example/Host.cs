@@ -67,7 +67,7 @@ public static class Host
                     break;
                 case "show":
                     Rigidbody body = target.rigidbody;
-                    output.WriteLine("[show] " + target.name + " position=" + target.transform.position + " rotation=" + target.transform.eulerAngles
+                    output.WriteLine("[show] " + target.name + " position=" + target.transform.position + " rotation=" + target.transform.rotation.eulerAngles
                         + (body ? " velocity=" + body.velocity + " angularVelocity=" + body.angularVelocity : ""));
                     break;
                 default:

@@ -19,14 +19,12 @@ namespace UnityEngine
         public float length = 1f;
         public WrapMode wrapMode = WrapMode.Default;
         public bool enabled { get { return playing; } set { playing = value; } }
-        public float normalizedTime { get { return time / length; } set { time = value * length; } }
     }
 
     public class Animation : Behaviour
     {
         readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
         public WrapMode wrapMode = WrapMode.Default;
-        public bool playAutomatically = true;
 
         // Any clip name plays: a placeholder clip of 1 s stands for the missing art.
         public AnimationState this[string name]
@@ -87,8 +85,6 @@ namespace UnityEngine
         public AudioClip clip;
         public float volume = 1f;
         public bool loop;
-        public float pitch = 1f;
-        public bool playOnAwake = true;
 
         public bool isPlaying { get { return playedFor >= 0f; } }
 
@@ -98,8 +94,6 @@ namespace UnityEngine
             playedFor = 0f;
             Report(clip, volume, loop);
         }
-        public void PlayOneShot(AudioClip oneShot) { PlayOneShot(oneShot, 1f); }
-        public void PlayOneShot(AudioClip oneShot, float volumeScale) { if (oneShot) Report(oneShot, volume * volumeScale, false); }
         public void Stop()
         {
             if (!isPlaying) return;
@@ -144,7 +138,6 @@ namespace UnityEngine
     {
         bool enabledFlag = true;
         public Material material;
-        public Material sharedMaterial { get { return material; } set { material = value; } }
         public bool enabled
         {
             get { return enabledFlag; }
@@ -152,7 +145,4 @@ namespace UnityEngine
         }
     }
 
-    public class MeshRenderer : Renderer { }
-    public class Camera : Behaviour { public static Camera main { get { return Object.FindObjectOfType<Camera>(); } } }
-    public class GUITexture : Behaviour { public Texture texture; }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -31,8 +30,6 @@ namespace UnityEngine
         {
             if (obj) Runtime.ScheduleDestroy(obj, Time.time + t);
         }
-        public static void DestroyImmediate(Object obj) { if (obj) Runtime.DestroyNow(obj, true); }
-        public static void DontDestroyOnLoad(Object obj) { }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
@@ -47,15 +44,7 @@ namespace UnityEngine
             return Instantiate(original, t.position, t.rotation);
         }
 
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-        public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            return Runtime.Objects.SelectMany(g => g.components).Where(c => type.IsInstanceOfType(c)).ToArray<Object>();
-        }
     }
-
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     public sealed class GameObject : Object
     {
@@ -63,7 +52,6 @@ namespace UnityEngine
         internal bool activeSelfFlag = true;
         internal bool inScene;
         public string tag = "Untagged";
-        public int layer;
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }
@@ -77,9 +65,7 @@ namespace UnityEngine
 
         public Transform transform { get { return (Transform)components[0]; } }
         public GameObject gameObject { get { return this; } }
-        public bool activeSelf { get { return activeSelfFlag; } }
         public bool activeInHierarchy { get { return activeSelfFlag && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 
         public void SetActive(bool value)
         {
@@ -97,10 +83,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed); }
         public Component GetComponent(string type) { return components.FirstOrDefault(c => c.GetType().Name == type && !c.destroyed); }
         public T[] GetComponents<T>() where T : class { return components.Where(c => !c.destroyed).OfType<T>().ToArray(); }
-        public T GetComponentInChildren<T>() where T : class
-        {
-            return GetComponent<T>() ?? transform.children.Select(c => c.gameObject.GetComponentInChildren<T>()).FirstOrDefault(c => c != null);
-        }
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
         public Component AddComponent(Type type)
@@ -114,20 +96,15 @@ namespace UnityEngine
             return component;
         }
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        public void SendMessage(string methodName)
         {
             Runtime.Report("[message] " + name + " " + methodName);
-            foreach (Component c in components.ToList())
-                if (c is MonoBehaviour) Runtime.Call(c, methodName, value);
+            foreach (Component c in components.ToList()) Runtime.Call(c, methodName);
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object value, SendMessageOptions options)
+        public void BroadcastMessage(string methodName)
         {
-            SendMessage(methodName, value, options);
-            foreach (Transform child in transform.children.ToList())
-                child.gameObject.BroadcastMessage(methodName, value, options);
+            SendMessage(methodName);
+            foreach (Transform child in transform.children.ToList()) child.gameObject.BroadcastMessage(methodName);
         }
 
         public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
@@ -141,7 +118,6 @@ namespace UnityEngine
         {
             return Runtime.Objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy && !g.destroyed);
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
             return Runtime.Objects.Where(g => g.tag == tag && g.activeInHierarchy && !g.destroyed).ToArray();
@@ -156,13 +132,6 @@ namespace UnityEngine
         public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 
         public T GetComponent<T>() where T : class { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
-        public Component GetComponent(string type) { return gameObject.GetComponent(type); }
-        public T[] GetComponents<T>() where T : class { return gameObject.GetComponents<T>(); }
-        public T GetComponentInChildren<T>() where T : class { return gameObject.GetComponentInChildren<T>(); }
-        public void SendMessage(string methodName) { gameObject.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { gameObject.SendMessage(methodName, value); }
-        public void BroadcastMessage(string methodName) { gameObject.BroadcastMessage(methodName); }
 
         public Rigidbody rigidbody { get { return gameObject.rigidbody; } }
         public Animation animation { get { return gameObject.animation; } }
@@ -199,6 +168,5 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public bool useGUILayout = true;
-        public static void print(object message) { Debug.Log(message); }
     }
 }

@@ -5,8 +5,6 @@ using System;
 
 namespace UnityEngine
 {
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
-
     public class Rigidbody : Component
     {
         Vector3 angular = Vector3.zero;
@@ -15,45 +13,27 @@ namespace UnityEngine
         public Vector3 velocity = Vector3.zero;
         public Vector3 centerOfMass = Vector3.zero;
         public bool isKinematic;
-        public bool useGravity = true;
-        public float drag;
-        public float angularDrag = 0.05f;
         public float maxAngularVelocity = 7f;
 
         // Clamped to maxAngularVelocity in the physics step, as in Unity.
         public Vector3 angularVelocity { get { return angular; } set { angular = value; } }
 
-        public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
-        public void AddForce(Vector3 force, ForceMode mode)
+        public void AddForce(Vector3 force)
         {
             if (isKinematic) return;
             sleeping = false;
-            velocity += Change(force, mode);
+            velocity += force / mass * Time.fixedDeltaTime;
         }
         public void AddRelativeForce(Vector3 force) { AddForce(transform.rotation * force); }
-        public void AddTorque(Vector3 torque) { AddTorque(torque, ForceMode.Force); }
-        public void AddTorque(Vector3 torque, ForceMode mode)
+        public void AddTorque(Vector3 torque)
         {
             if (isKinematic) return;
             sleeping = false;
-            angular += Change(torque, mode);
+            angular += torque / mass * Time.fixedDeltaTime;
         }
         public void AddRelativeTorque(Vector3 torque) { AddTorque(transform.rotation * torque); }
 
         public void Sleep() { sleeping = true; velocity = Vector3.zero; angular = Vector3.zero; }
-        public void WakeUp() { sleeping = false; }
-        public bool IsSleeping() { return sleeping; }
-
-        Vector3 Change(Vector3 v, ForceMode mode)
-        {
-            switch (mode)
-            {
-                case ForceMode.Force: return v / mass * Time.fixedDeltaTime;
-                case ForceMode.Acceleration: return v * Time.fixedDeltaTime;
-                case ForceMode.Impulse: return v / mass;
-                default: return v;
-            }
-        }
 
         Vector3 Clamped(Vector3 w)
         {
@@ -74,19 +54,15 @@ namespace UnityEngine
     public class Collider : Component
     {
         bool enabledFlag = true;
-        public bool isTrigger;
         public bool enabled
         {
             get { return enabledFlag; }
             set { Switch(ref enabledFlag, value); }
         }
-        public Rigidbody attachedRigidbody { get { return gameObject.rigidbody; } }
     }
 
-    public class BoxCollider : Collider { public Vector3 center = Vector3.zero; public Vector3 size = Vector3.one; }
-    public class SphereCollider : Collider { public Vector3 center = Vector3.zero; public float radius = 0.5f; }
-    public class CapsuleCollider : Collider { public Vector3 center = Vector3.zero; public float radius = 0.5f; public float height = 2f; }
-    public class MeshCollider : Collider { }
+    public class BoxCollider : Collider { }
+    public class SphereCollider : Collider { }
 
     public struct ContactPoint
     {

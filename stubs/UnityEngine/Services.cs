@@ -64,20 +64,8 @@ namespace UnityEngine
             int v;
             return HasKey(key) && int.TryParse(Values[key], out v) ? v : defaultValue;
         }
-        public static float GetFloat(string key) { return GetFloat(key, 0f); }
-        public static float GetFloat(string key, float defaultValue)
-        {
-            float v;
-            return HasKey(key) && float.TryParse(Values[key], NumberStyles.Float, CultureInfo.InvariantCulture, out v) ? v : defaultValue;
-        }
-        public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string defaultValue) { return HasKey(key) ? Values[key] : defaultValue; }
 
         public static void SetInt(string key, int value) { Set(key, value.ToString(CultureInfo.InvariantCulture)); }
-        public static void SetFloat(string key, float value) { Set(key, value.ToString(CultureInfo.InvariantCulture)); }
-        public static void SetString(string key, string value) { Set(key, value); }
-        public static void DeleteKey(string key) { Values.Remove(key); Save(); }
-        public static void DeleteAll() { Values.Clear(); Save(); }
 
         static void Set(string key, string value)
         {
@@ -95,8 +83,6 @@ namespace UnityEngine
     public static class Application
     {
         public static string loadedLevelName { get; internal set; } = "";
-        public static bool isEditor { get { return false; } }
-        public static bool isPlaying { get { return true; } }
 
         // Loads at the end of the frame, as Unity does.
         public static void LoadLevel(string name) { Runtime.PendingLevel = name; }
@@ -121,24 +107,12 @@ namespace UnityEngine
         internal static readonly HashSet<KeyCode> down = new HashSet<KeyCode>();
 
         public static bool anyKeyDown { get { return down.Count > 0; } }
-        public static bool anyKey { get { return down.Count > 0; } }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
-        public static bool GetKey(KeyCode key) { return down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return false; }
-        public static bool GetKeyDown(string name) { return down.Any(k => k.ToString().Equals(name, StringComparison.OrdinalIgnoreCase)); }
-        public static bool GetKey(string name) { return GetKeyDown(name); }
-        public static bool GetMouseButtonDown(int button) { return down.Contains(KeyCode.Mouse0 + button); }
-        public static Vector3 mousePosition { get { return Vector3.zero; } }
-        public static string inputString
-        {
-            get { return string.Concat(down.Where(k => k >= KeyCode.A && k <= KeyCode.Z).Select(k => k.ToString().ToLowerInvariant())); }
-        }
     }
 
     public static class Resources
     {
         public static Object Load(string path) { return Runtime.LoadResource(path); }
-        public static Object Load(string path, Type type) { return Load(path); }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -150,6 +124,4 @@ namespace UnityEngine
 
     public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
     public sealed class ExecuteInEditMode : Attribute { }
-    public sealed class SerializeField : Attribute { }
-    public sealed class HideInInspector : Attribute { }
 }

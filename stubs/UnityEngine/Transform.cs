@@ -40,13 +40,9 @@ namespace UnityEngine
             set { localRot = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
         }
 
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-        public Vector3 localEulerAngles { get { return localRot.eulerAngles; } set { localRot = Quaternion.Euler(value); } }
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
 
         public Vector3 TransformPoint(Vector3 p) { return position + rotation * Vector3.Scale(localScale, p); }
         public Vector3 InverseTransformPoint(Vector3 p)
@@ -54,12 +50,6 @@ namespace UnityEngine
             Vector3 q = Quaternion.Inverse(rotation) * (p - position);
             return new Vector3(q.x / localScale.x, q.y / localScale.y, q.z / localScale.z);
         }
-        public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-
-        public void Translate(Vector3 d) { position += rotation * d; }
-        public void Rotate(Vector3 eulers) { localRot = localRot * Quaternion.Euler(eulers); }
-        public void LookAt(Transform target) { rotation = Quaternion.LookRotation(target.position - position); }
 
         // Moves without a report: the physics step moves bodies every frame.
         internal void SetWorld(Vector3 p, Quaternion r)

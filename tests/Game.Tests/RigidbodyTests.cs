@@ -46,7 +46,7 @@ public class RigidbodyTests
             body.isKinematic = false;
             Runtime.Frame();
             Assert.Equal("(0.04, 0, 0) (0, 3.6, 0) (1, 0, 0) (0, 1.57, 0)",
-                ball.transform.position + " " + ball.transform.eulerAngles + " " + body.velocity + " " + body.angularVelocity);
+                ball.transform.position + " " + ball.transform.rotation.eulerAngles + " " + body.velocity + " " + body.angularVelocity);
         }
         finally
         {
