@@ -6,8 +6,6 @@ public class uScriptCon_CompareInt : uScriptLogic
     public bool GreaterThan { get; private set; }
     public bool GreaterThanOrEqualTo { get; private set; }
     public bool EqualTo { get; private set; }
-    public bool NotEqualTo { get; private set; }
-    public bool LessThanOrEqualTo { get; private set; }
     public bool LessThan { get; private set; }
 
     public void In(int a, int b)
@@ -15,8 +13,6 @@ public class uScriptCon_CompareInt : uScriptLogic
         GreaterThan = a > b;
         GreaterThanOrEqualTo = a >= b;
         EqualTo = a == b;
-        NotEqualTo = a != b;
-        LessThanOrEqualTo = a <= b;
         LessThan = a < b;
     }
 }
