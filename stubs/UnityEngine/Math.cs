@@ -226,7 +226,6 @@ namespace UnityEngine
     public static class Random
     {
         static System.Random generator = new System.Random();
-        internal static void Seed(int seed) { generator = new System.Random(seed); }
         public static int Range(int min, int max) { return max > min ? generator.Next(min, max) : min; }
     }
 }

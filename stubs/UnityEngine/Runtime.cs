@@ -47,7 +47,6 @@ namespace UnityEngine
             Time.frameCount = 0;
             PlayerPrefs.Reload();
             resources.Clear();
-            Random.Seed(0);
         }
 
         internal static bool IsAwake(Component c) { return awake.Contains(c); }
