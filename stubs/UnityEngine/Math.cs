@@ -74,17 +74,16 @@ namespace UnityEngine
             {
                 Vector3 f = this * Vector3.forward;
                 Vector3 u = this * Vector3.up;
+                Vector3 r = this * Vector3.right;
                 float ex = (float)Math.Asin(Mathf.Clamp(-f.y, -1f, 1f)) * Mathf.Rad2Deg;
                 float ey, ez;
                 if (Math.Abs(f.y) < 0.9999f)
                 {
                     ey = (float)Math.Atan2(f.x, f.z) * Mathf.Rad2Deg;
-                    Vector3 r = this * Vector3.right;
                     ez = (float)Math.Atan2(r.y, u.y) * Mathf.Rad2Deg;
                 }
                 else
                 {
-                    Vector3 r = this * Vector3.right;
                     ey = (float)Math.Atan2(-r.z, r.x) * Mathf.Rad2Deg;
                     ez = 0f;
                 }

@@ -8,8 +8,6 @@ namespace UnityEngine
     public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8, Clamp = 1 }
     public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
-    public class AnimationClip : Object { public float length = 1f; }
-
     public class AnimationState
     {
         internal bool playing;
@@ -92,18 +90,13 @@ namespace UnityEngine
         {
             if (!clip) return;
             playedFor = 0f;
-            Report(clip, volume, loop);
+            Runtime.Report("[sound] " + gameObject.name + " " + clip.name + " volume=" + Mathf.Format(volume) + " loop=" + (loop ? "true" : "false"));
         }
         public void Stop()
         {
             if (!isPlaying) return;
             playedFor = -1f;
             Runtime.Report("[sound-stop] " + gameObject.name + " " + clip.name);
-        }
-
-        void Report(AudioClip played, float v, bool l)
-        {
-            Runtime.Report("[sound] " + gameObject.name + " " + played.name + " volume=" + Mathf.Format(v) + " loop=" + (l ? "true" : "false"));
         }
 
         internal void Tick(float dt)

@@ -154,23 +154,26 @@ namespace UnityEngine
             GameObject template;
             if (!resources.TryGetValue(name, out template) || !template)
             {
-                Loading = true;
-                try { template = ResourceBuilder(name); }
-                finally { Loading = false; }
+                template = Build(name);
                 if (template == null) return null;
                 resources[name] = template;
             }
             return template;
         }
 
+        // Builds a resource's object while loading, so that it neither wakes nor reports.
+        static GameObject Build(string name)
+        {
+            Loading = true;
+            try { return ResourceBuilder(name); }
+            finally { Loading = false; }
+        }
+
         // A copy of a resource is built again from its entry; its components then wake.
         internal static GameObject Instantiate(GameObject original)
         {
             string source = resources.FirstOrDefault(p => ReferenceEquals(p.Value, original)).Key;
-            Loading = true;
-            GameObject copy;
-            try { copy = ResourceBuilder(source); }
-            finally { Loading = false; }
+            GameObject copy = Build(source);
             copy.name = original.name + "(Clone)";
             copy.inScene = true;
             Objects.Add(copy);

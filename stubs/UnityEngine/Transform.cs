@@ -55,7 +55,7 @@ namespace UnityEngine
         internal void SetWorld(Vector3 p, Quaternion r)
         {
             local = parentTransform == null ? p : parentTransform.InverseTransformPoint(p);
-            localRot = parentTransform == null ? r : Quaternion.Inverse(parentTransform.rotation) * r;
+            rotation = r;
         }
 
         void Moved()
