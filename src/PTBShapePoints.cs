@@ -38,19 +38,27 @@ public static class PTBShapePoints
     }
 
     /// <summary>
+    /// 64 points of a unit circle, each placed from the cosine and sine of its angle.
+    /// </summary>
+    static Vector3[] CirclePoints(System.Func<float, float, Vector3> place)
+    {
+        Vector3[] points = new Vector3[64];
+        for (int i = 0; i < 64; i++)
+        {
+            float angle = i * 2 * Mathf.PI / 64;
+            points[i] = place(Mathf.Cos(angle), Mathf.Sin(angle));
+        }
+        return points;
+    }
+
+    /// <summary>
     /// 64 points of a unit circle round the x axis.
     /// </summary>
     public static Vector3[] XCirclePoints
     {
         get
         {
-            Vector3[] points = new Vector3[64];
-            for (int i = 0; i < 64; i++)
-            {
-                float angle = i * 2 * Mathf.PI / 64;
-                points[i] = new Vector3(0, Mathf.Cos(angle), Mathf.Sin(angle));
-            }
-            return points;
+            return CirclePoints((cos, sin) => new Vector3(0, cos, sin));
         }
     }
 
@@ -61,13 +69,7 @@ public static class PTBShapePoints
     {
         get
         {
-            Vector3[] points = new Vector3[64];
-            for (int i = 0; i < 64; i++)
-            {
-                float angle = i * 2 * Mathf.PI / 64;
-                points[i] = new Vector3(Mathf.Cos(angle), 0, Mathf.Sin(angle));
-            }
-            return points;
+            return CirclePoints((cos, sin) => new Vector3(cos, 0, sin));
         }
     }
 
@@ -78,13 +80,7 @@ public static class PTBShapePoints
     {
         get
         {
-            Vector3[] points = new Vector3[64];
-            for (int i = 0; i < 64; i++)
-            {
-                float angle = i * 2 * Mathf.PI / 64;
-                points[i] = new Vector3(Mathf.Cos(angle), Mathf.Sin(angle), 0);
-            }
-            return points;
+            return CirclePoints((cos, sin) => new Vector3(cos, sin, 0));
         }
     }
 
