@@ -24,13 +24,12 @@ public static class Player
     // scenes: "NAME=json" pairs for further levels, the first one is the scene started.
     public static List<string> RunIn(string folder, string[] scenes, string[] steps, string prefs = null)
     {
-        string first = null;
+        string first = Path.Combine(folder, "scene.json");
         for (int i = 0; i < scenes.Length; i++)
         {
             string name = i == 0 ? "scene" : scenes[i].Substring(0, scenes[i].IndexOf('='));
             string json = i == 0 ? scenes[i] : scenes[i].Substring(scenes[i].IndexOf('=') + 1);
             File.WriteAllText(Path.Combine(folder, name + ".json"), json);
-            if (i == 0) first = Path.Combine(folder, name + ".json");
         }
         string prefsFile = Path.Combine(folder, "prefs.txt");
         if (prefs != null) File.WriteAllText(prefsFile, prefs.Replace("=", "\t").Replace(";", "\n"));
