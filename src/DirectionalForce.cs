@@ -63,8 +63,8 @@ public class DirectionalForce : ForceGenerator
         if (FalloffMode != FalloffModes.None)
         {
             // The normal is normalized, so the distance is in world units whatever the length of
-            // Axis. Position is added here without the handler's rotation.
-            Plane localPlane = new Plane(TransformHandler.rotation * Axis.normalized, TransformHandler.position + Position);
+            // Axis. Position is rotated by the handler, like Axis.
+            Plane localPlane = new Plane(TransformHandler.rotation * Axis.normalized, TransformHandler.position + TransformHandler.rotation * Position);
             float distanceFromPlane = localPlane.GetDistanceToPoint(rigidBodyWorldPosition);
             // Bodies on either side of the plane fall off alike.
             float falloff = calculateFalloff(Mathf.Abs(distanceFromPlane));

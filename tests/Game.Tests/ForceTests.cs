@@ -38,6 +38,21 @@ public class ForceTests
             "[show] Far position=(6, 0, 0) rotation=(0, 0, 0) velocity=(0, 0, 0) angularVelocity=(0, 0, 0)" }, lines);
     }
 
+    // Position (0, 2, 0) turns with the wind's object to (2, 0, 0), so the plane is x = 2 and a
+    // body at 2.5 gets the full strength.
+    [Fact]
+    public void DirectionalForcePlaneTurnsItsPositionWithItsObject()
+    {
+        var lines = Player.Run("""
+            { "objects": {
+              "Wind": { "Transform": { "rotation": [0, 0, -90] },
+                        "DirectionalForce": { "Axis": [0, 10, 0], "Position": [0, 2, 0], "FalloffMode": "MinMax", "FalloffMin": 1, "FalloffMax": 5 },
+                        "ForceManager": { "ForceGenerators": ["Wind"], "ForceGeneratorTransforms": ["Wind"], "Rigidbodies": ["Ball"], "RigidbodyTransforms": ["Ball"] } },
+              "Ball": { "Transform": { "position": [2.5, 0, 0] }, "Rigidbody": {} } } }
+            """, "show Ball");
+        Assert.Equal(new[] { "[show] Ball position=(2.5, 0, 0) rotation=(0, 0, 0) velocity=(0.2, 0, 0) angularVelocity=(0, 0, 0)" }, lines);
+    }
+
     // Drag takes 2 % of the velocity each step, the wind adds 0.08: v = 4 + 2 * 0.98^n after n steps.
     [Fact]
     public void DragForceSlowsAMovingBodyTowardTheSpeedTheWindHoldsItAt()
