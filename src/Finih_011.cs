@@ -485,7 +485,7 @@ public class Finih_011 : uScriptLogic
       }
       if (null == Logo_L || m_RegisteredForEvents == false)
       {
-        Logo_L = GameObject.Find("Logo_V");
+        Logo_L = GameObject.Find("Logo_L");
       }
       
       if (Logo_L_previous != Logo_L || m_RegisteredForEvents == false)
