@@ -472,9 +472,9 @@ public class Finih_013 : uScriptLogic
          Logo_R_previous = Logo_R;
       }
 
-      // The lookup name differs from the field name. Logo_L is filled from whatever object the
+      // The lookup name matches the field name. Logo_L is filled from whatever object the
       // search finds, so an Inspector assignment decides which object the L clips target.
-      if (null == Logo_L  ||  !m_RegisteredForEvents) { Logo_L = GameObject.Find("Logo_V"); }
+      if (null == Logo_L  ||  !m_RegisteredForEvents) { Logo_L = GameObject.Find("Logo_L"); }
       if (Logo_L_previous != Logo_L  ||  !m_RegisteredForEvents)
       {
          Logo_L_previous = Logo_L;
