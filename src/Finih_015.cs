@@ -501,7 +501,7 @@ private uScript_GUI thisScriptsOnGuiListener = null;
 
       if ( null == Logo_L || m_RegisteredForEvents == false )
       {
-         Logo_L = GameObject.Find( "Logo_V" );
+         Logo_L = GameObject.Find( "Logo_L" );
       }
       if ( Logo_L_previous != Logo_L || m_RegisteredForEvents == false )
       {
