@@ -188,7 +188,7 @@ public class Finih_08 : uScriptLogic
 				}
 			if ((null == Logo_L) || (false == m_RegisteredForEvents))
 			{
-				Logo_L = (UnityEngine.GameObject)GameObject.Find("Logo_V");
+				Logo_L = (UnityEngine.GameObject)GameObject.Find("Logo_L");
 			}
 			if ((Logo_L_previous != Logo_L) || (false == m_RegisteredForEvents))
 			{

@@ -88,4 +88,17 @@ public class FinishTests
         Assert.Contains(raised, lines);
         Assert.Equal("[level] " + level, lines.Last());
     }
+
+    // With Logo_L left unset, each copy looks its L logo up by that name.
+    [Theory]
+    [InlineData("Finih_013_Z_Component")]
+    [InlineData("Finih_08_Component")]
+    [InlineData("Finih_011_Component")]
+    [InlineData("Finih_015_Component")]
+    public void AnUnsetLogoLIsFoundByItsOwnName(string component)
+    {
+        var lines = Player.Run(SceneOf(component).Replace(@"""Logo_L"": ""Logo_L"", ", ""), "enter Finih Ball", "wait 3", "click Text_Next", "wait 2");
+
+        Assert.Contains("[anim] Logo_L Logo_L_anim speed=-1", lines);
+    }
 }
