@@ -66,9 +66,13 @@ using UnityEngine;
  		
  		// Create the point force, and set its inspector values
  		
+ 		if(spawned && triggerForceObject != null)
+ 		{
+ 			Destroy(triggerForceObject);
+ 		}
  		triggerForceObject = new GameObject();
- 		// Each call builds a new force object; a second call before the first ends replaces the
- 		// references, so only the newest one is faded and destroyed.
+ 		// Each call builds a new force object; an earlier one still fading is destroyed first,
+ 		// so only the newest one is faded and destroyed.
  		triggerForceManager = triggerForceObject.AddComponent<ForceManager>();
  		triggerForce = triggerForceObject.AddComponent<PointForce>();
  		
