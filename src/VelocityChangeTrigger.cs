@@ -94,7 +94,7 @@ using UnityEngine;
  			TriggerActions = new TriggerAction[1];
  		}
  		
- 		// CalculationSpan must be at least 1, or FixedUpdate indexes out of range.
+ 		// CalculationSpan must be at least 1, or FixedUpdate does nothing.
  		this.velocityCache = new Vector3[this.CalculationSpan];
  		this.angularVelocityCache = new Vector3[this.CalculationSpan];
  		
@@ -117,6 +117,11 @@ using UnityEngine;
  		// The newest sample sits at the end of the cache and the oldest at index 0.
  		int lastIndex = this.CalculationSpan - 1;
  		bool canTrigger = true;
+ 		
+ 		if(lastIndex < 0)
+ 		{
+ 			return;
+ 		}
  
  		
  		// if trigger once and already triggered = return
