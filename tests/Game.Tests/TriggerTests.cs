@@ -125,5 +125,28 @@ public class TriggerTests
             "[show] Far position=(7, 0, 0) rotation=(0, 0, 0) velocity=(0, 0, 0) angularVelocity=(0, 0, 0)" }, lines);
     }
 
+    // Lid sets off a second explosion before the first has faded: the first force object goes at
+    // once, so neither is left pushing.
+    [Fact]
+    public void ASecondExplosionReplacesTheOneStillFading()
+    {
+        var lines = Player.Run("""
+            { "objects": {
+              "Crate": { "CollisionCountTrigger": { "UseMinTriggerCount": true, "MinTriggerCount": 1, "TriggerActions": ["Explosion"] } },
+              "Lid": { "CollisionCountTrigger": { "UseMinTriggerCount": true, "MinTriggerCount": 1, "TriggerActions": ["Explosion"] } },
+              "Explosion": { "SpawnExplosionTriggerAction": { "SpawnPoint": "Bomb", "Magnitude": 10, "Duration": 0.2 } },
+              "Bomb": {} } }
+            """, "collide Crate Bomb", "wait 0.1", "collide Lid Bomb", "wait 0.5");
+        Assert.Equal(new[] { "[move] New Game Object (0, 0, 0)", "[move] New Game Object (0, 0, 0)", "[destroy] New Game Object", "[destroy] New Game Object" }, lines);
+    }
+
+    // Left at its default span of 0 the trigger has no samples and does nothing.
+    [Fact]
+    public void VelocityChangeTriggerWithNoSpanDoesNothing()
+    {
+        var lines = Player.Run("{ \"objects\": { \"Top\": { \"VelocityChangeTrigger\": { \"TriggerActions\": [\"Play\"] } }, " + Sparks + " } }", "wait 0.1");
+        Assert.Empty(lines);
+    }
+
     static string Bool(bool b) { return b ? "true" : "false"; }
 }
