@@ -2020,16 +2020,16 @@ public class Lvl_07 : uScriptLogic
             }
             logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.In(logic_uScriptCon_CompareInt_A_68
                 ,logic_uScriptCon_CompareInt_B_68);
-            bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.GreaterThan;
-            bool yep2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.EqualTo;
-            bool yep = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.LessThan;
-            if ( test == true ) {
+            bool greaterThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.GreaterThan;
+            bool equalTo = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.EqualTo;
+            bool lessThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.LessThan;
+            if ( greaterThan == true ) {
                 Relay_In_64();
             }
-            if ( yep2 == true ) {
+            if ( equalTo == true ) {
                 Relay_In_73();
             }
-            if ( yep == true ) {
+            if ( lessThan == true ) {
                 Relay_In_76();
             }
         }
