@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using MaterialList = System.Collections.Generic.List<UnityEngine.Material>;
-using StringList = System.Collections.Generic.List<System.String>;
-using GameObjectList = System.Collections.Generic.List<UnityEngine.GameObject>;
 
 public partial class Logo_Save : uScriptLogic {
 	    void Relay_In_246() {
@@ -20,7 +17,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_284_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_284_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         // The previous field is only brought up to date here. It is overwritten whenever the tile
         // reference has changed or event registration has not happened yet, so it never blocks the
         // animation below.
@@ -76,7 +73,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_272_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_272_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_013a_previous != (Object)Lvl_013a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_013a_previous = Lvl_013a;
@@ -118,7 +115,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_280_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_280_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_015a_previous != (Object)Lvl_015a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_015a_previous = Lvl_015a;
@@ -167,7 +164,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_291_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_291_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Levels_Texa_previous != (Object)Levels_Texa) || (m_RegisteredForEvents == false)) )
           {
           Levels_Texa_previous = Levels_Texa;
@@ -210,7 +207,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_269_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_269_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_06a_previous != (Object)Lvl_06a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_06a_previous = Lvl_06a;
@@ -251,7 +248,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_274_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_274_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_012a_previous != (Object)Lvl_012a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_012a_previous = Lvl_012a;
@@ -292,7 +289,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_270_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_270_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_03a_previous != (Object)Lvl_03a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_03a_previous = Lvl_03a;
@@ -336,7 +333,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_285_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_285_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_014a_previous != (Object)Lvl_014a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_014a_previous = Lvl_014a;
@@ -377,7 +374,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_283_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_283_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_07a_previous != (Object)Lvl_07a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_07a_previous = Lvl_07a;
@@ -418,7 +415,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_292_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_292_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_011a_previous != (Object)Lvl_011a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_011a_previous = Lvl_011a;
@@ -460,7 +457,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_281_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_281_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_02a_previous != (Object)Lvl_02a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_02a_previous = Lvl_02a;
@@ -502,7 +499,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_287_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_287_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_010a_previous != (Object)Lvl_010a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_010a_previous = Lvl_010a;
@@ -543,7 +540,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_288_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_288_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_04a_previous != (Object)Lvl_04a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_04a_previous = Lvl_04a;
@@ -584,7 +581,7 @@ public partial class Logo_Save : uScriptLogic {
           return;
 
 
-        GameObjectList local_293_System_Collections_Generic_List__UnityEngine_GameObject__ = new GameObjectList();
+        List<GameObject> local_293_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
         if ( (((Object)Lvl_05a_previous != (Object)Lvl_05a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_05a_previous = Lvl_05a;

@@ -8,7 +8,6 @@ using System.Diagnostics;
 
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
-using Yield = System.Collections.IEnumerator;
 
 [System.Serializable]
 [FriendlyName("Untitled", "")]

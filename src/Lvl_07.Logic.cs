@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TypeReference=System.UInt32;
-using PropertyIndex=System.UInt32;
 
 using UnityEngine;
 
