@@ -31,9 +31,6 @@ public partial class Logo_Save : uScriptLogic
         {
             if ( CheckDebugBreak( "871fd261-729f-4513-8936-b3cc8779b1bb" , "Play Animation" , new ContinueExecution ( Relay_In_383 ) ) )
                 return;
-            // These locals start as null and are always overwritten below before use.
-            var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             // The _previous copy is brought up to date whenever the field has changed or events
             // are not registered yet. Nothing else happens on a change in this method, so it only
@@ -44,12 +41,10 @@ public partial class Logo_Save : uScriptLogic
             }
             // The single GameObject is wrapped in a fresh array each call, because the node takes
             // a target array. Reassigning Logo_V1 later does not change an array already passed.
-            var local_384_UnityEngine_GameObject_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-            local_384_UnityEngine_GameObject_modelperformer_list.Add ( Logo_V1 );
-            local_384_UnityEngine_GameObject = local_384_UnityEngine_GameObject_modelperformer_list.ToArray ();;
-            local_385_UnityEngine_AnimationClip = Logo_V_anim1;
-            logic_uScriptAct_PlayAnimation_Target_383 = local_384_UnityEngine_GameObject;
-            logic_uScriptAct_PlayAnimation_Animation_383 = local_385_UnityEngine_AnimationClip;
+            var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+            targetTempList.Add ( Logo_V1 );
+            logic_uScriptAct_PlayAnimation_Target_383 = targetTempList.ToArray ();
+            logic_uScriptAct_PlayAnimation_Animation_383 = Logo_V_anim1;
             // Each node reads its Out right after In. The next piece starts only when this call
             // reports Out, which gives the chain its order: L, then V, then R.
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_383.In ( logic_uScriptAct_PlayAnimation_Target_383 , logic_uScriptAct_PlayAnimation_Animation_383 , logic_uScriptAct_PlayAnimation_SpeedFactor_383 , logic_uScriptAct_PlayAnimation_AnimWrapMode_383 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_383 );
@@ -87,19 +82,15 @@ public partial class Logo_Save : uScriptLogic
         {
             if ( CheckDebugBreak( "42d0506b-b44e-4fe5-a716-2d5feaf6bea3" , "Play Animation" , new ContinueExecution ( Relay_In_388 ) ) )
                 return;
-            var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             if ( this.Logo_R1_previous != Logo_R1 || m_RegisteredForEvents == false )
             {
                 Logo_R1_previous = Logo_R1;
             }
-            var local_384_UnityEngine_GameObject_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-            local_384_UnityEngine_GameObject_modelperformer_list.Add ( Logo_R1 );
-            local_384_UnityEngine_GameObject = local_384_UnityEngine_GameObject_modelperformer_list.ToArray ();;
-            local_385_UnityEngine_AnimationClip = Logo_R_anim1;
-            logic_uScriptAct_PlayAnimation_Target_388 = local_384_UnityEngine_GameObject;
-            logic_uScriptAct_PlayAnimation_Animation_388 = local_385_UnityEngine_AnimationClip;
+            var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+            targetTempList.Add ( Logo_R1 );
+            logic_uScriptAct_PlayAnimation_Target_388 = targetTempList.ToArray ();
+            logic_uScriptAct_PlayAnimation_Animation_388 = Logo_R_anim1;
             // This node's Out is not read. The sequence continues from Relay_Finished_388, once
             // the R clip has finished.
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_388.In ( logic_uScriptAct_PlayAnimation_Target_388 , logic_uScriptAct_PlayAnimation_Animation_388 , logic_uScriptAct_PlayAnimation_SpeedFactor_388 , logic_uScriptAct_PlayAnimation_AnimWrapMode_388 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_388 );
@@ -126,19 +117,15 @@ public partial class Logo_Save : uScriptLogic
         {
             if ( CheckDebugBreak( "7d340c64-5363-478f-952b-1cff2ed4d6cd" , "Play Animation" , new ContinueExecution ( Relay_In_390 ) ) )
                 return;
-            var local_384_UnityEngine_GameObject = ( GameObject[] ) null;
-            var local_385_UnityEngine_AnimationClip = ( string ) null;
 
             if ( this.Logo_L1_previous != Logo_L1 || m_RegisteredForEvents == false )
             {
                 Logo_L1_previous = Logo_L1;
             }
-            var local_384_UnityEngine_GameObject_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-            local_384_UnityEngine_GameObject_modelperformer_list.Add ( Logo_L1 );
-            local_384_UnityEngine_GameObject = local_384_UnityEngine_GameObject_modelperformer_list.ToArray ();;
-            local_385_UnityEngine_AnimationClip = Logo_L_anim1;
-            logic_uScriptAct_PlayAnimation_Target_390 = local_384_UnityEngine_GameObject;
-            logic_uScriptAct_PlayAnimation_Animation_390 = local_385_UnityEngine_AnimationClip;
+            var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+            targetTempList.Add ( Logo_L1 );
+            logic_uScriptAct_PlayAnimation_Target_390 = targetTempList.ToArray ();
+            logic_uScriptAct_PlayAnimation_Animation_390 = Logo_L_anim1;
             // This L node begins the logo sequence. When it reports Out, control passes straight
             // to the V node (Relay_In_383), so the pieces start in a fixed order.
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_390.In ( logic_uScriptAct_PlayAnimation_Target_390 , logic_uScriptAct_PlayAnimation_Animation_390 , logic_uScriptAct_PlayAnimation_SpeedFactor_390 , logic_uScriptAct_PlayAnimation_AnimWrapMode_390 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_390 );
@@ -236,12 +223,10 @@ public partial class Logo_Save : uScriptLogic
                 return;
             // Both texture nodes write to the same material, Sound_off_02M. Every object using
             // that material shows the change, and whichever node runs last wins.
-            UnityEngine.Material local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_material_395 = Sound_off_02M;
-            logic_uScriptAct_SetMainTexture_material_395 = local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_material_395;
+            logic_uScriptAct_SetMainTexture_material_395 = Sound_off_02M;
             // This node puts the "on" texture onto the shared material. Relay_In_397 puts back
             // Sound_off_02T.
-            UnityEngine.Texture2D local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_texture_395 = Sound_on_01T;
-            logic_uScriptAct_SetMainTexture_texture_395 = local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_texture_395;
+            logic_uScriptAct_SetMainTexture_texture_395 = Sound_on_01T;
             logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_395.In ( logic_uScriptAct_SetMainTexture_material_395 , logic_uScriptAct_SetMainTexture_texture_395 );
 
         }
@@ -254,10 +239,8 @@ public partial class Logo_Save : uScriptLogic
         {
             if ( CheckDebugBreak( "e31729eb-3049-42f7-9e5d-cb42613dcfea" , "Set Texture" , new ContinueExecution ( Relay_In_397 ) ) )
                 return;
-            UnityEngine.Material local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_material_397 = Sound_off_02M;
-            logic_uScriptAct_SetMainTexture_material_397 = local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_material_397;
-            UnityEngine.Texture2D local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_texture_397 = Sound_off_02T;
-            logic_uScriptAct_SetMainTexture_texture_397 = local_PropertySetter1_autofilled_uScriptAct_SetMainTexture_texture_397;
+            logic_uScriptAct_SetMainTexture_material_397 = Sound_off_02M;
+            logic_uScriptAct_SetMainTexture_texture_397 = Sound_off_02T;
             logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_397.In ( logic_uScriptAct_SetMainTexture_material_397 , logic_uScriptAct_SetMainTexture_texture_397 );
 
         }
@@ -447,11 +430,11 @@ public partial class Logo_Save : uScriptLogic
                 return;
 
             {
-                var local_411_UnityEngine_GameObjectArray_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
                 // AddRange copies the found objects into a new array. A null local_411 would throw
                 // here, so the tag lookup must run before this relay.
-                local_411_UnityEngine_GameObjectArray_modelperformer_list.AddRange ( local_411_UnityEngine_GameObjectArray );
-                logic_uScriptAct_Destroy_Target_410 = local_411_UnityEngine_GameObjectArray_modelperformer_list.ToArray ();;
+                targetTempList.AddRange ( local_411_UnityEngine_GameObjectArray );
+                logic_uScriptAct_Destroy_Target_410 = targetTempList.ToArray ();;
                 // Plyer_Clone_ is the destroy node here. Its Out starts both the delay that leads
                 // to spawning Pleyr_Stop and Relay_In_441.
                 Plyer_Clone_.In ( logic_uScriptAct_Destroy_Target_410 , logic_uScriptAct_Destroy_DelayTime_410 );
@@ -481,9 +464,9 @@ public partial class Logo_Save : uScriptLogic
             {
                 // The target array is rebuilt from the current local_411 on every tick. Objects
                 // found by a newer lookup replace the earlier list.
-                var local_411_UnityEngine_GameObjectArray_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-                local_411_UnityEngine_GameObjectArray_modelperformer_list.AddRange ( local_411_UnityEngine_GameObjectArray );
-                logic_uScriptAct_Destroy_Target_410 = local_411_UnityEngine_GameObjectArray_modelperformer_list.ToArray ();;
+                var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                targetTempList.AddRange ( local_411_UnityEngine_GameObjectArray );
+                logic_uScriptAct_Destroy_Target_410 = targetTempList.ToArray ();;
                 logic_uScriptAct_Destroy_WaitOneTick_410 = Plyer_Clone_.WaitOneTick ();
                 if ( logic_uScriptAct_Destroy_WaitOneTick_410 )
                 {
@@ -546,9 +529,9 @@ public partial class Logo_Save : uScriptLogic
                 return;
 
             {
-                var local_416_UnityEngine_GameObjectArray_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-                local_416_UnityEngine_GameObjectArray_modelperformer_list.AddRange ( local_416_UnityEngine_GameObjectArray );
-                logic_uScriptAct_Destroy_Target_417 = local_416_UnityEngine_GameObjectArray_modelperformer_list.ToArray ();;
+                var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                targetTempList.AddRange ( local_416_UnityEngine_GameObjectArray );
+                logic_uScriptAct_Destroy_Target_417 = targetTempList.ToArray ();;
                 // This destroy node's Out is not read, so nothing follows the removal of the
                 // tagged objects.
                 logic_uScriptAct_Destroy_uScriptAct_Destroy_417.In ( logic_uScriptAct_Destroy_Target_417 , logic_uScriptAct_Destroy_DelayTime_417 );
@@ -564,9 +547,9 @@ public partial class Logo_Save : uScriptLogic
         {
 
             {
-                var local_416_UnityEngine_GameObjectArray_modelperformer_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-                local_416_UnityEngine_GameObjectArray_modelperformer_list.AddRange ( local_416_UnityEngine_GameObjectArray );
-                logic_uScriptAct_Destroy_Target_417 = local_416_UnityEngine_GameObjectArray_modelperformer_list.ToArray ();;
+                var targetTempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                targetTempList.AddRange ( local_416_UnityEngine_GameObjectArray );
+                logic_uScriptAct_Destroy_Target_417 = targetTempList.ToArray ();;
                 // The node's WaitOneTick result replaces the flag. When it returns false, polling
                 // stops. The empty branch means completion starts nothing.
                 logic_uScriptAct_Destroy_WaitOneTick_417 = logic_uScriptAct_Destroy_uScriptAct_Destroy_417.WaitOneTick ();

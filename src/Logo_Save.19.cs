@@ -404,12 +404,12 @@ public partial class Logo_Save : uScriptLogic
          {
             // The target array is rebuilt every call holding only the main camera, so the sound is
             // played on that object; a null camera still adds one null entry.
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_447 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_447 = targetTempList.ToArray();
          }
          // Volume and loop come from node fields that no relay shown here changes.
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447.Play(this.logic_uScriptAct_PlaySound_audioClip_447, this.logic_uScriptAct_PlaySound_target_447, this.logic_uScriptAct_PlaySound_volume_447, this.logic_uScriptAct_PlaySound_loop_447);
@@ -433,12 +433,12 @@ public partial class Logo_Save : uScriptLogic
          // same sound.
          this.logic_uScriptAct_PlaySound_audioClip_447 = (AudioClip)this.KnopkaK;
          {
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_447 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_447 = targetTempList.ToArray();
          }
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447.UpdateVolume(this.logic_uScriptAct_PlaySound_audioClip_447, this.logic_uScriptAct_PlaySound_target_447, this.logic_uScriptAct_PlaySound_volume_447, this.logic_uScriptAct_PlaySound_loop_447);
       }
@@ -459,12 +459,12 @@ public partial class Logo_Save : uScriptLogic
 
          this.logic_uScriptAct_PlaySound_audioClip_447 = (AudioClip)this.KnopkaK;
          {
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_447 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_447 = targetTempList.ToArray();
          }
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447.Stop(this.logic_uScriptAct_PlaySound_audioClip_447, this.logic_uScriptAct_PlaySound_target_447, this.logic_uScriptAct_PlaySound_volume_447, this.logic_uScriptAct_PlaySound_loop_447);
       }
@@ -505,12 +505,12 @@ public partial class Logo_Save : uScriptLogic
 
          this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
          {
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_450 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_450 = targetTempList.ToArray();
          }
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450.Play(this.logic_uScriptAct_PlaySound_audioClip_450, this.logic_uScriptAct_PlaySound_target_450, this.logic_uScriptAct_PlaySound_volume_450, this.logic_uScriptAct_PlaySound_loop_450);
       }
@@ -531,12 +531,12 @@ public partial class Logo_Save : uScriptLogic
 
          this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
          {
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_450 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_450 = targetTempList.ToArray();
          }
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450.UpdateVolume(this.logic_uScriptAct_PlaySound_audioClip_450, this.logic_uScriptAct_PlaySound_target_450, this.logic_uScriptAct_PlaySound_volume_450, this.logic_uScriptAct_PlaySound_loop_450);
       }
@@ -557,12 +557,12 @@ public partial class Logo_Save : uScriptLogic
 
          this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
          {
-            List<GameObject> all = new List<GameObject>();
+            List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
                 this.Main_CameraC_previous = this.Main_CameraC;
             }
-            all.Add(this.Main_CameraC);
-            this.logic_uScriptAct_PlaySound_target_450 = all.ToArray();
+            targetTempList.Add(this.Main_CameraC);
+            this.logic_uScriptAct_PlaySound_target_450 = targetTempList.ToArray();
          }
          this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450.Stop(this.logic_uScriptAct_PlaySound_audioClip_450, this.logic_uScriptAct_PlaySound_target_450, this.logic_uScriptAct_PlaySound_volume_450, this.logic_uScriptAct_PlaySound_loop_450);
       }
