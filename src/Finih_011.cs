@@ -46,28 +46,28 @@ public class Finih_011 : uScriptLogic
     GameObject Finih_F_previous = null;
    public AudioClip KnopkaK;
    //locals
-   private int local_11_System_Int32 = (int) 0;
+   private int local_11_System_Int32 = 0;
    /// <summary>
    /// Value written to the Lvl_int preference when the stored value equals
    /// logic_uScriptCon_CompareInt_B_9. For example, a stored 2 becomes 3. A stored 0 or 3 is left
    /// as it is.
    /// </summary>
-   private int local_12_System_Int32 = (int) 3;
-   private string local_18_System_String = (string) "Logo_L_anim";
-   private string local_22_System_String = (string) "Logo_R_anim";
-   private string local_25_System_String = (string) "Logo_V_anim";
-   private string local_3_System_String = (string) "Anim_Result_Fon";
-   private string local_30_System_String = (string) "Logo_R_anim";
-   private string local_32_System_String = (string) "Logo_V_anim";
-   private string local_33_System_String = (string) "Logo_L_anim";
-   private string local_37_System_String = (string) "Anim_Result_Fon";
-   private string local_42_System_String = (string) "Anim_Result_Fon";
+   private int local_12_System_Int32 = 3;
+   private string local_18_System_String = "Logo_L_anim";
+   private string local_22_System_String = "Logo_R_anim";
+   private string local_25_System_String = "Logo_V_anim";
+   private string local_3_System_String = "Anim_Result_Fon";
+   private string local_30_System_String = "Logo_R_anim";
+   private string local_32_System_String = "Logo_V_anim";
+   private string local_33_System_String = "Logo_L_anim";
+   private string local_37_System_String = "Anim_Result_Fon";
+   private string local_42_System_String = "Anim_Result_Fon";
    /// <summary>
    /// Guard for the two buttons. It starts false. The first click on either button inverts it to
    /// true, and both Compare Bool nodes only go on when it is false. So only the first click starts
    /// a level change, and later clicks do nothing.
    /// </summary>
-   private bool local_48_System_Boolean = (bool) false;
+   private bool local_48_System_Boolean = false;
    public GameObject Logo_L;
     GameObject Logo_L_previous = null;
    public GameObject Logo_R;
@@ -91,14 +91,14 @@ public class Finih_011 : uScriptLogic
    /// empty arrays are never passed as they are.
    /// </summary>
    GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_2 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float) 1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_2 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2 = new UnityEngine.WrapMode();
    /// <summary>
    /// Starting this animation stops the others on the same object, so the result panel never blends
    /// two clips.
    /// </summary>
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_2 = true;     
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
@@ -106,35 +106,35 @@ public class Finih_011 : uScriptLogic
    /// Seconds between touching the finish and the start of the result panel animation. The
    /// preference read happens immediately, at the start of this wait.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_5 = (System.Single) 2;
-   bool logic_uScriptAct_Delay_Immediate_5 = (bool) true;
-   bool logic_uScriptAct_Delay_AfterDelay_5 = (bool) true;
-   bool logic_uScriptAct_Delay_SingleFrame_5 = (bool) false;
-   bool logic_uScriptAct_Delay_Stopped_5 = (bool) true;
+   System.Single logic_uScriptAct_Delay_Duration_5 = 2;
+   bool logic_uScriptAct_Delay_Immediate_5 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_5 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_5 = false;
+   bool logic_uScriptAct_Delay_Stopped_5 = true;
    //event function
    bool logic_uScriptAct_Delay_DrivenDelay_5 = false;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_6 = new uScriptAct_Destroy( );
    GameObject[] logic_uScriptAct_Destroy_Target_6 = new GameObject[] {};
-   System.Single logic_uScriptAct_Destroy_DelayTime_6 = (System.Single) 0;
+   System.Single logic_uScriptAct_Destroy_DelayTime_6 = 0;
    //event function
    bool logic_uScriptAct_Destroy_WaitOneTick_6 = false;
    bool logic_uScriptAct_Destroy_Out_6 = true;
    
    bool logic_uScriptAct_Destroy_ObjectsDestroyed_6 = true;
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8 = new uScriptAct_SetPreferenceKeyInt( );
-   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = (System.String) "Lvl_int";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_8 = (System.Int32) 0;
+   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = "Lvl_int";
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_8 = 0;
    /// <summary>
    /// The Out flags of the nodes start true and are only read through the node objects themselves.
    /// </summary>
    bool logic_uScriptAct_SetPreferenceKeyInt_Out_8 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_A_9 = (System.Int32) 0;
+   System.Int32 logic_uScriptCon_CompareInt_A_9 = 0;
    /// <summary>
    /// The stored progress must equal this value for node 8 to write local_12_System_Int32. No other
    /// comparison output is followed.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_9 = (System.Int32) 2;
+   System.Int32 logic_uScriptCon_CompareInt_B_9 = 2;
    bool logic_uScriptCon_CompareInt_EqualTo_9 = true;
    bool logic_uScriptCon_CompareInt_NotEqualTo_9 = true;
    bool logic_uScriptCon_CompareInt_GreaterThan_9 = true;
@@ -142,40 +142,40 @@ public class Finih_011 : uScriptLogic
    bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = true;
    bool logic_uScriptCon_CompareInt_LessThan_9 = true;
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_10 = new uScriptAct_GetPreferenceKeyInt( );
-   System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = (System.String) "Lvl_int";
+   System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = "Lvl_int";
    /// <summary>
    /// Returned when Lvl_int has never been saved. With 0, a first run does not match the compare
    /// value 2, so no progress is written.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = (System.Int32) 0;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_10 = (System.Int32)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = 0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_10 = 0;
    bool logic_uScriptAct_GetPreferenceKeyInt_Out_10 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_19 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_19 = (System.String) string.Empty;
+   System.String logic_uScriptAct_PlayAnimation_Animation_19 = string.Empty;
    /// <summary>
    /// A negative speed factor is passed for every logo and result panel animation started by a
    /// button. Only node 2, at the finish, uses 1.
    /// </summary>
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = (float) -1;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_19 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_19 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_21 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_21 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_24 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_24 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_24 = true;     
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_26 = new uScriptAct_LoadLevel( );
@@ -187,55 +187,55 @@ public class Finih_011 : uScriptLogic
    /// The scene is loaded with other objects destroyed and with blocking, so this script's own
    /// object goes away with the old scene. Nothing after the load can count on its state.
    /// </summary>
-   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = (System.Boolean) true;
-   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = (System.Boolean) true;
+   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = true;
+   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = true;
    bool logic_uScriptAct_LoadLevel_Out_26 = true;     
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_29 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Scene loaded after "reload". The name must match a scene in the build settings.
    /// </summary>
    System.String logic_uScriptAct_LoadLevel_name_29 = "Lvl_03";
-   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = (System.Boolean) true;
-   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = (System.Boolean) true;
+   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = true;
+   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = true;
    bool logic_uScriptAct_LoadLevel_Out_29 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_31 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_31 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_35 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_35 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_35 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_35 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_35 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_36 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_36 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_36 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_36 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_36 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_39 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_39 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_39 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_39 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_39 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_39 = true;     
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_41 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_41 = (System.String) string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = (float) -1;
+   System.String logic_uScriptAct_PlayAnimation_Animation_41 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = -1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_41 = new UnityEngine.WrapMode();
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = (bool) true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = true;
    //pin_delegate variables
    bool logic_uScriptAct_PlayAnimation_Out_41 = true;     
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44 = new uScriptAct_PlaySound( );
@@ -244,19 +244,19 @@ public class Finih_011 : uScriptLogic
    /// <summary>
    /// The button click sound plays at full volume on the camera.
    /// </summary>
-   System.Single logic_uScriptAct_PlaySound_volume_44 = (float) 1;
-   System.Boolean logic_uScriptAct_PlaySound_loop_44 = (System.Boolean) false;
+   System.Single logic_uScriptAct_PlaySound_volume_44 = 1;
+   System.Boolean logic_uScriptAct_PlaySound_loop_44 = false;
    bool logic_uScriptAct_PlaySound_Out_44 = true;     
    uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_46 = new uScriptAct_InvertBool( );
    System.Boolean logic_uScriptAct_InvertBool_Target_46;
-   System.Boolean logic_uScriptAct_InvertBool_Value_46 = (bool) false;
+   System.Boolean logic_uScriptAct_InvertBool_Value_46 = false;
    bool logic_uScriptAct_InvertBool_Out_46 = true;     
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47 = new uScriptCon_CompareBool( );
-   bool logic_uScriptCon_CompareBool_Bool_47 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_47 = false;
    bool logic_uScriptCon_CompareBool_True_47 = true;
    bool logic_uScriptCon_CompareBool_False_47 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49 = new uScriptCon_CompareBool( );
-   bool logic_uScriptCon_CompareBool_Bool_49 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_49 = false;
    bool logic_uScriptCon_CompareBool_True_49 = true;
    bool logic_uScriptCon_CompareBool_False_49 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52 = new uScriptAct_PlaySound( );
@@ -266,7 +266,7 @@ public class Finih_011 : uScriptLogic
    /// The finish sound plays at half volume.
    /// </summary>
    System.Single logic_uScriptAct_PlaySound_volume_52 = (float) 0.5;
-   System.Boolean logic_uScriptAct_PlaySound_loop_52 = (System.Boolean) false;
+   System.Boolean logic_uScriptAct_PlaySound_loop_52 = false;
    bool logic_uScriptAct_PlaySound_Out_52 = true;     
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54 = new uScriptAct_PlaySound( );
    UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_54;
@@ -275,33 +275,33 @@ public class Finih_011 : uScriptLogic
    /// The pre-load sound plays at one tenth of full volume.
    /// </summary>
    System.Single logic_uScriptAct_PlaySound_volume_54 = (float) 0.1;
-   System.Boolean logic_uScriptAct_PlaySound_loop_54 = (System.Boolean) false;
+   System.Boolean logic_uScriptAct_PlaySound_loop_54 = false;
    bool logic_uScriptAct_PlaySound_Out_54 = true;     
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_56 = new uScriptAct_Delay( );
    /// <summary>
    /// One second between the end of the logo animations after "next" and loading the next level.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_56 = (System.Single) 1;
-   bool logic_uScriptAct_Delay_Immediate_56 = (bool) true;
-   bool logic_uScriptAct_Delay_AfterDelay_56 = (bool) true;
-   bool logic_uScriptAct_Delay_SingleFrame_56 = (bool) false;
-   bool logic_uScriptAct_Delay_Stopped_56 = (bool) true;
+   System.Single logic_uScriptAct_Delay_Duration_56 = 1;
+   bool logic_uScriptAct_Delay_Immediate_56 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_56 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_56 = false;
+   bool logic_uScriptAct_Delay_Stopped_56 = true;
    //event function
    bool logic_uScriptAct_Delay_DrivenDelay_56 = false;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_57 = new uScriptAct_Delay( );
    /// <summary>
    /// One second between the end of the logo animations after "reload" and reloading the level.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_57 = (System.Single) 1;
-   bool logic_uScriptAct_Delay_Immediate_57 = (bool) true;
-   bool logic_uScriptAct_Delay_AfterDelay_57 = (bool) true;
-   bool logic_uScriptAct_Delay_SingleFrame_57 = (bool) false;
-   bool logic_uScriptAct_Delay_Stopped_57 = (bool) true;
+   System.Single logic_uScriptAct_Delay_Duration_57 = 1;
+   bool logic_uScriptAct_Delay_Immediate_57 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_57 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_57 = false;
+   bool logic_uScriptAct_Delay_Stopped_57 = true;
    //event function
    bool logic_uScriptAct_Delay_DrivenDelay_57 = false;
 
    //events
-   System.Int32 event_UnityEngine_GameObject_TimesToTrigger_0 = (int) 0;
+   System.Int32 event_UnityEngine_GameObject_TimesToTrigger_0 = 0;
    /// <summary>
    /// Filled with the object that caused the last trigger event before the relay runs. None of the
    /// relays shown read it.
@@ -2485,54 +2485,54 @@ public class Finih_011 : uScriptLogic
    /// </summary>
    private void UpdateEditorValues()
    {
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Finih_F", (object)Finih_F);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", (object)Finih_F);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:3", (object)local_3_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", (object)local_3_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Play_Tex-D", (object)Play_Tex_D);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", (object)Play_Tex_D);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:11", (object)local_11_System_Int32);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", (object)local_11_System_Int32);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:12", (object)local_12_System_Int32);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", (object)local_12_System_Int32);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Text_Next_K", (object)Text_Next_K);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", (object)Text_Next_K);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Text_Reload_K", (object)Text_Reload_K);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", (object)Text_Reload_K);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:18", (object)local_18_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", (object)local_18_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:22", (object)local_22_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", (object)local_22_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:25", (object)local_25_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", (object)local_25_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_R", (object)Logo_R);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", (object)Logo_R);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_L", (object)Logo_L);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", (object)Logo_L);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:30", (object)local_30_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", (object)local_30_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:32", (object)local_32_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", (object)local_32_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:33", (object)local_33_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", (object)local_33_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_V", (object)Logo_V);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", (object)Logo_V);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:37", (object)local_37_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", (object)local_37_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Result_Fon", (object)Result_Fon);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", (object)Result_Fon);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:42", (object)local_42_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", (object)local_42_System_String);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:KnopkaK", (object)KnopkaK);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", (object)KnopkaK);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:48", (object)local_48_System_Boolean);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", (object)local_48_System_Boolean);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:FF_2FX134722", (object)FF_2FX134722);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", (object)FF_2FX134722);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Main CameraC", (object)Main_CameraC);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", (object)Main_CameraC);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Bluezone-Cimpact-sound-1577", (object)Bluezone_Cimpact_sound_1577);
-      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", (object)Bluezone_Cimpact_sound_1577);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Finih_F", Finih_F);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", Finih_F);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:3", local_3_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", local_3_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Play_Tex-D", Play_Tex_D);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", Play_Tex_D);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:11", local_11_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", local_11_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:12", local_12_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", local_12_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Text_Next_K", Text_Next_K);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", Text_Next_K);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Text_Reload_K", Text_Reload_K);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", Text_Reload_K);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:18", local_18_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", local_18_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:22", local_22_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", local_22_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:25", local_25_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", local_25_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_R", Logo_R);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", Logo_R);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_L", Logo_L);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", Logo_L);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:30", local_30_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", local_30_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:32", local_32_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", local_32_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:33", local_33_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", local_33_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Logo_V", Logo_V);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", Logo_V);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:37", local_37_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", local_37_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Result_Fon", Result_Fon);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", Result_Fon);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:42", local_42_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", local_42_System_String);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:KnopkaK", KnopkaK);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", KnopkaK);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:48", local_48_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", local_48_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:FF_2FX134722", FF_2FX134722);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", FF_2FX134722);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Main CameraC", Main_CameraC);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", Main_CameraC);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_011.uscript:Bluezone-Cimpact-sound-1577", Bluezone_Cimpact_sound_1577);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", Bluezone_Cimpact_sound_1577);
    }
 
    /// <summary>

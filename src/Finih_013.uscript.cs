@@ -52,34 +52,34 @@ public class Finih_013 : uScriptLogic
    /// Receives the value read from the "Lvl_int" preference when the finish trigger fires. It stays
    /// 0 until then.
    /// </summary>
-   private int local_11_System_Int32 = (int)0;
+   private int local_11_System_Int32 = 0;
    /// <summary>
    /// Value written back to "Lvl_int" when the stored value equals 4 (see Relay_In_9).
    /// </summary>
-   private int local_12_System_Int32 = (int)5;
+   private int local_12_System_Int32 = 5;
    /// <summary>
    /// The L/R/V names appear twice because each exit path (next and reload) has its own animation
    /// node. Renaming one clip means updating both copies.
    /// </summary>
-   private string local_18_System_String = (string)"Logo_L_anim";
-   private string local_22_System_String = (string)"Logo_R_anim";
-   private string local_25_System_String = (string)"Logo_V_anim";
+   private string local_18_System_String = "Logo_L_anim";
+   private string local_22_System_String = "Logo_R_anim";
+   private string local_25_System_String = "Logo_V_anim";
    /// <summary>
    /// Clip name used three times: once for the forward intro on Result_Fon and once for each
    /// reversed exit.
    /// </summary>
-   private string local_3_System_String = (string)"Anim_Result_Fon";
-   private string local_30_System_String = (string)"Logo_R_anim";
-   private string local_32_System_String = (string)"Logo_V_anim";
-   private string local_33_System_String = (string)"Logo_L_anim";
-   private string local_37_System_String = (string)"Anim_Result_Fon";
+   private string local_3_System_String = "Anim_Result_Fon";
+   private string local_30_System_String = "Logo_R_anim";
+   private string local_32_System_String = "Logo_V_anim";
+   private string local_33_System_String = "Logo_L_anim";
+   private string local_37_System_String = "Anim_Result_Fon";
    /// <summary>
    /// One-shot latch shared by both buttons. While false, a press runs its exit path and inverts
    /// this to true. Every later press on either button then fails the False check and does nothing,
    /// so only the first press counts.
    /// </summary>
-   private bool local_48_System_Boolean = (bool)false;
-   private string local_42_System_String = (string)"Anim_Result_Fon";
+   private bool local_48_System_Boolean = false;
+   private string local_42_System_String = "Anim_Result_Fon";
    public GameObject Logo_L;
    private GameObject Logo_L_previous;
    public GameObject Logo_R;
@@ -102,49 +102,49 @@ public class Finih_013 : uScriptLogic
    private GameObject Text_Reload_K_previous;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_2 = (string)string.Empty;
+   string logic_uScriptAct_PlayAnimation_Animation_2 = string.Empty;
    /// <summary>
    /// A speed of 1 plays the results-panel clip forward for the intro. The exit nodes below use -1
    /// to run the same clips backward.
    /// </summary>
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float)1f;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
    bool logic_uScriptAct_PlayAnimation_Out_2 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
    /// <summary>
    /// Seconds between touching the finish zone and the results panel starting to animate.
    /// </summary>
-   float logic_uScriptAct_Delay_Duration_5 = (float)2f;
-   bool logic_uScriptAct_Delay_Immediate_5 = (bool)true;
-   bool logic_uScriptAct_Delay_AfterDelay_5 = (bool)true;
-   bool logic_uScriptAct_Delay_Stopped_5 = (bool)true;
-   bool logic_uScriptAct_Delay_SingleFrame_5 = (bool)false;
+   float logic_uScriptAct_Delay_Duration_5 = 2f;
+   bool logic_uScriptAct_Delay_Immediate_5 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_5 = true;
+   bool logic_uScriptAct_Delay_Stopped_5 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_5 = false;
    bool logic_uScriptAct_Delay_DrivenDelay_5 = false;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_6 = new uScriptAct_Destroy( );
    GameObject[] logic_uScriptAct_Destroy_Target_6 = new GameObject[] {};
    /// <summary>
    /// Zero delay: Play_Tex_D is destroyed as soon as the trigger fires.
    /// </summary>
-   float logic_uScriptAct_Destroy_DelayTime_6 = (float)0f;
+   float logic_uScriptAct_Destroy_DelayTime_6 = 0f;
    bool logic_uScriptAct_Destroy_Out_6 = true;
-   bool logic_uScriptAct_Destroy_ObjectsDestroyed_6 = (bool)true;
+   bool logic_uScriptAct_Destroy_ObjectsDestroyed_6 = true;
    bool logic_uScriptAct_Destroy_WaitOneTick_6 = false;
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8 = new uScriptAct_SetPreferenceKeyInt( );
    /// <summary>
    /// Same preference key as the read at node 10. The graph only writes this key when the value it
    /// read equals 4.
    /// </summary>
-   string logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = (string)"Lvl_int";
-   int logic_uScriptAct_SetPreferenceKeyInt_Value_8 = (int)0;
+   string logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = "Lvl_int";
+   int logic_uScriptAct_SetPreferenceKeyInt_Value_8 = 0;
    bool logic_uScriptAct_SetPreferenceKeyInt_Out_8 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9 = new uScriptCon_CompareInt( );
-   int logic_uScriptCon_CompareInt_A_9 = (int)0;
+   int logic_uScriptCon_CompareInt_A_9 = 0;
    /// <summary>
    /// Constant compared against the stored "Lvl_int". Only an exact match (EqualTo) leads to the
    /// write. Greater or smaller values leave the preference unchanged.
    /// </summary>
-   int logic_uScriptCon_CompareInt_B_9 = (int)4;
+   int logic_uScriptCon_CompareInt_B_9 = 4;
    bool logic_uScriptCon_CompareInt_GreaterThan_9 = true;
    bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_9 = true;
    bool logic_uScriptCon_CompareInt_EqualTo_9 = true;
@@ -152,152 +152,152 @@ public class Finih_013 : uScriptLogic
    bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = true;
    bool logic_uScriptCon_CompareInt_LessThan_9 = true;
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_10 = new uScriptAct_GetPreferenceKeyInt( );
-   string logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = (string)"Lvl_int";
+   string logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = "Lvl_int";
    /// <summary>
    /// Returned when "Lvl_int" has never been set. With 0 the compare against 4 fails, so nothing is
    /// written.
    /// </summary>
-   int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = (int)0;
-   int logic_uScriptAct_GetPreferenceKeyInt_Value_10 = (int)0;
+   int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = 0;
+   int logic_uScriptAct_GetPreferenceKeyInt_Value_10 = 0;
    bool logic_uScriptAct_GetPreferenceKeyInt_Out_10 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_19 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_19 = (string)string.Empty;
+   string logic_uScriptAct_PlayAnimation_Animation_19 = string.Empty;
    /// <summary>
    /// Negative speed plays the logo clip in reverse, undoing its intro for the exit. The same
    /// applies to every -1 below.
    /// </summary>
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = (float)-1f;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_19 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = true;
    bool logic_uScriptAct_PlayAnimation_Out_19 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_21 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
    bool logic_uScriptAct_PlayAnimation_Out_21 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_24 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_24 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
    bool logic_uScriptAct_PlayAnimation_Out_24 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_26 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Scene loaded by the "next" path (Text_Next_K → nodes 39, 19, 21, 24, 56).
    /// </summary>
-   string logic_uScriptAct_LoadLevel_name_26 = (string)"Lvl_06";
-   bool logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = (bool)true;
-   bool logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = (bool)true;
+   string logic_uScriptAct_LoadLevel_name_26 = "Lvl_06";
+   bool logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = true;
+   bool logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = true;
    bool logic_uScriptAct_LoadLevel_Out_26 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_29 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Scene loaded by the "reload" path (Text_Reload_K → nodes 41, 31, 35, 36, 57).
    /// </summary>
-   string logic_uScriptAct_LoadLevel_name_29 = (string)"Lvl_05";
-   bool logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = (bool)true;
-   bool logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = (bool)true;
+   string logic_uScriptAct_LoadLevel_name_29 = "Lvl_05";
+   bool logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = true;
+   bool logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = true;
    bool logic_uScriptAct_LoadLevel_Out_29 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_31 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
    bool logic_uScriptAct_PlayAnimation_Out_31 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_35 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_35 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_35 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_35 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = true;
    bool logic_uScriptAct_PlayAnimation_Out_35 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_36 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_36 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_36 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_36 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = true;
    bool logic_uScriptAct_PlayAnimation_Out_36 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_39 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_39 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_39 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_39 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_39 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = true;
    bool logic_uScriptAct_PlayAnimation_Out_39 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_41 = new GameObject[] {};
-   string logic_uScriptAct_PlayAnimation_Animation_41 = (string)string.Empty;
-   float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = (float)-1f;
+   string logic_uScriptAct_PlayAnimation_Animation_41 = string.Empty;
+   float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = -1f;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_41 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = (bool)true;
+   bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = true;
    bool logic_uScriptAct_PlayAnimation_Out_41 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44 = new uScriptAct_PlaySound( );
    /// <summary>
    /// Set from KnopkaK each time node 44 fires, so the initial null is overwritten before playback.
    /// </summary>
-   AudioClip logic_uScriptAct_PlaySound_audioClip_44 = (AudioClip)null;
+   AudioClip logic_uScriptAct_PlaySound_audioClip_44 = null;
    GameObject[] logic_uScriptAct_PlaySound_target_44 = new GameObject[] {};
-   float logic_uScriptAct_PlaySound_volume_44 = (float)1;
-   bool logic_uScriptAct_PlaySound_loop_44 = (bool)false;
+   float logic_uScriptAct_PlaySound_volume_44 = 1;
+   bool logic_uScriptAct_PlaySound_loop_44 = false;
    bool logic_uScriptAct_PlaySound_Out_44 = true;
    uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_46 = new uScriptAct_InvertBool( );
-   bool logic_uScriptAct_InvertBool_Target_46 = (bool)false;
-   bool logic_uScriptAct_InvertBool_Value_46 = (bool)false;
+   bool logic_uScriptAct_InvertBool_Target_46 = false;
+   bool logic_uScriptAct_InvertBool_Value_46 = false;
    bool logic_uScriptAct_InvertBool_Out_46 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47 = new uScriptCon_CompareBool( );
-   bool logic_uScriptCon_CompareBool_Bool_47 = (bool)false;
+   bool logic_uScriptCon_CompareBool_Bool_47 = false;
    bool logic_uScriptCon_CompareBool_True_47 = true;
    bool logic_uScriptCon_CompareBool_False_47 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49 = new uScriptCon_CompareBool( );
-   bool logic_uScriptCon_CompareBool_Bool_49 = (bool)false;
+   bool logic_uScriptCon_CompareBool_Bool_49 = false;
    bool logic_uScriptCon_CompareBool_True_49 = true;
    bool logic_uScriptCon_CompareBool_False_49 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52 = new uScriptAct_PlaySound( );
-   AudioClip logic_uScriptAct_PlaySound_audioClip_52 = (AudioClip)null;
+   AudioClip logic_uScriptAct_PlaySound_audioClip_52 = null;
    GameObject[] logic_uScriptAct_PlaySound_target_52 = new GameObject[] {};
    /// <summary>
    /// Finish-zone sound volume. It is half the button click's volume of 1.
    /// </summary>
-   float logic_uScriptAct_PlaySound_volume_52 = (float).5f;
-   bool logic_uScriptAct_PlaySound_loop_52 = (bool)false;
+   float logic_uScriptAct_PlaySound_volume_52 = .5f;
+   bool logic_uScriptAct_PlaySound_loop_52 = false;
    bool logic_uScriptAct_PlaySound_Out_52 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54 = new uScriptAct_PlaySound( );
    /// <summary>
    /// No relay ever assigns a clip to node 54. It is passed null exactly as initialised here.
    /// </summary>
-   AudioClip logic_uScriptAct_PlaySound_audioClip_54 = (AudioClip)null;
+   AudioClip logic_uScriptAct_PlaySound_audioClip_54 = null;
    GameObject[] logic_uScriptAct_PlaySound_target_54 = new GameObject[] {};
-   float logic_uScriptAct_PlaySound_volume_54 = (float).1f;
-   bool logic_uScriptAct_PlaySound_loop_54 = (bool)false;
+   float logic_uScriptAct_PlaySound_volume_54 = .1f;
+   bool logic_uScriptAct_PlaySound_loop_54 = false;
    bool logic_uScriptAct_PlaySound_Out_54 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_56 = new uScriptAct_Delay( );
    /// <summary>
    /// One-second pause between the last logo animation finishing and the scene load. Node 57 uses
    /// the same value for the reload path.
    /// </summary>
-   float logic_uScriptAct_Delay_Duration_56 = (float)1f;
-   bool logic_uScriptAct_Delay_Immediate_56 = (bool)true;
-   bool logic_uScriptAct_Delay_AfterDelay_56 = (bool)true;
-   bool logic_uScriptAct_Delay_Stopped_56 = (bool)true;
-   bool logic_uScriptAct_Delay_SingleFrame_56 = (bool)false;
+   float logic_uScriptAct_Delay_Duration_56 = 1f;
+   bool logic_uScriptAct_Delay_Immediate_56 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_56 = true;
+   bool logic_uScriptAct_Delay_Stopped_56 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_56 = false;
    bool logic_uScriptAct_Delay_DrivenDelay_56 = false;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_57 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_57 = (float)1f;
-   bool logic_uScriptAct_Delay_Immediate_57 = (bool)true;
-   bool logic_uScriptAct_Delay_AfterDelay_57 = (bool)true;
-   bool logic_uScriptAct_Delay_Stopped_57 = (bool)true;
-   bool logic_uScriptAct_Delay_SingleFrame_57 = (bool)false;
+   float logic_uScriptAct_Delay_Duration_57 = 1f;
+   bool logic_uScriptAct_Delay_Immediate_57 = true;
+   bool logic_uScriptAct_Delay_AfterDelay_57 = true;
+   bool logic_uScriptAct_Delay_Stopped_57 = true;
+   bool logic_uScriptAct_Delay_SingleFrame_57 = false;
    bool logic_uScriptAct_Delay_DrivenDelay_57 = false;
    /// <summary>
    /// Written into uScript_Triggers.TimesToTrigger whenever Finih_F is hooked.
    /// </summary>
-   int event_UnityEngine_GameObject_TimesToTrigger_0 = (int)0;
-   GameObject event_UnityEngine_GameObject_GameObject_0 = (GameObject)null;
+   int event_UnityEngine_GameObject_TimesToTrigger_0 = 0;
+   GameObject event_UnityEngine_GameObject_GameObject_0 = null;
    public Finih_013()
    {
    }

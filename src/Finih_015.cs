@@ -77,11 +77,11 @@ private uScript_GUI thisScriptsOnGuiListener = null;
    private GameObject Text_Reload_K_previous = null;
 
    // Local Variables
-   private int local_11_System_Int32 = (int) 0;
+   private int local_11_System_Int32 = 0;
    /// <summary>
    /// Value written to "Lvl_int" when the stored progress equals the compare value of node 9.
    /// </summary>
-   private int local_12_System_Int32 = (int) 7;
+   private int local_12_System_Int32 = 7;
    private string local_3_System_String = "Anim_Result_Fon";
 
    private String local_18_System_String = "Logo_L_anim";
@@ -96,137 +96,137 @@ private uScript_GUI thisScriptsOnGuiListener = null;
    /// Shared gate for both buttons: starts false and is inverted on the first click, so only the
    /// first click on either button starts an outro and a level load.
    /// </summary>
-   private bool local_48_System_Boolean = (bool) false;
+   private bool local_48_System_Boolean = false;
 
    // uScript Action Node Properties
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_2 = (System.String) string.Empty;
+   System.String logic_uScriptAct_PlayAnimation_Animation_2 = string.Empty;
    /// <summary>
    /// Speed 1 plays the result panel clip forward, sliding the panel in.
    /// </summary>
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float) 1;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_2 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
    /// <summary>
    /// Seconds between reaching the finish and the result panel animation.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_5 = (float) 2;
-   System.Boolean logic_uScriptAct_Delay_Immediate_5 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_5 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_5 = (bool) false;
-   System.Boolean logic_uScriptAct_Delay_Stopped_5 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_DrivenDelay_5 = (bool) false;
+   System.Single logic_uScriptAct_Delay_Duration_5 = 2;
+   System.Boolean logic_uScriptAct_Delay_Immediate_5 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_5 = true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_5 = false;
+   System.Boolean logic_uScriptAct_Delay_Stopped_5 = true;
+   System.Boolean logic_uScriptAct_Delay_DrivenDelay_5 = false;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_6 = new uScriptAct_Destroy( );
    GameObject[] logic_uScriptAct_Destroy_Target_6 = new GameObject[] {};
-   System.Single logic_uScriptAct_Destroy_DelayTime_6 = (float) 0;
+   System.Single logic_uScriptAct_Destroy_DelayTime_6 = 0;
    System.Boolean logic_uScriptAct_Destroy_Out_6 = true;
    System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_6 = true;
-   System.Boolean logic_uScriptAct_Destroy_WaitOneTick_6 = (bool) false;
+   System.Boolean logic_uScriptAct_Destroy_WaitOneTick_6 = false;
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8 = new uScriptAct_SetPreferenceKeyInt( );
-   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = (System.String) "Lvl_int";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_8 = (int) 0;
+   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = "Lvl_int";
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_8 = 0;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_8 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_A_9 = (int) 0;
+   System.Int32 logic_uScriptCon_CompareInt_A_9 = 0;
    /// <summary>
    /// Stored progress is compared against this value; only an exact match writes the new value.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_9 = (int) 6;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_9 = (bool) true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_9 = (bool) true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_9 = (bool) true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_9 = (bool) true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = (bool) true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_9 = (bool) true;
+   System.Int32 logic_uScriptCon_CompareInt_B_9 = 6;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_9 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_9 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_9 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_9 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_9 = true;
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_10 = new uScriptAct_GetPreferenceKeyInt( );
-   System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = (System.String) "Lvl_int";
+   System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = "Lvl_int";
    /// <summary>
    /// Returned when "Lvl_int" has never been saved, so a fresh install reads 0 and matches nothing.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = (int) 0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_10;
    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_10 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_19 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_19 = (System.String) string.Empty;
+   System.String logic_uScriptAct_PlayAnimation_Animation_19 = string.Empty;
    /// <summary>
    /// A negative speed factor plays the clip backwards; all the outro animations use -1 to reverse
    /// their intro clips.
    /// </summary>
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_19 = (float) (-1);
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_19 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_19;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_19 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_21 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_21 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_24 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_24 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_24 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_26 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Scene loaded after the next-button outro finishes; it must exist in the build settings.
    /// </summary>
-   System.String logic_uScriptAct_LoadLevel_name_26 = (System.String) "Lvl_08";
+   System.String logic_uScriptAct_LoadLevel_name_26 = "Lvl_08";
    /// <summary>
    /// Other objects are destroyed and the load blocks, so this graph does not outlive the switch.
    /// </summary>
-   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = (bool) true;
-   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = (bool) true;
+   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = true;
+   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = true;
    System.Boolean logic_uScriptAct_LoadLevel_Out_26 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_29 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Scene loaded after the reload-button outro finishes.
    /// </summary>
-   System.String logic_uScriptAct_LoadLevel_name_29 = (System.String) "Lvl_07";
-   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = (bool) true;
-   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = (bool) true;
+   System.String logic_uScriptAct_LoadLevel_name_29 = "Lvl_07";
+   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = true;
+   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = true;
    System.Boolean logic_uScriptAct_LoadLevel_Out_29 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_31 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_31 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_35 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_35 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_35 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_35 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_35 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_35;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_35 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_36 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_36 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_36 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_36 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_36 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_36;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_36 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_39 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_39 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_39 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_39 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_39 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_39 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_39;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_39 = true;
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_41 = new GameObject[] {};
-   System.String logic_uScriptAct_PlayAnimation_Animation_41 = (System.String) string.Empty;
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_41 = (float) (-1);
+   System.String logic_uScriptAct_PlayAnimation_Animation_41 = string.Empty;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_41 = -1;
    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_41;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = (bool) true;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = true;
    System.Boolean logic_uScriptAct_PlayAnimation_Out_41 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44 = new uScriptAct_PlaySound( );
    AudioClip logic_uScriptAct_PlaySound_audioClip_44 = default(AudioClip);
@@ -234,19 +234,19 @@ private uScript_GUI thisScriptsOnGuiListener = null;
    /// <summary>
    /// Full volume for the button click.
    /// </summary>
-   System.Single logic_uScriptAct_PlaySound_volume_44 = (float) 1;
-   System.Boolean logic_uScriptAct_PlaySound_loop_44 = (bool) false;
+   System.Single logic_uScriptAct_PlaySound_volume_44 = 1;
+   System.Boolean logic_uScriptAct_PlaySound_loop_44 = false;
    System.Boolean logic_uScriptAct_PlaySound_Out_44 = true;
    uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_46 = new uScriptAct_InvertBool( );
-   System.Boolean logic_uScriptAct_InvertBool_Target_46 = (bool) false;
+   System.Boolean logic_uScriptAct_InvertBool_Target_46 = false;
    System.Boolean logic_uScriptAct_InvertBool_Value_46 = true;
    System.Boolean logic_uScriptAct_InvertBool_Out_46 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47 = new uScriptCon_CompareBool( );
-   System.Boolean logic_uScriptCon_CompareBool_Bool_47 = (bool) false;
+   System.Boolean logic_uScriptCon_CompareBool_Bool_47 = false;
    System.Boolean logic_uScriptCon_CompareBool_True_47 = true;
    System.Boolean logic_uScriptCon_CompareBool_False_47 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49 = new uScriptCon_CompareBool( );
-   System.Boolean logic_uScriptCon_CompareBool_Bool_49 = (bool) false;
+   System.Boolean logic_uScriptCon_CompareBool_Bool_49 = false;
    System.Boolean logic_uScriptCon_CompareBool_True_49 = true;
    System.Boolean logic_uScriptCon_CompareBool_False_49 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52 = new uScriptAct_PlaySound( );
@@ -256,7 +256,7 @@ private uScript_GUI thisScriptsOnGuiListener = null;
    /// Finish sound at half volume.
    /// </summary>
    System.Single logic_uScriptAct_PlaySound_volume_52 = (float) 0.5;
-   System.Boolean logic_uScriptAct_PlaySound_loop_52 = (bool) false;
+   System.Boolean logic_uScriptAct_PlaySound_loop_52 = false;
    System.Boolean logic_uScriptAct_PlaySound_Out_52 = true;
    uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54 = new uScriptAct_PlaySound( );
    AudioClip logic_uScriptAct_PlaySound_audioClip_54 = default(AudioClip);
@@ -265,28 +265,28 @@ private uScript_GUI thisScriptsOnGuiListener = null;
    /// Quieter sound played when the final delay before a level load starts.
    /// </summary>
    System.Single logic_uScriptAct_PlaySound_volume_54 = (float) 0.1;
-   System.Boolean logic_uScriptAct_PlaySound_loop_54 = (bool) false;
+   System.Boolean logic_uScriptAct_PlaySound_loop_54 = false;
    System.Boolean logic_uScriptAct_PlaySound_Out_54 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_56 = new uScriptAct_Delay( );
    /// <summary>
    /// Pause in seconds after the last logo animation ends and before the next level loads.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_56 = (float) 1;
-   System.Boolean logic_uScriptAct_Delay_Immediate_56 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_56 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_56 = (bool) false;
-   System.Boolean logic_uScriptAct_Delay_Stopped_56 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_DrivenDelay_56 = (bool) false;
+   System.Single logic_uScriptAct_Delay_Duration_56 = 1;
+   System.Boolean logic_uScriptAct_Delay_Immediate_56 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_56 = true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_56 = false;
+   System.Boolean logic_uScriptAct_Delay_Stopped_56 = true;
+   System.Boolean logic_uScriptAct_Delay_DrivenDelay_56 = false;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_57 = new uScriptAct_Delay( );
    /// <summary>
    /// Same one-second pause for the reload path.
    /// </summary>
-   System.Single logic_uScriptAct_Delay_Duration_57 = (float) 1;
-   System.Boolean logic_uScriptAct_Delay_Immediate_57 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_57 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_57 = (bool) false;
-   System.Boolean logic_uScriptAct_Delay_Stopped_57 = (bool) true;
-   System.Boolean logic_uScriptAct_Delay_DrivenDelay_57 = (bool) false;
+   System.Single logic_uScriptAct_Delay_Duration_57 = 1;
+   System.Boolean logic_uScriptAct_Delay_Immediate_57 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_57 = true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_57 = false;
+   System.Boolean logic_uScriptAct_Delay_Stopped_57 = true;
+   System.Boolean logic_uScriptAct_Delay_DrivenDelay_57 = false;
    // Event Defaults
    private int event_UnityEngine_GameObject_TimesToTrigger_0;
    /// <summary>
@@ -365,12 +365,12 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Finih_F )
          {
             uScript_Triggers uScriptTrigger;
-            uScriptTrigger = (uScript_Triggers)Finih_F.GetComponent<uScript_Triggers>();
+            uScriptTrigger = Finih_F.GetComponent<uScript_Triggers>();
             // The trigger component is added when missing, so the finish object only needs a
             // collider set up for triggers.
             if ( null == uScriptTrigger )
             {
-               uScriptTrigger = (uScript_Triggers)Finih_F.AddComponent<uScript_Triggers>();
+               uScriptTrigger = Finih_F.AddComponent<uScript_Triggers>();
                }
             if ( null != uScriptTrigger )
             {
@@ -382,10 +382,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Finih_F )
          {
             uScript_Triggers uScriptTrigger;
-            uScriptTrigger = (uScript_Triggers)Finih_F.GetComponent<uScript_Triggers>();
+            uScriptTrigger = Finih_F.GetComponent<uScript_Triggers>();
             if ( null == uScriptTrigger )
             {
-               uScriptTrigger = (uScript_Triggers)Finih_F.AddComponent<uScript_Triggers>();
+               uScriptTrigger = Finih_F.AddComponent<uScript_Triggers>();
                }
             if ( null != uScriptTrigger )
             {
@@ -430,11 +430,11 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Text_Next_K )
          {
             uScript_Mouse uScriptMouse;
-            uScriptMouse = (uScript_Mouse)Text_Next_K.GetComponent<uScript_Mouse>();
+            uScriptMouse = Text_Next_K.GetComponent<uScript_Mouse>();
             if ( null == uScriptMouse )
             {
                // Adds the mouse component when missing so clicks on the label reach this graph.
-               uScriptMouse = (uScript_Mouse)Text_Next_K.AddComponent<uScript_Mouse>();
+               uScriptMouse = Text_Next_K.AddComponent<uScript_Mouse>();
                }
             if ( null != uScriptMouse )
             {
@@ -473,10 +473,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Text_Reload_K )
          {
             uScript_Mouse uScriptMouse;
-            uScriptMouse = (uScript_Mouse)Text_Reload_K.GetComponent<uScript_Mouse>();
+            uScriptMouse = Text_Reload_K.GetComponent<uScript_Mouse>();
             if ( null == uScriptMouse )
             {
-               uScriptMouse = (uScript_Mouse)Text_Reload_K.AddComponent<uScript_Mouse>();
+               uScriptMouse = Text_Reload_K.AddComponent<uScript_Mouse>();
                }
             if ( null != uScriptMouse )
             {
@@ -559,10 +559,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Finih_F )
          {
             uScript_Triggers uScriptTrigger;
-            uScriptTrigger = (uScript_Triggers)Finih_F.GetComponent<uScript_Triggers>();
+            uScriptTrigger = Finih_F.GetComponent<uScript_Triggers>();
             if ( null == uScriptTrigger )
             {
-               uScriptTrigger = (uScript_Triggers)Finih_F.AddComponent<uScript_Triggers>();
+               uScriptTrigger = Finih_F.AddComponent<uScript_Triggers>();
                }
             if ( null != uScriptTrigger )
             {
@@ -572,10 +572,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Finih_F )
          {
             uScript_Triggers uScriptTrigger;
-            uScriptTrigger = (uScript_Triggers)Finih_F.GetComponent<uScript_Triggers>();
+            uScriptTrigger = Finih_F.GetComponent<uScript_Triggers>();
             if ( null == uScriptTrigger )
             {
-               uScriptTrigger = (uScript_Triggers)Finih_F.AddComponent<uScript_Triggers>();
+               uScriptTrigger = Finih_F.AddComponent<uScript_Triggers>();
                }
             if ( null != uScriptTrigger )
             {
@@ -611,10 +611,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Text_Next_K )
          {
             uScript_Mouse uScriptMouse;
-            uScriptMouse = (uScript_Mouse)Text_Next_K.GetComponent<uScript_Mouse>();
+            uScriptMouse = Text_Next_K.GetComponent<uScript_Mouse>();
             if ( null == uScriptMouse )
             {
-               uScriptMouse = (uScript_Mouse)Text_Next_K.AddComponent<uScript_Mouse>();
+               uScriptMouse = Text_Next_K.AddComponent<uScript_Mouse>();
                }
             if ( null != uScriptMouse )
             {
@@ -648,10 +648,10 @@ private uScript_GUI thisScriptsOnGuiListener = null;
          if ( null != Text_Reload_K )
          {
             uScript_Mouse uScriptMouse;
-            uScriptMouse = (uScript_Mouse)Text_Reload_K.GetComponent<uScript_Mouse>();
+            uScriptMouse = Text_Reload_K.GetComponent<uScript_Mouse>();
             if ( null == uScriptMouse )
             {
-               uScriptMouse = (uScript_Mouse)Text_Reload_K.AddComponent<uScript_Mouse>();
+               uScriptMouse = Text_Reload_K.AddComponent<uScript_Mouse>();
                }
             if ( null != uScriptMouse )
             {
@@ -2503,54 +2503,54 @@ private uScript_GUI thisScriptsOnGuiListener = null;
   /// </summary>
   void UpdateEditorValues() 
   { 
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Finih_F", (object)Finih_F);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", (object)Finih_F);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:3", (object)local_3_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", (object)local_3_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Play_Tex-D", (object)Play_Tex_D);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", (object)Play_Tex_D);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:11", (object)local_11_System_Int32);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", (object)local_11_System_Int32);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:12", (object)local_12_System_Int32);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", (object)local_12_System_Int32);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Text_Next_K", (object)Text_Next_K);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", (object)Text_Next_K);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Text_Reload_K", (object)Text_Reload_K);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", (object)Text_Reload_K);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:18", (object)local_18_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", (object)local_18_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:22", (object)local_22_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", (object)local_22_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:25", (object)local_25_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", (object)local_25_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_R", (object)Logo_R);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", (object)Logo_R);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_L", (object)Logo_L);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", (object)Logo_L);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:30", (object)local_30_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", (object)local_30_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:32", (object)local_32_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", (object)local_32_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:33", (object)local_33_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", (object)local_33_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_V", (object)Logo_V);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", (object)Logo_V);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:37", (object)local_37_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", (object)local_37_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Result_Fon", (object)Result_Fon);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", (object)Result_Fon);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:42", (object)local_42_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", (object)local_42_System_String);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:KnopkaK", (object)KnopkaK);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", (object)KnopkaK);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:48", (object)local_48_System_Boolean);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", (object)local_48_System_Boolean);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:FF_2FX134722", (object)FF_2FX134722);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", (object)FF_2FX134722);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Main CameraC", (object)Main_CameraC);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", (object)Main_CameraC);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Bluezone-Cimpact-sound-1577", (object)Bluezone_Cimpact_sound_1577);
-         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", (object)Bluezone_Cimpact_sound_1577);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Finih_F", Finih_F);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", Finih_F);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:3", local_3_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", local_3_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Play_Tex-D", Play_Tex_D);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", Play_Tex_D);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:11", local_11_System_Int32);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", local_11_System_Int32);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:12", local_12_System_Int32);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", local_12_System_Int32);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Text_Next_K", Text_Next_K);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", Text_Next_K);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Text_Reload_K", Text_Reload_K);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", Text_Reload_K);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:18", local_18_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", local_18_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:22", local_22_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", local_22_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:25", local_25_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", local_25_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_R", Logo_R);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", Logo_R);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_L", Logo_L);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", Logo_L);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:30", local_30_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", local_30_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:32", local_32_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", local_32_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:33", local_33_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", local_33_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Logo_V", Logo_V);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", Logo_V);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:37", local_37_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", local_37_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Result_Fon", Result_Fon);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", Result_Fon);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:42", local_42_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", local_42_System_String);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:KnopkaK", KnopkaK);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", KnopkaK);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:48", local_48_System_Boolean);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", local_48_System_Boolean);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:FF_2FX134722", FF_2FX134722);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", FF_2FX134722);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Main CameraC", Main_CameraC);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", Main_CameraC);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_015.uscript:Bluezone-Cimpact-sound-1577", Bluezone_Cimpact_sound_1577);
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", Bluezone_Cimpact_sound_1577);
   }
 
 /// <summary>

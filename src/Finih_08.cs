@@ -11,7 +11,7 @@ public class Finih_08 : uScriptLogic
 	   /// This value is written to "Lvl_int" when the stored value equals 14, so the saved progress
 	   /// becomes 15.
 	   /// </summary>
-	   private int local_12_System_Int32 = (int)15;
+	   private int local_12_System_Int32 = 15;
 	   /// <summary>
 	   /// Each node keeps its own copy of an animation name. Renaming a clip means changing every
 	   /// matching field: 18 and 33 for L, 22 and 30 for R, 25 and 32 for V, and 3, 37 and 42 for
@@ -37,7 +37,7 @@ public class Finih_08 : uScriptLogic
 			// registration. It must match the scene object's name exactly.
 			if ((null == Finih_F) || (false == m_RegisteredForEvents))
 			{
-				Finih_F = (UnityEngine.GameObject)GameObject.Find("Finih (UnityEngine.GameObject)");
+				Finih_F = GameObject.Find("Finih (UnityEngine.GameObject)");
 			}
 			// On the first call, previous and current are the same object, so the remove-then-add
 			// sequence below leaves one subscription instead of two.
@@ -89,7 +89,7 @@ public class Finih_08 : uScriptLogic
 			}
 			if ((null == Play_Tex_D) || (false == m_RegisteredForEvents))
 			{
-				Play_Tex_D = (UnityEngine.GameObject)GameObject.Find("null");
+				Play_Tex_D = GameObject.Find("null");
 			}
 			if ((Play_Tex_D_previous != Play_Tex_D) || (false == m_RegisteredForEvents))
 			{
@@ -97,7 +97,7 @@ public class Finih_08 : uScriptLogic
 				}
 			if ((null == Text_Next_K) || (false == m_RegisteredForEvents))
 			{
-				Text_Next_K = (UnityEngine.GameObject)GameObject.Find("Text_Next");
+				Text_Next_K = GameObject.Find("Text_Next");
 			}
 			// The same move-the-listeners pattern is used for the next button. A uScript_Mouse
 			// component is added if missing, and OnDown is the event that matters.
@@ -139,7 +139,7 @@ public class Finih_08 : uScriptLogic
 			}
 			if ((null == Text_Reload_K) || (false == m_RegisteredForEvents))
 			{
-				Text_Reload_K = (UnityEngine.GameObject)GameObject.Find("Text_Reload");
+				Text_Reload_K = GameObject.Find("Text_Reload");
 			}
 			// The reload button is wired the same way with the _14 handlers.
 			if ((Text_Reload_K_previous != Text_Reload_K) || (false == m_RegisteredForEvents))
@@ -180,7 +180,7 @@ public class Finih_08 : uScriptLogic
 			}
 			if ((null == Logo_R) || (false == m_RegisteredForEvents))
 			{
-				Logo_R = (UnityEngine.GameObject)GameObject.Find("Logo_R");
+				Logo_R = GameObject.Find("Logo_R");
 			}
 			if ((Logo_R_previous != Logo_R) || (false == m_RegisteredForEvents))
 			{
@@ -188,7 +188,7 @@ public class Finih_08 : uScriptLogic
 				}
 			if ((null == Logo_L) || (false == m_RegisteredForEvents))
 			{
-				Logo_L = (UnityEngine.GameObject)GameObject.Find("Logo_L");
+				Logo_L = GameObject.Find("Logo_L");
 			}
 			if ((Logo_L_previous != Logo_L) || (false == m_RegisteredForEvents))
 			{
@@ -196,7 +196,7 @@ public class Finih_08 : uScriptLogic
 				}
 			if ((null == Logo_V) || (false == m_RegisteredForEvents))
 			{
-				Logo_V = (UnityEngine.GameObject)GameObject.Find("Logo_V");
+				Logo_V = GameObject.Find("Logo_V");
 			}
 			if ((Logo_V_previous != Logo_V) || (false == m_RegisteredForEvents))
 			{
@@ -212,7 +212,7 @@ public class Finih_08 : uScriptLogic
 			// target for all three sound nodes.
 			if ((null == Main_CameraC) || (false == m_RegisteredForEvents))
 			{
-				Main_CameraC = (UnityEngine.GameObject)GameObject.Find("Main Camera");
+				Main_CameraC = GameObject.Find("Main Camera");
 			}
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
@@ -452,54 +452,54 @@ public class Finih_08 : uScriptLogic
 	   /// </summary>
 	   private void UpdateEditorValues()
 	   {
-	   			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Finih_F", (object)Finih_F);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", (object)Finih_F);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:3", (object)local_3_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", (object)local_3_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Play_Tex-D", (object)Play_Tex_D);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", (object)Play_Tex_D);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:11", (object)local_11_System_Int32);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", (object)local_11_System_Int32);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:12", (object)local_12_System_Int32);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", (object)local_12_System_Int32);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Text_Next_K", (object)Text_Next_K);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", (object)Text_Next_K);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Text_Reload_K", (object)Text_Reload_K);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", (object)Text_Reload_K);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:18", (object)local_18_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", (object)local_18_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:22", (object)local_22_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", (object)local_22_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:25", (object)local_25_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", (object)local_25_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_R", (object)Logo_R);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", (object)Logo_R);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_L", (object)Logo_L);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", (object)Logo_L);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:30", (object)local_30_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", (object)local_30_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:32", (object)local_32_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", (object)local_32_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:33", (object)local_33_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", (object)local_33_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_V", (object)Logo_V);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", (object)Logo_V);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:37", (object)local_37_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", (object)local_37_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Result_Fon", (object)Result_Fon);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", (object)Result_Fon);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:42", (object)local_42_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", (object)local_42_System_String);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:KnopkaK", (object)KnopkaK);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", (object)KnopkaK);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:48", (object)local_48_System_Boolean);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", (object)local_48_System_Boolean);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:FF_2FX134722", (object)FF_2FX134722);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", (object)FF_2FX134722);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Main CameraC", (object)Main_CameraC);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", (object)Main_CameraC);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Bluezone-Cimpact-sound-1577", (object)Bluezone_Cimpact_sound_1577);
-			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", (object)Bluezone_Cimpact_sound_1577);
+	   			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Finih_F", Finih_F);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f9ca1afa-e1c1-4330-9a8b-acb610524c41", Finih_F);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:3", local_3_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4157efde-eaf7-4ab2-a02f-6e826c905dbe", local_3_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Play_Tex-D", Play_Tex_D);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("742ac0f0-5a0b-418d-a96b-2d89daf58317", Play_Tex_D);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:11", local_11_System_Int32);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5e664690-4f4d-4ed9-b001-c681d1f80b6d", local_11_System_Int32);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:12", local_12_System_Int32);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7674e859-15b2-46b4-bd22-76fceffa286d", local_12_System_Int32);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Text_Next_K", Text_Next_K);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1c79634c-5260-4442-808d-ec0f4e5056a7", Text_Next_K);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Text_Reload_K", Text_Reload_K);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff9c562e-6f90-444c-81e4-d7829b8f90cb", Text_Reload_K);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:18", local_18_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("601d7e55-8cef-4fd2-bd5b-fdd635e91393", local_18_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:22", local_22_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5649214c-8919-4a38-9f81-bfef33a12b6c", local_22_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:25", local_25_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b7339137-8505-449f-8e39-e26e83ec2664", local_25_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_R", Logo_R);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c1787fa0-0f3d-43ce-910b-e65c239b301b", Logo_R);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_L", Logo_L);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0d620d5d-77a6-449e-a397-046b424f81ee", Logo_L);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:30", local_30_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("011808e0-dde9-4228-9d6e-27143f7a567e", local_30_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:32", local_32_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fb16d57d-8159-4af0-9ba1-8b3c93b791b8", local_32_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:33", local_33_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a02e82b-41be-45a0-ba59-a8675550fe8d", local_33_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Logo_V", Logo_V);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("58654028-d70c-4848-8b1c-de91205b82e8", Logo_V);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:37", local_37_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eeddb032-c135-4986-af8d-7fd7e5554c28", local_37_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Result_Fon", Result_Fon);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5d03d0b8-01e3-44d6-9670-4e0d5a39a898", Result_Fon);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:42", local_42_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("98b50ac9-00a1-4574-a686-4b681609f6ec", local_42_System_String);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:KnopkaK", KnopkaK);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d0430aa4-c47a-4553-ba70-c6e5d460561a", KnopkaK);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:48", local_48_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5ef8877a-238b-4639-9ee5-631bb347bfac", local_48_System_Boolean);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:FF_2FX134722", FF_2FX134722);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4738a97a-2e82-4a46-81e5-0de8fbf0303d", FF_2FX134722);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Main CameraC", Main_CameraC);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dd147463-b79c-40df-8bb4-df86e983081d", Main_CameraC);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Finih_08.uscript:Bluezone-Cimpact-sound-1577", Bluezone_Cimpact_sound_1577);
+			uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("31b674f8-57b9-47b7-b6ee-d929b689e6a6", Bluezone_Cimpact_sound_1577);
 	   }
 	/// <summary>
 	/// This is the entry point of the finish sequence. It starts the delay that leads to the result
@@ -2040,7 +2040,7 @@ public class Finih_08 : uScriptLogic
 	   bool m_Breakpoint = false;
 	   /* LIST OF EVENT LISTENERS. EDIT IN SyncEventListeners() IF YOU WANT TO CHANGE THE GAME OBJECTS FROM "SELF" */
 	   // Declare Node Variables
-	   			private int event_UnityEngine_GameObject_TimesToTrigger_0 = (int)0;
+	   			private int event_UnityEngine_GameObject_TimesToTrigger_0 = 0;
 	   			private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_0 = default(UnityEngine.GameObject);
 	   			//f9ca1afa-e1c1-4330-9a8b-acb610524c41
 	   			public  UnityEngine.GameObject Finih_F  = default(UnityEngine.GameObject );
@@ -2048,8 +2048,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_2 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float)1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_2 = true;
 	   //48a1a15d-9ed6-4f72-9034-363dfd8f01ee
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2 = new uScriptAct_PlayAnimation( );
@@ -2059,20 +2059,20 @@ public class Finih_08 : uScriptLogic
 	   			/// This is the wait in seconds between entering the finish zone and the result
 	   			/// panel and progress check.
 	   			/// </summary>
-	   			private float logic_uScriptAct_Delay_Duration_5 = (float)2;
-	   			private bool logic_uScriptAct_Delay_Immediate_5 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_AfterDelay_5 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_Stopped_5 = (bool)true;
+	   			private float logic_uScriptAct_Delay_Duration_5 = 2;
+	   			private bool logic_uScriptAct_Delay_Immediate_5 = true;
+	   			private bool logic_uScriptAct_Delay_AfterDelay_5 = true;
+	   			private bool logic_uScriptAct_Delay_Stopped_5 = true;
 	   //20bc4bbd-ae07-4ad0-b02c-4d1e99ab7151
 	   			private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
 	   			//742ac0f0-5a0b-418d-a96b-2d89daf58317
 	   			public  UnityEngine.GameObject Play_Tex_D  = default(UnityEngine.GameObject );
 	   			private  UnityEngine.GameObject Play_Tex_D_previous  = default(UnityEngine.GameObject );
 					private UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_6 = new UnityEngine.GameObject[ 0 ];
-	   			private float logic_uScriptAct_Destroy_DelayTime_6 = (float)0;
+	   			private float logic_uScriptAct_Destroy_DelayTime_6 = 0;
 	   			private bool logic_uScriptAct_Destroy_Out_6 = true;
 	   			private bool logic_uScriptAct_Destroy_WaitOneTick_6 = false;
-	   			private bool logic_uScriptAct_Destroy_ObjectsDestroyed_6 = (bool)true;
+	   			private bool logic_uScriptAct_Destroy_ObjectsDestroyed_6 = true;
 	   //b4188271-9d34-48a1-860f-d1d32ad6960e
 	   			private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_6 = new uScriptAct_Destroy( );
 	   			/// <summary>
@@ -2080,29 +2080,29 @@ public class Finih_08 : uScriptLogic
 	   			/// progress to carry over.
 	   			/// </summary>
 	   			private string logic_uScriptAct_SetPreferenceKeyInt_KeyName_8 = "Lvl_int";
-	   			private int logic_uScriptAct_SetPreferenceKeyInt_Value_8 = (int)0;
+	   			private int logic_uScriptAct_SetPreferenceKeyInt_Value_8 = 0;
 	   			private bool logic_uScriptAct_SetPreferenceKeyInt_Out_8 = true;
 	   //32e93d8a-dd6b-4759-8eda-f39b1c584d47
 	   			private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8 = new uScriptAct_SetPreferenceKeyInt( );
 	   //e5974838-eee3-4d91-bd85-91637558d8ad
-	   			private int logic_uScriptCon_CompareInt_A_9 = (int)0;
+	   			private int logic_uScriptCon_CompareInt_A_9 = 0;
 	   			/// <summary>
 	   			/// Progress is saved only when the stored value equals this number exactly.
 	   			/// </summary>
-	   			private int logic_uScriptCon_CompareInt_B_9 = (int)14;
-	   			private bool logic_uScriptCon_CompareInt_GreaterThan_9 = (bool)true;
-	   			private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_9 = (bool)true;
-	   			private bool logic_uScriptCon_CompareInt_EqualTo_9 = (bool)true;
-	   			private bool logic_uScriptCon_CompareInt_NotEqualTo_9 = (bool)true;
-	   			private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = (bool)true;
-	   			private bool logic_uScriptCon_CompareInt_LessThan_9 = (bool)true;
+	   			private int logic_uScriptCon_CompareInt_B_9 = 14;
+	   			private bool logic_uScriptCon_CompareInt_GreaterThan_9 = true;
+	   			private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_9 = true;
+	   			private bool logic_uScriptCon_CompareInt_EqualTo_9 = true;
+	   			private bool logic_uScriptCon_CompareInt_NotEqualTo_9 = true;
+	   			private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_9 = true;
+	   			private bool logic_uScriptCon_CompareInt_LessThan_9 = true;
 	   //e5974838-eee3-4d91-bd85-91637558d8ad
 	   			private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9 = new uScriptCon_CompareInt( );
 	   			//5e664690-4f4d-4ed9-b001-c681d1f80b6d
 	   			private  int local_11_System_Int32  = 0;
 	   			private string logic_uScriptAct_GetPreferenceKeyInt_KeyName_10 = "Lvl_int";
-	   			private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = (int)0;
-	   			private int logic_uScriptAct_GetPreferenceKeyInt_Value_10 = (int)0;
+	   			private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_10 = 0;
+	   			private int logic_uScriptAct_GetPreferenceKeyInt_Value_10 = 0;
 	   			private bool logic_uScriptAct_GetPreferenceKeyInt_Out_10 = true;
 	   //3071cd5e-ad0d-43fb-9077-2f8d590ba05d
 	   			private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_10 = new uScriptAct_GetPreferenceKeyInt( );
@@ -2120,8 +2120,8 @@ public class Finih_08 : uScriptLogic
 	   			/// A speed factor of -1 is used here and by all logo and button-panel nodes. Only
 	   			/// node 2 uses 1.
 	   			/// </summary>
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_19 = true;
 	   //0b594dba-d320-4aef-9af3-366ccd2c04fa
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19 = new uScriptAct_PlayAnimation( );
@@ -2129,8 +2129,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_21 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_21 = true;
 	   //c1787fa0-0f3d-43ce-910b-e65c239b301b
 	   			public  UnityEngine.GameObject Logo_R  = default(UnityEngine.GameObject );
@@ -2144,8 +2144,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_24 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_24 = true;
 	   //58654028-d70c-4848-8b1c-de91205b82e8
 	   			public  UnityEngine.GameObject Logo_V  = default(UnityEngine.GameObject );
@@ -2157,23 +2157,23 @@ public class Finih_08 : uScriptLogic
 	   			/// logic_uScriptAct_LoadLevel_name_29.
 	   			/// </summary>
 	   			private string logic_uScriptAct_LoadLevel_name_26 = "Lvl_016";
-	   			private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = (bool)true;
-	   			private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = (bool)true;
+	   			private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_26 = true;
+	   			private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_26 = true;
 	   			private bool logic_uScriptAct_LoadLevel_Out_26 = true;
 	   //8fc10776-956c-4d57-8a85-80583cccf203
 	   			private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_26 = new uScriptAct_LoadLevel( );
 	   //28e1d5be-7321-4442-a190-363747a3b8aa
 	   			private string logic_uScriptAct_LoadLevel_name_29 = "Lvl_015";
-	   			private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = (bool)true;
-	   			private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = (bool)true;
+	   			private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_29 = true;
+	   			private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_29 = true;
 	   			private bool logic_uScriptAct_LoadLevel_Out_29 = true;
 	   			private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_29 = new uScriptAct_LoadLevel( );
 	   //14294ba0-8fdd-4223-bd08-23fe0398ca09
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_31 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_31 = true;
 	   //14294ba0-8fdd-4223-bd08-23fe0398ca09
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
@@ -2181,8 +2181,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_35 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_35 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_35 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_35 = true;
 	   //ef768fcd-5545-4144-ace4-4e02a5e57b26
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35 = new uScriptAct_PlayAnimation( );
@@ -2190,8 +2190,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_36 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_36 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_36 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_36 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_36 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_36 = true;
 	   //24691e7e-815a-4346-903a-ca3d942aa348
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36 = new uScriptAct_PlayAnimation( );
@@ -2199,8 +2199,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_39 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_39 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_39 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_39 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_39 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_39 = true;
 	   			//5d03d0b8-01e3-44d6-9670-4e0d5a39a898
 	   			public  UnityEngine.GameObject Result_Fon  = default(UnityEngine.GameObject );
@@ -2211,8 +2211,8 @@ public class Finih_08 : uScriptLogic
 	   			private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_41 = UnityEngine.WrapMode.Default;
 					private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_41 = new UnityEngine.GameObject[ 0 ];
 	   			private string logic_uScriptAct_PlayAnimation_Animation_41 = "";
-	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = (float)-1;
-	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = (bool)true;
+	   			private float logic_uScriptAct_PlayAnimation_SpeedFactor_41 = -1;
+	   			private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_41 = true;
 	   			private bool logic_uScriptAct_PlayAnimation_Out_41 = true;
 	   //32c4a853-c767-4170-9844-e615f507718c
 	   			private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41 = new uScriptAct_PlayAnimation( );
@@ -2221,8 +2221,8 @@ public class Finih_08 : uScriptLogic
 	   			//0b734fa4-cf94-4f05-9b08-8e5d4bf9c67d
 	   			private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_44 = default(UnityEngine.AudioClip);
 					private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_44 = new UnityEngine.GameObject[ 0 ];
-	   			private float logic_uScriptAct_PlaySound_volume_44 = (float)1;
-	   			private bool logic_uScriptAct_PlaySound_loop_44 = (bool)false;
+	   			private float logic_uScriptAct_PlaySound_volume_44 = 1;
+	   			private bool logic_uScriptAct_PlaySound_loop_44 = false;
 	   			private bool logic_uScriptAct_PlaySound_Out_44 = true;
 	   //dd147463-b79c-40df-8bb4-df86e983081d
 	   			public  UnityEngine.GameObject Main_CameraC  = default(UnityEngine.GameObject );
@@ -2231,17 +2231,17 @@ public class Finih_08 : uScriptLogic
 	   			private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44 = new uScriptAct_PlaySound( );
 	   //5ef8877a-238b-4639-9ee5-631bb347bfac
 	   			private  bool local_48_System_Boolean  = false;
-	   			private bool logic_uScriptAct_InvertBool_Target_46 = (bool)false;
+	   			private bool logic_uScriptAct_InvertBool_Target_46 = false;
 	   			private bool logic_uScriptAct_InvertBool_Value_46 = false;
 	   			private bool logic_uScriptAct_InvertBool_Out_46 = true;
 	   //d5cf0b56-b762-4b7e-af86-415519eb26e2
 	   			private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_46 = new uScriptAct_InvertBool( );
-	   			private bool logic_uScriptCon_CompareBool_Bool_47 = (bool)false;
+	   			private bool logic_uScriptCon_CompareBool_Bool_47 = false;
 	   			private bool logic_uScriptCon_CompareBool_True_47 = true;
 	   			private bool logic_uScriptCon_CompareBool_False_47 = true;
 	   //5fcd66e6-8d35-4bc1-a281-74cc70c2b618
 	   			private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47 = new uScriptCon_CompareBool( );
-	   			private bool logic_uScriptCon_CompareBool_Bool_49 = (bool)false;
+	   			private bool logic_uScriptCon_CompareBool_Bool_49 = false;
 	   			private bool logic_uScriptCon_CompareBool_True_49 = true;
 	   			private bool logic_uScriptCon_CompareBool_False_49 = true;
 	   //83f6a1d9-4bdc-400e-8b65-78ec39baf5f1
@@ -2255,7 +2255,7 @@ public class Finih_08 : uScriptLogic
 	   			/// The entry sound plays at half volume.
 	   			/// </summary>
 	   			private float logic_uScriptAct_PlaySound_volume_52 = (float)0.5;
-	   			private bool logic_uScriptAct_PlaySound_loop_52 = (bool)false;
+	   			private bool logic_uScriptAct_PlaySound_loop_52 = false;
 	   			private bool logic_uScriptAct_PlaySound_Out_52 = true;
 	   //0f6ad049-b78d-4451-8fbc-b17092e6c1ec
 	   			private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52 = new uScriptAct_PlaySound( );
@@ -2268,7 +2268,7 @@ public class Finih_08 : uScriptLogic
 	   			/// The sound played when each level load delay starts is set to volume 0.1.
 	   			/// </summary>
 	   			private float logic_uScriptAct_PlaySound_volume_54 = (float)0.1;
-	   			private bool logic_uScriptAct_PlaySound_loop_54 = (bool)false;
+	   			private bool logic_uScriptAct_PlaySound_loop_54 = false;
 	   			private bool logic_uScriptAct_PlaySound_Out_54 = true;
 	   //19ea540e-2d3a-465f-8190-e42e52b8d584
 	   			private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54 = new uScriptAct_PlaySound( );
@@ -2277,18 +2277,18 @@ public class Finih_08 : uScriptLogic
 	   			/// <summary>
 	   			/// This is the pause in seconds between the last logo animation and the level load.
 	   			/// </summary>
-	   			private float logic_uScriptAct_Delay_Duration_56 = (float)1;
-	   			private bool logic_uScriptAct_Delay_Immediate_56 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_AfterDelay_56 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_Stopped_56 = (bool)true;
+	   			private float logic_uScriptAct_Delay_Duration_56 = 1;
+	   			private bool logic_uScriptAct_Delay_Immediate_56 = true;
+	   			private bool logic_uScriptAct_Delay_AfterDelay_56 = true;
+	   			private bool logic_uScriptAct_Delay_Stopped_56 = true;
 	   //9fa8ca4f-b042-4fcc-8b4b-dd2f65645121
 	   			private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_56 = new uScriptAct_Delay( );
 	   			private bool logic_uScriptAct_Delay_SingleFrame_57 = false;
 	   			private bool logic_uScriptAct_Delay_DrivenDelay_57 = false;
-	   			private float logic_uScriptAct_Delay_Duration_57 = (float)1;
-	   			private bool logic_uScriptAct_Delay_Immediate_57 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_AfterDelay_57 = (bool)true;
-	   			private bool logic_uScriptAct_Delay_Stopped_57 = (bool)true;
+	   			private float logic_uScriptAct_Delay_Duration_57 = 1;
+	   			private bool logic_uScriptAct_Delay_Immediate_57 = true;
+	   			private bool logic_uScriptAct_Delay_AfterDelay_57 = true;
+	   			private bool logic_uScriptAct_Delay_Stopped_57 = true;
 	   //a94e35e0-1e37-4844-9a24-903efcba801d
 	   			private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_57 = new uScriptAct_Delay( );
 }
