@@ -37,7 +37,7 @@ public class Lvl_011 : uScriptLogic
 
     public Texture Lavels_011_03T;
 
-    private System.Int32 local_80_System_Int32 = (int)0;
+    private System.Int32 local_80_System_Int32 = 0;
 
     public GameObject Logo_L1 = default(GameObject);
     private GameObject Logo_L1_previous = null;
@@ -107,17 +107,17 @@ public class Lvl_011 : uScriptLogic
     public Texture Menu_01T;
 
 	private AudioClip logic_uScriptAct_PlaySound_audioClip_58 = default(AudioClip);
-	private System.Boolean logic_uScriptAct_PlaySound_loop_58 = (bool)false;
+	private System.Boolean logic_uScriptAct_PlaySound_loop_58 = false;
 
  	private Material logic_uScriptAct_SetMainTexture_material_64 = default(Material);
 
  	private Texture logic_uScriptAct_SetMainTexture_texture_64 = default(Texture);
 
- 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int)0;
+ 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = 0;
 
- 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_66 = (int)0;
+ 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_66 = 0;
 
- 	private System.Int32 logic_uScriptCon_CompareInt_A_68 = (int)0;
+ 	private System.Int32 logic_uScriptCon_CompareInt_A_68 = 0;
 
  	private Material logic_uScriptAct_SetMainTexture_material_70 = default(Material);
 
@@ -131,11 +131,11 @@ public class Lvl_011 : uScriptLogic
 
  	private Texture logic_uScriptAct_SetMainTexture_texture_76 = default(Texture);
 
- 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int)0;
+ 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = 0;
 
- 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_79 = (int)0;
+ 	private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_79 = 0;
 
- 	private System.Int32 logic_uScriptCon_CompareInt_A_81 = (int)0;
+ 	private System.Int32 logic_uScriptCon_CompareInt_A_81 = 0;
 
  	private GameObject event_UnityEngine_GameObject_Instance_65 = default(GameObject);
 
@@ -178,7 +178,7 @@ private string local_56_System_String = "Lvl_014";
  	/// <summary>
  	/// Placeholder only. The startup read always replaces it before use.
  	/// </summary>
- 	private System.Int32 local_67_System_Int32 = (int)3;
+ 	private System.Int32 local_67_System_Int32 = 3;
 
 /// <summary>
 /// Logo clip names. Editable in the inspector and passed as is to the logo animation nodes.
@@ -206,139 +206,139 @@ public System.String Logo_V_anim1 = "Logo_V_anim";
 	/// -1 is the speed factor passed to every logo animation. The tile animations use -2. The
 	/// values are handed to the node unchanged.
 	/// </summary>
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float)-1;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_3 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_5 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = (float)-1;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_5 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_8 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_8 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = (float)-1;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_8 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_8 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_10 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_10 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_12 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_12 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_12 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_12 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_13 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_13 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_13 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_13 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_15 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_15 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_17 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_17 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_17 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_17 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_21 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_28 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_28 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_29 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_29 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_29 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_31 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_37 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_37 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_44 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_44 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_44 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_45 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_45 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_45 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_45 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_46 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_46 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_50 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_50 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_54 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_54 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_54 = true;
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_57 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_57 = string.Empty;
-	float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = (float)-2;
+	float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = -2;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_57 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = (bool)true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_57 = true;
 	uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58 = new uScriptAct_PlaySound( );
 	GameObject[] logic_uScriptAct_PlaySound_target_58 = new GameObject[] {};
-	System.Single logic_uScriptAct_PlaySound_volume_58 = (float)1;
+	System.Single logic_uScriptAct_PlaySound_volume_58 = 1;
 	bool logic_uScriptAct_PlaySound_Out_58 = true;
 	uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61 = new uScriptAct_LoadLevel( );
 	/// <summary>
@@ -346,8 +346,8 @@ public System.String Logo_V_anim1 = "Logo_V_anim";
 	/// succeed.
 	/// </summary>
 	System.String logic_uScriptAct_LoadLevel_name_61 = "Lvl_011";
-	System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = (bool)true;
-	System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = (bool)true;
+	System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = true;
+	System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = true;
 	bool logic_uScriptAct_LoadLevel_Out_61 = true;
 	uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64 = new uScriptAct_SetMainTexture( );
 	bool logic_uScriptAct_SetMainTexture_Out_64 = true;
@@ -357,7 +357,7 @@ public System.String Logo_V_anim1 = "Logo_V_anim";
  	/// <summary>
  	/// Threshold for the startup picture. Changing it moves the "above, equal, below" split.
  	/// </summary>
- 	System.Int32 logic_uScriptCon_CompareInt_B_68 = (int)10;
+ 	System.Int32 logic_uScriptCon_CompareInt_B_68 = 10;
  	bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
  	bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
  	bool logic_uScriptCon_CompareInt_EqualTo_68 = true;
@@ -376,7 +376,7 @@ uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainText
  	/// <summary>
  	/// Threshold for unlocking the click. A saved value must reach at least this number.
  	/// </summary>
- 	System.Int32 logic_uScriptCon_CompareInt_B_81 = (int)10;
+ 	System.Int32 logic_uScriptCon_CompareInt_B_81 = 10;
  	bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
  	bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
  	bool logic_uScriptCon_CompareInt_EqualTo_81 = true;
@@ -486,140 +486,140 @@ uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainText
  		if (null == Logo_R1 || m_RegisteredForEvents == false) {
  			// GameObject.Find returns null when no active object has this exact name. The field
  			// then stays null, and later animation calls get a null target.
- 			Logo_R1 = (GameObject)GameObject.Find("Logo_R (UnityEngine.GameObject)");
+ 			Logo_R1 = GameObject.Find("Logo_R (UnityEngine.GameObject)");
 		}
  		if (Logo_R1_previous != Logo_R1 || m_RegisteredForEvents == false) {
  			Logo_R1_previous = Logo_R1;
 		}
  
  		if (null == Logo_V1 || m_RegisteredForEvents == false) {
- 			Logo_V1 = (GameObject)GameObject.Find("Logo_V (UnityEngine.GameObject)");
+ 			Logo_V1 = GameObject.Find("Logo_V (UnityEngine.GameObject)");
 		}
  		if (Logo_V1_previous != Logo_V1 || m_RegisteredForEvents == false) {
  			Logo_V1_previous = Logo_V1;
 		}
  
  		if (null == Logo_L1 || m_RegisteredForEvents == false) {
- 			Logo_L1 = (GameObject)GameObject.Find("Logo_L (UnityEngine.GameObject)");
+ 			Logo_L1 = GameObject.Find("Logo_L (UnityEngine.GameObject)");
 		}
  		if (Logo_L1_previous != Logo_L1 || m_RegisteredForEvents == false) {
  			Logo_L1_previous = Logo_L1;
 		}
  
  		if (null == Lvl_012a || m_RegisteredForEvents == false) {
- 			Lvl_012a = (GameObject)GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
+ 			Lvl_012a = GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
 		}
  		if (Lvl_012a_previous != Lvl_012a || m_RegisteredForEvents == false) {
  			Lvl_012a_previous = Lvl_012a;
 		}
  
  		if (null == Lvl_04a || m_RegisteredForEvents == false) {
- 			Lvl_04a = (GameObject)GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
+ 			Lvl_04a = GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
 		}
  		if (Lvl_04a_previous != Lvl_04a || m_RegisteredForEvents == false) {
  			Lvl_04a_previous = Lvl_04a;
 		}
  
  		if (null == Lvl_011a || m_RegisteredForEvents == false) {
- 			Lvl_011a = (GameObject)GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
+ 			Lvl_011a = GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
 		}
  		if (Lvl_011a_previous != Lvl_011a || m_RegisteredForEvents == false) {
  			Lvl_011a_previous = Lvl_011a;
 		}
  
  		if (null == Lvl_02a || m_RegisteredForEvents == false) {
- 			Lvl_02a = (GameObject)GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
+ 			Lvl_02a = GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
 		}
  		if (Lvl_02a_previous != Lvl_02a || m_RegisteredForEvents == false) {
  			Lvl_02a_previous = Lvl_02a;
 		}
  
  		if (null == Lvl_09a || m_RegisteredForEvents == false) {
- 			Lvl_09a = (GameObject)GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
+ 			Lvl_09a = GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
 		}
  		if (Lvl_09a_previous != Lvl_09a || m_RegisteredForEvents == false) {
  			Lvl_09a_previous = Lvl_09a;
 		}
  
  		if (null == Lvl_010a || m_RegisteredForEvents == false) {
- 			Lvl_010a = (GameObject)GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
+ 			Lvl_010a = GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
 		}
  		if (Lvl_010a_previous != Lvl_010a || m_RegisteredForEvents == false) {
  			Lvl_010a_previous = Lvl_010a;
 		}
  
  		if (null == Lvl_014a || m_RegisteredForEvents == false) {
- 			Lvl_014a = (GameObject)GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
+ 			Lvl_014a = GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
 		}
  		if (Lvl_014a_previous != Lvl_014a || m_RegisteredForEvents == false) {
  			Lvl_014a_previous = Lvl_014a;
 		}
  
  		if (null == Lvl_08a || m_RegisteredForEvents == false) {
- 			Lvl_08a = (GameObject)GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
+ 			Lvl_08a = GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
 		}
  		if (Lvl_08a_previous != Lvl_08a || m_RegisteredForEvents == false) {
  			Lvl_08a_previous = Lvl_08a;
 		}
  
  		if (null == Lvl_03a || m_RegisteredForEvents == false) {
- 			Lvl_03a = (GameObject)GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
+ 			Lvl_03a = GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
 		}
  		if (Lvl_03a_previous != Lvl_03a || m_RegisteredForEvents == false) {
  			Lvl_03a_previous = Lvl_03a;
 		}
  
  		if (null == Lvl_06a || m_RegisteredForEvents == false) {
- 			Lvl_06a = (GameObject)GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
+ 			Lvl_06a = GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
 		}
  		if (Lvl_06a_previous != Lvl_06a || m_RegisteredForEvents == false) {
  			Lvl_06a_previous = Lvl_06a;
 		}
  
  		if (null == Lvl_07a || m_RegisteredForEvents == false) {
- 			Lvl_07a = (GameObject)GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
+ 			Lvl_07a = GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
 		}
  		if (Lvl_07a_previous != Lvl_07a || m_RegisteredForEvents == false) {
  			Lvl_07a_previous = Lvl_07a;
 		}
  
  		if (null == Lvl_05a || m_RegisteredForEvents == false) {
- 			Lvl_05a = (GameObject)GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
+ 			Lvl_05a = GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
 		}
  		if (Lvl_05a_previous != Lvl_05a || m_RegisteredForEvents == false) {
  			Lvl_05a_previous = Lvl_05a;
 		}
  
  		if (null == Lvl_016a || m_RegisteredForEvents == false) {
- 			Lvl_016a = (GameObject)GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
+ 			Lvl_016a = GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
 		}
  		if (Lvl_016a_previous != Lvl_016a || m_RegisteredForEvents == false) {
  			Lvl_016a_previous = Lvl_016a;
 		}
  
  		if (null == Lvl_015a || m_RegisteredForEvents == false) {
- 			Lvl_015a = (GameObject)GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
+ 			Lvl_015a = GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
 		}
  		if (Lvl_015a_previous != Lvl_015a || m_RegisteredForEvents == false) {
  			Lvl_015a_previous = Lvl_015a;
 		}
  
  		if (null == Lvl_013a || m_RegisteredForEvents == false) {
- 			Lvl_013a = (GameObject)GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
+ 			Lvl_013a = GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
 		}
  		if (Lvl_013a_previous != Lvl_013a || m_RegisteredForEvents == false) {
  			Lvl_013a_previous = Lvl_013a;
 		}
  
  		if (null == Lvl_01a || m_RegisteredForEvents == false) {
- 			Lvl_01a = (GameObject)GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
+ 			Lvl_01a = GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
 		}
  		if (Lvl_01a_previous != Lvl_01a || m_RegisteredForEvents == false) {
  			Lvl_01a_previous = Lvl_01a;
 		}
  
  		if (null == Main_CameraC || m_RegisteredForEvents == false) {
- 			Main_CameraC = (GameObject)GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
+ 			Main_CameraC = GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
 		}
  		if (Main_CameraC_previous != Main_CameraC || m_RegisteredForEvents == false) {
  			Main_CameraC_previous = Main_CameraC;
@@ -628,7 +628,7 @@ uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainText
  		// Lvl_011_K is looked up by the same name as Lvl_011a. Both fields end up on the same
  		// object unless one is assigned in the inspector.
  		if (null == Lvl_011_K || m_RegisteredForEvents == false) {
- 			Lvl_011_K = (GameObject)GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
+ 			Lvl_011_K = GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
 		}
  		// Mouse handlers move with the object. They are detached from the old object before being
  		// attached to the new one, so a swapped button never fires twice or from two objects.
@@ -768,9 +768,9 @@ uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainText
 	/// </summary>
 	private void SyncEventListeners() {
  		if (null == event_UnityEngine_GameObject_Instance_65 || m_RegisteredForEvents == false) {
- 			// The cast result is null when there is no latest master. No start events are then
+ 			// The field stays null when there is no latest master. No start events are then
  			// wired, and the startup texture step never runs.
- 			event_UnityEngine_GameObject_Instance_65 = (GameObject)uScript_MasterComponent.LatestMaster;
+ 			event_UnityEngine_GameObject_Instance_65 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_65) {
  				uScript_Global listener = event_UnityEngine_GameObject_Instance_65.GetComponent<uScript_Global>();
 				if (null == listener) {

@@ -92,32 +92,32 @@ public class Lvl_012 : uScriptLogic
       /// Progress read on press and compared with 11 to decide whether the level opens. It is
       /// overwritten on every press.
       /// </summary>
-      int local_80_System_Int32 = (int)0;
+      int local_80_System_Int32 = 0;
       /// <summary>
       /// Each of these strings is used as an animation clip name on the tile object of the same
       /// name, so a tile object needs a clip named like itself.
       /// </summary>
-      private string local_16_System_String = (string)"Lvl_01";
-      private string local_18_System_String = (string)"Lvl_06";
-      private string local_20_System_String = (string)"Lvl_03";
-      private string local_25_System_String = (string)"Lvl_015";
-      private string local_26_System_String = (string)"Lvl_010";
-      private string local_30_System_String = (string)"Lvl_07";
-      private string local_32_System_String = (string)"Lvl_012";
-      private string local_33_System_String = (string)"Lvl_013";
-      private string local_34_System_String = (string)"Lvl_016";
-      private string local_40_System_String = (string)"Lvl_02";
-      private string local_42_System_String = (string)"Lvl_011";
-      private string local_43_System_String = (string)"Lvl_08";
+      private string local_16_System_String = "Lvl_01";
+      private string local_18_System_String = "Lvl_06";
+      private string local_20_System_String = "Lvl_03";
+      private string local_25_System_String = "Lvl_015";
+      private string local_26_System_String = "Lvl_010";
+      private string local_30_System_String = "Lvl_07";
+      private string local_32_System_String = "Lvl_012";
+      private string local_33_System_String = "Lvl_013";
+      private string local_34_System_String = "Lvl_016";
+      private string local_40_System_String = "Lvl_02";
+      private string local_42_System_String = "Lvl_011";
+      private string local_43_System_String = "Lvl_08";
       /// <summary>
       /// This starting value is replaced by the saved progress when the start event fires, before
       /// anything reads it.
       /// </summary>
-      private int local_67_System_Int32 = (int)3;
-      private string local_48_System_String = (string)"Lvl_05";
-      private string local_49_System_String = (string)"Lvl_04";
-      private string local_55_System_String = (string)"Lvl_09";
-      private string local_56_System_String = (string)"Lvl_014";
+      private int local_67_System_Int32 = 3;
+      private string local_48_System_String = "Lvl_05";
+      private string local_49_System_String = "Lvl_04";
+      private string local_55_System_String = "Lvl_09";
+      private string local_56_System_String = "Lvl_014";
       
       
       public GameObject Logo_L1 = default(GameObject);
@@ -180,25 +180,25 @@ public class Lvl_012 : uScriptLogic
       public UnityEngine.Material Menu_01M = default(UnityEngine.Material);
       public UnityEngine.Texture Menu_01T = default(UnityEngine.Texture);
       UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_58 = default(UnityEngine.AudioClip);
-      bool logic_uScriptAct_PlaySound_loop_58 = (bool)false;
+      bool logic_uScriptAct_PlaySound_loop_58 = false;
       UnityEngine.Material logic_uScriptAct_SetMainTexture_material_64 = default(UnityEngine.Material);
       UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_64 = default(UnityEngine.Texture);
       /// <summary>
       /// Returned when the preference key is absent. On a first run the value is 0, which falls
       /// into the below-11 branch and shows Lavels_012_01T.
       /// </summary>
-      int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int)0;
+      int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = 0;
       int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = default(System.Int32);
-      int logic_uScriptCon_CompareInt_A_68 = (int)0;
+      int logic_uScriptCon_CompareInt_A_68 = 0;
       UnityEngine.Material logic_uScriptAct_SetMainTexture_material_70 = default(UnityEngine.Material);
       UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_70 = default(UnityEngine.Texture);
       UnityEngine.Material logic_uScriptAct_SetMainTexture_material_73 = default(UnityEngine.Material);
       UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_73 = default(UnityEngine.Texture);
       UnityEngine.Material logic_uScriptAct_SetMainTexture_material_76 = default(UnityEngine.Material);
       UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_76 = default(UnityEngine.Texture);
-      int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int)0;
+      int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = 0;
       int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = default(System.Int32);
-      int logic_uScriptCon_CompareInt_A_81 = (int)0;
+      int logic_uScriptCon_CompareInt_A_81 = 0;
       GameObject event_UnityEngine_GameObject_Instance_65 = default(GameObject);
       
       
@@ -210,7 +210,7 @@ public class Lvl_012 : uScriptLogic
       /// Speed factor handed to the play-animation node. The logo nodes use -1 and the tile nodes
       /// use -2. The node decides what a negative value means.
       /// </summary>
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float)-1;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = -1;
       /// <summary>
       /// Every animation in the chain plays once. The chain relies on Finished firing, which a
       /// looping clip would not give.
@@ -220,154 +220,154 @@ public class Lvl_012 : uScriptLogic
       /// Starting a clip stops whatever else the target was playing, so a second press restarts the
       /// tiles instead of layering clips.
       /// </summary>
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
       bool logic_uScriptAct_PlayAnimation_Out_3 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_5 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = (float)-1;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = -1;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = true;
       bool logic_uScriptAct_PlayAnimation_Out_5 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_8 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_8 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = (float)-1;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = -1;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_8 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = true;
       bool logic_uScriptAct_PlayAnimation_Out_8 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_10 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
       bool logic_uScriptAct_PlayAnimation_Out_10 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_12 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_12 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_12 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = true;
       bool logic_uScriptAct_PlayAnimation_Out_12 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_13 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_13 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_13 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = true;
       bool logic_uScriptAct_PlayAnimation_Out_13 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_15 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = true;
       bool logic_uScriptAct_PlayAnimation_Out_15 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_17 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_17 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_17 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = true;
       bool logic_uScriptAct_PlayAnimation_Out_17 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_21 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
       bool logic_uScriptAct_PlayAnimation_Out_21 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_28 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
       bool logic_uScriptAct_PlayAnimation_Out_28 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_29 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_29 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = true;
       bool logic_uScriptAct_PlayAnimation_Out_29 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_31 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
       bool logic_uScriptAct_PlayAnimation_Out_31 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_37 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = true;
       bool logic_uScriptAct_PlayAnimation_Out_37 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_44 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_44 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
       bool logic_uScriptAct_PlayAnimation_Out_44 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_45 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_45 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_45 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = true;
       bool logic_uScriptAct_PlayAnimation_Out_45 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_46 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
       bool logic_uScriptAct_PlayAnimation_Out_46 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_50 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = true;
       bool logic_uScriptAct_PlayAnimation_Out_50 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_54 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_54 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = true;
       bool logic_uScriptAct_PlayAnimation_Out_54 = true;
       uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57 = new uScriptAct_PlayAnimation( );
       GameObject[] logic_uScriptAct_PlayAnimation_Target_57 = new GameObject[] {};
       string logic_uScriptAct_PlayAnimation_Animation_57 = "";
-      float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = (float)-2;
+      float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = -2;
       UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_57 = UnityEngine.WrapMode.Once;
-      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = (bool)true;
+      bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = true;
       bool logic_uScriptAct_PlayAnimation_Out_57 = true;
       uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58 = new uScriptAct_PlaySound( );
       GameObject[] logic_uScriptAct_PlaySound_target_58 = new GameObject[] {};
-      float logic_uScriptAct_PlaySound_volume_58 = (float)1;
+      float logic_uScriptAct_PlaySound_volume_58 = 1;
       bool logic_uScriptAct_PlaySound_Out_58 = true;
       uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61 = new uScriptAct_LoadLevel( );
       /// <summary>
       /// Scene loaded once the logo animation has finished. The name must match a scene in the
       /// build list.
       /// </summary>
-      System.String logic_uScriptAct_LoadLevel_name_61 = (string)"Lvl_012";
+      System.String logic_uScriptAct_LoadLevel_name_61 = "Lvl_012";
       /// <summary>
       /// Objects of the current menu are destroyed on load, including this component. OnDestroy
       /// then removes the node handlers.
       /// </summary>
-      System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = (bool)true;
+      System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = true;
       /// <summary>
       /// The load is made blocking, so no further frames of this menu run once the level load
       /// starts.
       /// </summary>
-      System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = (bool)true;
+      System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = true;
       bool logic_uScriptAct_LoadLevel_Out_61 = true;
       uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64 = new uScriptAct_SetMainTexture( );
       bool logic_uScriptAct_SetMainTexture_Out_64 = true;
@@ -383,7 +383,7 @@ public class Lvl_012 : uScriptLogic
       /// Threshold for the start-up image. Examples: 14 gives the "greater" branch, 11 the "equal"
       /// branch, 5 the "less" branch.
       /// </summary>
-      System.Int32 logic_uScriptCon_CompareInt_B_68 = (int)11;
+      System.Int32 logic_uScriptCon_CompareInt_B_68 = 11;
       bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
       bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
       bool logic_uScriptCon_CompareInt_EqualTo_68 = true;
@@ -404,7 +404,7 @@ public class Lvl_012 : uScriptLogic
       /// Unlock threshold: progress of 11 or more opens the level. Examples: 11 and 12 pass; 10
       /// does nothing on press.
       /// </summary>
-      System.Int32 logic_uScriptCon_CompareInt_B_81 = (int)11;
+      System.Int32 logic_uScriptCon_CompareInt_B_81 = 11;
       bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
       bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
       bool logic_uScriptCon_CompareInt_EqualTo_81 = true;
@@ -1353,7 +1353,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_3_list.Add(Logo_R1);
          logic_uScriptAct_PlayAnimation_Target_3 = logic_uScriptAct_PlayAnimation_Target_3_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_3 = (string)Logo_R_anim1;
+         logic_uScriptAct_PlayAnimation_Animation_3 = Logo_R_anim1;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.In(logic_uScriptAct_PlayAnimation_Target_3, logic_uScriptAct_PlayAnimation_Animation_3, logic_uScriptAct_PlayAnimation_SpeedFactor_3, logic_uScriptAct_PlayAnimation_AnimWrapMode_3, logic_uScriptAct_PlayAnimation_StopOtherAnimations_3);
          return;
       }
@@ -1403,7 +1403,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_5_list.Add(Logo_V1);
          logic_uScriptAct_PlayAnimation_Target_5 = logic_uScriptAct_PlayAnimation_Target_5_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_5 = (string)Logo_V_anim1;
+         logic_uScriptAct_PlayAnimation_Animation_5 = Logo_V_anim1;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.In(logic_uScriptAct_PlayAnimation_Target_5, logic_uScriptAct_PlayAnimation_Animation_5, logic_uScriptAct_PlayAnimation_SpeedFactor_5, logic_uScriptAct_PlayAnimation_AnimWrapMode_5, logic_uScriptAct_PlayAnimation_StopOtherAnimations_5);
          // Out is true when the node accepted the input. The next link in the chain is started at
          // once, without waiting for this clip to end.
@@ -1454,7 +1454,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_8_list.Add(Logo_L1);
          logic_uScriptAct_PlayAnimation_Target_8 = logic_uScriptAct_PlayAnimation_Target_8_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_8 = (string)Logo_L_anim1;
+         logic_uScriptAct_PlayAnimation_Animation_8 = Logo_L_anim1;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.In(logic_uScriptAct_PlayAnimation_Target_8, logic_uScriptAct_PlayAnimation_Animation_8, logic_uScriptAct_PlayAnimation_SpeedFactor_8, logic_uScriptAct_PlayAnimation_AnimWrapMode_8, logic_uScriptAct_PlayAnimation_StopOtherAnimations_8);
          logic_uScriptAct_PlayAnimation_Out_8 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_8)
@@ -1574,7 +1574,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_10_list.Add(Lvl_016a);
          logic_uScriptAct_PlayAnimation_Target_10 = logic_uScriptAct_PlayAnimation_Target_10_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_10 = (string)local_34_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_10 = local_34_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.In(logic_uScriptAct_PlayAnimation_Target_10, logic_uScriptAct_PlayAnimation_Animation_10, logic_uScriptAct_PlayAnimation_SpeedFactor_10, logic_uScriptAct_PlayAnimation_AnimWrapMode_10, logic_uScriptAct_PlayAnimation_StopOtherAnimations_10);
          return;
       }
@@ -1613,7 +1613,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_12_list.Add(Lvl_09a);
          logic_uScriptAct_PlayAnimation_Target_12 = logic_uScriptAct_PlayAnimation_Target_12_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_12 = (string)local_55_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_12 = local_55_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.In(logic_uScriptAct_PlayAnimation_Target_12, logic_uScriptAct_PlayAnimation_Animation_12, logic_uScriptAct_PlayAnimation_SpeedFactor_12, logic_uScriptAct_PlayAnimation_AnimWrapMode_12, logic_uScriptAct_PlayAnimation_StopOtherAnimations_12);
          logic_uScriptAct_PlayAnimation_Out_12 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_12)
@@ -1662,7 +1662,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_13_list.Add(Lvl_01a);
          logic_uScriptAct_PlayAnimation_Target_13 = logic_uScriptAct_PlayAnimation_Target_13_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_13 = (string)local_16_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_13 = local_16_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.In(logic_uScriptAct_PlayAnimation_Target_13, logic_uScriptAct_PlayAnimation_Animation_13, logic_uScriptAct_PlayAnimation_SpeedFactor_13, logic_uScriptAct_PlayAnimation_AnimWrapMode_13, logic_uScriptAct_PlayAnimation_StopOtherAnimations_13);
          logic_uScriptAct_PlayAnimation_Out_13 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_13)
@@ -1707,7 +1707,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_15_list.Add(Lvl_08a);
          logic_uScriptAct_PlayAnimation_Target_15 = logic_uScriptAct_PlayAnimation_Target_15_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_15 = (string)local_43_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_15 = local_43_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.In(logic_uScriptAct_PlayAnimation_Target_15, logic_uScriptAct_PlayAnimation_Animation_15, logic_uScriptAct_PlayAnimation_SpeedFactor_15, logic_uScriptAct_PlayAnimation_AnimWrapMode_15, logic_uScriptAct_PlayAnimation_StopOtherAnimations_15);
          logic_uScriptAct_PlayAnimation_Out_15 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_15)
@@ -1752,7 +1752,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_17_list.Add(Lvl_013a);
          logic_uScriptAct_PlayAnimation_Target_17 = logic_uScriptAct_PlayAnimation_Target_17_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_17 = (string)local_33_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_17 = local_33_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.In(logic_uScriptAct_PlayAnimation_Target_17, logic_uScriptAct_PlayAnimation_Animation_17, logic_uScriptAct_PlayAnimation_SpeedFactor_17, logic_uScriptAct_PlayAnimation_AnimWrapMode_17, logic_uScriptAct_PlayAnimation_StopOtherAnimations_17);
          logic_uScriptAct_PlayAnimation_Out_17 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_17)
@@ -1797,7 +1797,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_21_list.Add(Lvl_015a);
          logic_uScriptAct_PlayAnimation_Target_21 = logic_uScriptAct_PlayAnimation_Target_21_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_21 = (string)local_25_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_21 = local_25_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.In(logic_uScriptAct_PlayAnimation_Target_21, logic_uScriptAct_PlayAnimation_Animation_21, logic_uScriptAct_PlayAnimation_SpeedFactor_21, logic_uScriptAct_PlayAnimation_AnimWrapMode_21, logic_uScriptAct_PlayAnimation_StopOtherAnimations_21);
          logic_uScriptAct_PlayAnimation_Out_21 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_21)
@@ -1842,7 +1842,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_28_list.Add(Lvl_06a);
          logic_uScriptAct_PlayAnimation_Target_28 = logic_uScriptAct_PlayAnimation_Target_28_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_28 = (string)local_18_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_28 = local_18_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.In(logic_uScriptAct_PlayAnimation_Target_28, logic_uScriptAct_PlayAnimation_Animation_28, logic_uScriptAct_PlayAnimation_SpeedFactor_28, logic_uScriptAct_PlayAnimation_AnimWrapMode_28, logic_uScriptAct_PlayAnimation_StopOtherAnimations_28);
          logic_uScriptAct_PlayAnimation_Out_28 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_28)
@@ -1887,7 +1887,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_29_list.Add(Lvl_012a);
          logic_uScriptAct_PlayAnimation_Target_29 = logic_uScriptAct_PlayAnimation_Target_29_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_29 = (string)local_32_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_29 = local_32_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.In(logic_uScriptAct_PlayAnimation_Target_29, logic_uScriptAct_PlayAnimation_Animation_29, logic_uScriptAct_PlayAnimation_SpeedFactor_29, logic_uScriptAct_PlayAnimation_AnimWrapMode_29, logic_uScriptAct_PlayAnimation_StopOtherAnimations_29);
          logic_uScriptAct_PlayAnimation_Out_29 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_29)
@@ -1932,7 +1932,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_31_list.Add(Lvl_03a);
          logic_uScriptAct_PlayAnimation_Target_31 = logic_uScriptAct_PlayAnimation_Target_31_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_31 = (string)local_20_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_31 = local_20_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.In(logic_uScriptAct_PlayAnimation_Target_31, logic_uScriptAct_PlayAnimation_Animation_31, logic_uScriptAct_PlayAnimation_SpeedFactor_31, logic_uScriptAct_PlayAnimation_AnimWrapMode_31, logic_uScriptAct_PlayAnimation_StopOtherAnimations_31);
          logic_uScriptAct_PlayAnimation_Out_31 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_31)
@@ -1977,7 +1977,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_37_list.Add(Lvl_014a);
          logic_uScriptAct_PlayAnimation_Target_37 = logic_uScriptAct_PlayAnimation_Target_37_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_37 = (string)local_56_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_37 = local_56_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.In(logic_uScriptAct_PlayAnimation_Target_37, logic_uScriptAct_PlayAnimation_Animation_37, logic_uScriptAct_PlayAnimation_SpeedFactor_37, logic_uScriptAct_PlayAnimation_AnimWrapMode_37, logic_uScriptAct_PlayAnimation_StopOtherAnimations_37);
          logic_uScriptAct_PlayAnimation_Out_37 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_37)
@@ -2022,7 +2022,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_44_list.Add(Lvl_07a);
          logic_uScriptAct_PlayAnimation_Target_44 = logic_uScriptAct_PlayAnimation_Target_44_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_44 = (string)local_30_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_44 = local_30_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.In(logic_uScriptAct_PlayAnimation_Target_44, logic_uScriptAct_PlayAnimation_Animation_44, logic_uScriptAct_PlayAnimation_SpeedFactor_44, logic_uScriptAct_PlayAnimation_AnimWrapMode_44, logic_uScriptAct_PlayAnimation_StopOtherAnimations_44);
          logic_uScriptAct_PlayAnimation_Out_44 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_44)
@@ -2067,7 +2067,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_45_list.Add(Lvl_011a);
          logic_uScriptAct_PlayAnimation_Target_45 = logic_uScriptAct_PlayAnimation_Target_45_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_45 = (string)local_42_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_45 = local_42_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.In(logic_uScriptAct_PlayAnimation_Target_45, logic_uScriptAct_PlayAnimation_Animation_45, logic_uScriptAct_PlayAnimation_SpeedFactor_45, logic_uScriptAct_PlayAnimation_AnimWrapMode_45, logic_uScriptAct_PlayAnimation_StopOtherAnimations_45);
          logic_uScriptAct_PlayAnimation_Out_45 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_45)
@@ -2112,7 +2112,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_46_list.Add(Lvl_02a);
          logic_uScriptAct_PlayAnimation_Target_46 = logic_uScriptAct_PlayAnimation_Target_46_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_46 = (string)local_40_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_46 = local_40_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.In(logic_uScriptAct_PlayAnimation_Target_46, logic_uScriptAct_PlayAnimation_Animation_46, logic_uScriptAct_PlayAnimation_SpeedFactor_46, logic_uScriptAct_PlayAnimation_AnimWrapMode_46, logic_uScriptAct_PlayAnimation_StopOtherAnimations_46);
          logic_uScriptAct_PlayAnimation_Out_46 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_46)
@@ -2157,7 +2157,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_50_list.Add(Lvl_010a);
          logic_uScriptAct_PlayAnimation_Target_50 = logic_uScriptAct_PlayAnimation_Target_50_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_50 = (string)local_26_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_50 = local_26_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.In(logic_uScriptAct_PlayAnimation_Target_50, logic_uScriptAct_PlayAnimation_Animation_50, logic_uScriptAct_PlayAnimation_SpeedFactor_50, logic_uScriptAct_PlayAnimation_AnimWrapMode_50, logic_uScriptAct_PlayAnimation_StopOtherAnimations_50);
          logic_uScriptAct_PlayAnimation_Out_50 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_50)
@@ -2202,7 +2202,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_54_list.Add(Lvl_04a);
          logic_uScriptAct_PlayAnimation_Target_54 = logic_uScriptAct_PlayAnimation_Target_54_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_54 = (string)local_49_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_54 = local_49_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.In(logic_uScriptAct_PlayAnimation_Target_54, logic_uScriptAct_PlayAnimation_Animation_54, logic_uScriptAct_PlayAnimation_SpeedFactor_54, logic_uScriptAct_PlayAnimation_AnimWrapMode_54, logic_uScriptAct_PlayAnimation_StopOtherAnimations_54);
          logic_uScriptAct_PlayAnimation_Out_54 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_54)
@@ -2247,7 +2247,7 @@ public class Lvl_012 : uScriptLogic
          }
          logic_uScriptAct_PlayAnimation_Target_57_list.Add(Lvl_05a);
          logic_uScriptAct_PlayAnimation_Target_57 = logic_uScriptAct_PlayAnimation_Target_57_list.ToArray();
-         logic_uScriptAct_PlayAnimation_Animation_57 = (string)local_48_System_String;
+         logic_uScriptAct_PlayAnimation_Animation_57 = local_48_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.In(logic_uScriptAct_PlayAnimation_Target_57, logic_uScriptAct_PlayAnimation_Animation_57, logic_uScriptAct_PlayAnimation_SpeedFactor_57, logic_uScriptAct_PlayAnimation_AnimWrapMode_57, logic_uScriptAct_PlayAnimation_StopOtherAnimations_57);
          logic_uScriptAct_PlayAnimation_Out_57 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Out;
          if (true == logic_uScriptAct_PlayAnimation_Out_57)

@@ -48,7 +48,7 @@ public UnityEngine.Texture Menu_01T;
 /// </summary>
 private string logic_uScriptAct_GetPreferenceKeyInt_KeyName_66 = "Lvl_int";
 private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_58 = default(UnityEngine.AudioClip);
-private bool logic_uScriptAct_PlaySound_loop_58 = (bool) false;
+private bool logic_uScriptAct_PlaySound_loop_58 = false;
 /// <summary>
 /// The three logo nodes (3, 5, 8) use speed -1. Every level-button node uses -2. The values go to
 /// PlayAnimation unchanged.
@@ -145,127 +145,127 @@ private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayA
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_3 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_3 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_5 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_5 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_8 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_8 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_8 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_8 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_10 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_10 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_12 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_12 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_12 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_12 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_13 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_13 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_13 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_13 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_15 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_15 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_17 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_17 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_17 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_17 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_21 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_28 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_28 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_29 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_29 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_29 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_31 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_37 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_37 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_44 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_44 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_44 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_45 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_45 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_45 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_45 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_46 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_46 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_50 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_50 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_54 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_54 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_54 = true;
 private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57 = new uScriptAct_PlayAnimation( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_57 = new UnityEngine.GameObject[] {};
 private string logic_uScriptAct_PlayAnimation_Animation_57 = string.Empty;
 private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_57 = WrapMode.Once;
-private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = (bool) true;
+private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = true;
 private bool logic_uScriptAct_PlayAnimation_Out_57 = true;
 private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58 = new uScriptAct_PlaySound( );
 private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_58 = new UnityEngine.GameObject[] {};
-private float logic_uScriptAct_PlaySound_volume_58 = (float) 1;
+private float logic_uScriptAct_PlaySound_volume_58 = 1;
 private bool logic_uScriptAct_PlaySound_Out_58 = true;
 private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61 = new uScriptAct_LoadLevel( );
 /// <summary>
 /// Scene opened once the Logo_V animation finishes. It is only reached through Relay_Finished_5.
 /// </summary>
 private System.String logic_uScriptAct_LoadLevel_name_61 = "Lvl_02";
-private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = (System.Boolean) true;
-private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = (System.Boolean) true;
+private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = true;
+private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = true;
 private bool logic_uScriptAct_LoadLevel_Out_61 = true;
 
 /// <summary>
@@ -305,19 +305,19 @@ private string local_55_System_String = "Lvl_09";
 private string local_56_System_String = "Lvl_014";
 private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_64 = default(UnityEngine.Material);
 private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_64 = default(UnityEngine.Texture);
-private int local_67_System_Int32 = (int) 0;
-private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int) 0;
-private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = (int) 0;
+private int local_67_System_Int32 = 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = 0;
 private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64 = new uScriptAct_SetMainTexture( );
 private bool logic_uScriptAct_SetMainTexture_Out_64 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66 = new uScriptAct_GetPreferenceKeyInt( );
 private bool logic_uScriptAct_GetPreferenceKeyInt_Out_66 = true;
-private int logic_uScriptCon_CompareInt_A_68 = (int) 0;
+private int logic_uScriptCon_CompareInt_A_68 = 0;
 /// <summary>
 /// Progress is compared with 1. Greater picks Lavels_02_03T, equal picks Lavels_02_02T, less
 /// (including the default 0 when the key is missing) picks Lavels_02_01T.
 /// </summary>
-private int logic_uScriptCon_CompareInt_B_68 = (int) 1;
+private int logic_uScriptCon_CompareInt_B_68 = 1;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68 = new uScriptCon_CompareInt( );
 private bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
 private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
@@ -337,22 +337,22 @@ private UnityEngine.Material logic_uScriptAct_SetMainTexture_material_76 = defau
 private UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_76 = default(UnityEngine.Texture);
 private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_76 = new uScriptAct_SetMainTexture( );
 private bool logic_uScriptAct_SetMainTexture_Out_76 = true;
-private int local_80_System_Int32 = (int) 0;
+private int local_80_System_Int32 = 0;
 /// <summary>
 /// Same key as node 66. It is read again on each press so that progress saved after start is
 /// respected.
 /// </summary>
 private string logic_uScriptAct_GetPreferenceKeyInt_KeyName_79 = "Lvl_int";
-private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int) 0;
-private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = (int) 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = 0;
+private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = 0;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79 = new uScriptAct_GetPreferenceKeyInt( );
 private bool logic_uScriptAct_GetPreferenceKeyInt_Out_79 = true;
-private int logic_uScriptCon_CompareInt_A_81 = (int) 0;
+private int logic_uScriptCon_CompareInt_A_81 = 0;
 /// <summary>
 /// The press is accepted only when progress &gt;= 1. With 0, or with the key absent, nothing
 /// happens.
 /// </summary>
-private int logic_uScriptCon_CompareInt_B_81 = (int) 1;
+private int logic_uScriptCon_CompareInt_B_81 = 1;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81 = new uScriptCon_CompareInt( );
 private bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
 private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
@@ -374,7 +374,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         // stays null and the animation aimed at it gets a null target.
         if ((null == Logo_R1) || (m_RegisteredForEvents == false))
         {
-            Logo_R1 = (UnityEngine.GameObject)GameObject.Find("Logo_R (UnityEngine.GameObject)");
+            Logo_R1 = GameObject.Find("Logo_R (UnityEngine.GameObject)");
         }
         if ((Logo_R1_previous != Logo_R1) || (m_RegisteredForEvents == false))
         {
@@ -382,7 +382,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Logo_V1) || (m_RegisteredForEvents == false))
         {
-            Logo_V1 = (UnityEngine.GameObject)GameObject.Find("Logo_V (UnityEngine.GameObject)");
+            Logo_V1 = GameObject.Find("Logo_V (UnityEngine.GameObject)");
         }
         if ((Logo_V1_previous != Logo_V1) || (m_RegisteredForEvents == false))
         {
@@ -390,7 +390,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Logo_L1) || (m_RegisteredForEvents == false))
         {
-            Logo_L1 = (UnityEngine.GameObject)GameObject.Find("Logo_L (UnityEngine.GameObject)");
+            Logo_L1 = GameObject.Find("Logo_L (UnityEngine.GameObject)");
         }
         if ((Logo_L1_previous != Logo_L1) || (m_RegisteredForEvents == false))
         {
@@ -398,7 +398,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_012a) || (m_RegisteredForEvents == false))
         {
-            Lvl_012a = (UnityEngine.GameObject)GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
+            Lvl_012a = GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
         }
         if ((Lvl_012a_previous != Lvl_012a) || (m_RegisteredForEvents == false))
         {
@@ -406,7 +406,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_04a) || (m_RegisteredForEvents == false))
         {
-            Lvl_04a = (UnityEngine.GameObject)GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
+            Lvl_04a = GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
         }
         if ((Lvl_04a_previous != Lvl_04a) || (m_RegisteredForEvents == false))
         {
@@ -414,7 +414,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_011a) || (m_RegisteredForEvents == false))
         {
-            Lvl_011a = (UnityEngine.GameObject)GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
+            Lvl_011a = GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
         }
         if ((Lvl_011a_previous != Lvl_011a) || (m_RegisteredForEvents == false))
         {
@@ -422,7 +422,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_02a) || (m_RegisteredForEvents == false))
         {
-            Lvl_02a = (UnityEngine.GameObject)GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
+            Lvl_02a = GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
         }
         if ((Lvl_02a_previous != Lvl_02a) || (m_RegisteredForEvents == false))
         {
@@ -430,7 +430,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_09a) || (m_RegisteredForEvents == false))
         {
-            Lvl_09a = (UnityEngine.GameObject)GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
+            Lvl_09a = GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
         }
         if ((Lvl_09a_previous != Lvl_09a) || (m_RegisteredForEvents == false))
         {
@@ -438,7 +438,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_010a) || (m_RegisteredForEvents == false))
         {
-            Lvl_010a = (UnityEngine.GameObject)GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
+            Lvl_010a = GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
         }
         if ((Lvl_010a_previous != Lvl_010a) || (m_RegisteredForEvents == false))
         {
@@ -446,7 +446,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_014a) || (m_RegisteredForEvents == false))
         {
-            Lvl_014a = (UnityEngine.GameObject)GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
+            Lvl_014a = GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
         }
         if ((Lvl_014a_previous != Lvl_014a) || (m_RegisteredForEvents == false))
         {
@@ -454,7 +454,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_08a) || (m_RegisteredForEvents == false))
         {
-            Lvl_08a = (UnityEngine.GameObject)GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
+            Lvl_08a = GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
         }
         if ((Lvl_08a_previous != Lvl_08a) || (m_RegisteredForEvents == false))
         {
@@ -462,7 +462,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_03a) || (m_RegisteredForEvents == false))
         {
-            Lvl_03a = (UnityEngine.GameObject)GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
+            Lvl_03a = GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
         }
         if ((Lvl_03a_previous != Lvl_03a) || (m_RegisteredForEvents == false))
         {
@@ -470,7 +470,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_06a) || (m_RegisteredForEvents == false))
         {
-            Lvl_06a = (UnityEngine.GameObject)GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
+            Lvl_06a = GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
         }
         if ((Lvl_06a_previous != Lvl_06a) || (m_RegisteredForEvents == false))
         {
@@ -478,7 +478,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_07a) || (m_RegisteredForEvents == false))
         {
-            Lvl_07a = (UnityEngine.GameObject)GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
+            Lvl_07a = GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
         }
         if ((Lvl_07a_previous != Lvl_07a) || (m_RegisteredForEvents == false))
         {
@@ -486,7 +486,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_05a) || (m_RegisteredForEvents == false))
         {
-            Lvl_05a = (UnityEngine.GameObject)GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
+            Lvl_05a = GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
         }
         if ((Lvl_05a_previous != Lvl_05a) || (m_RegisteredForEvents == false))
         {
@@ -494,7 +494,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_016a) || (m_RegisteredForEvents == false))
         {
-            Lvl_016a = (UnityEngine.GameObject)GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
+            Lvl_016a = GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
         }
         if ((Lvl_016a_previous != Lvl_016a) || (m_RegisteredForEvents == false))
         {
@@ -502,7 +502,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_015a) || (m_RegisteredForEvents == false))
         {
-            Lvl_015a = (UnityEngine.GameObject)GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
+            Lvl_015a = GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
         }
         if ((Lvl_015a_previous != Lvl_015a) || (m_RegisteredForEvents == false))
         {
@@ -510,7 +510,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_013a) || (m_RegisteredForEvents == false))
         {
-            Lvl_013a = (UnityEngine.GameObject)GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
+            Lvl_013a = GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
         }
         if ((Lvl_013a_previous != Lvl_013a) || (m_RegisteredForEvents == false))
         {
@@ -518,7 +518,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Lvl_01a) || (m_RegisteredForEvents == false))
         {
-            Lvl_01a = (UnityEngine.GameObject)GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
+            Lvl_01a = GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
         }
         if ((Lvl_01a_previous != Lvl_01a) || (m_RegisteredForEvents == false))
         {
@@ -526,7 +526,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         }
         if ((null == Main_CameraC) || (m_RegisteredForEvents == false))
         {
-            Main_CameraC = (UnityEngine.GameObject)GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
+            Main_CameraC = GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
         }
         if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
         {
@@ -536,7 +536,7 @@ private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_65 = defaul
         // finds receives the click handler.
         if ((null == Lvl_02K) || (m_RegisteredForEvents == false))
         {
-            Lvl_02K = (UnityEngine.GameObject)GameObject.Find("Lvl_02");
+            Lvl_02K = GameObject.Find("Lvl_02");
         }
         // Handlers are removed from the previously wired object before being added to the new one.
         // Without this, a changed reference would leave the old object still firing, and
@@ -1140,7 +1140,7 @@ private void Relay_In_3()
         all_logic_uScriptAct_PlayAnimation_Target_3.Add(Logo_R1);
     
         logic_uScriptAct_PlayAnimation_Target_3 = all_logic_uScriptAct_PlayAnimation_Target_3.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_3 = (string)(Logo_R_anim1);
+        logic_uScriptAct_PlayAnimation_Animation_3 = Logo_R_anim1;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.In(logic_uScriptAct_PlayAnimation_Target_3, logic_uScriptAct_PlayAnimation_Animation_3, logic_uScriptAct_PlayAnimation_SpeedFactor_3, logic_uScriptAct_PlayAnimation_AnimWrapMode_3, logic_uScriptAct_PlayAnimation_StopOtherAnimations_3);
     }
     else
@@ -1190,7 +1190,7 @@ private void Relay_In_5()
         all_logic_uScriptAct_PlayAnimation_Target_5.Add(Logo_V1);
     
         logic_uScriptAct_PlayAnimation_Target_5 = all_logic_uScriptAct_PlayAnimation_Target_5.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_5 = (string)(Logo_V_anim1);
+        logic_uScriptAct_PlayAnimation_Animation_5 = Logo_V_anim1;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.In(logic_uScriptAct_PlayAnimation_Target_5, logic_uScriptAct_PlayAnimation_Animation_5, logic_uScriptAct_PlayAnimation_SpeedFactor_5, logic_uScriptAct_PlayAnimation_AnimWrapMode_5, logic_uScriptAct_PlayAnimation_StopOtherAnimations_5);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Out)
         {
@@ -1238,7 +1238,7 @@ private void Relay_In_8()
         all_logic_uScriptAct_PlayAnimation_Target_8.Add(Logo_L1);
     
         logic_uScriptAct_PlayAnimation_Target_8 = all_logic_uScriptAct_PlayAnimation_Target_8.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_8 = (string)(Logo_L_anim1);
+        logic_uScriptAct_PlayAnimation_Animation_8 = Logo_L_anim1;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.In(logic_uScriptAct_PlayAnimation_Target_8, logic_uScriptAct_PlayAnimation_Animation_8, logic_uScriptAct_PlayAnimation_SpeedFactor_8, logic_uScriptAct_PlayAnimation_AnimWrapMode_8, logic_uScriptAct_PlayAnimation_StopOtherAnimations_8);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Out)
         {
@@ -1345,7 +1345,7 @@ private void Relay_In_10()
         all_logic_uScriptAct_PlayAnimation_Target_10.Add(Lvl_016a);
     
         logic_uScriptAct_PlayAnimation_Target_10 = all_logic_uScriptAct_PlayAnimation_Target_10.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_10 = (string)(local_34_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_10 = local_34_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10.In(logic_uScriptAct_PlayAnimation_Target_10, logic_uScriptAct_PlayAnimation_Animation_10, logic_uScriptAct_PlayAnimation_SpeedFactor_10, logic_uScriptAct_PlayAnimation_AnimWrapMode_10, logic_uScriptAct_PlayAnimation_StopOtherAnimations_10);
     }
     else
@@ -1386,7 +1386,7 @@ private void Relay_In_12()
         all_logic_uScriptAct_PlayAnimation_Target_12.Add(Lvl_09a);
     
         logic_uScriptAct_PlayAnimation_Target_12 = all_logic_uScriptAct_PlayAnimation_Target_12.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_12 = (string)(local_55_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_12 = local_55_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.In(logic_uScriptAct_PlayAnimation_Target_12, logic_uScriptAct_PlayAnimation_Animation_12, logic_uScriptAct_PlayAnimation_SpeedFactor_12, logic_uScriptAct_PlayAnimation_AnimWrapMode_12, logic_uScriptAct_PlayAnimation_StopOtherAnimations_12);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12.Out)
         {
@@ -1435,7 +1435,7 @@ private void Relay_In_13()
         all_logic_uScriptAct_PlayAnimation_Target_13.Add(Lvl_01a);
     
         logic_uScriptAct_PlayAnimation_Target_13 = all_logic_uScriptAct_PlayAnimation_Target_13.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_13 = (string)(local_16_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_13 = local_16_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.In(logic_uScriptAct_PlayAnimation_Target_13, logic_uScriptAct_PlayAnimation_Animation_13, logic_uScriptAct_PlayAnimation_SpeedFactor_13, logic_uScriptAct_PlayAnimation_AnimWrapMode_13, logic_uScriptAct_PlayAnimation_StopOtherAnimations_13);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13.Out)
         {
@@ -1480,7 +1480,7 @@ private void Relay_In_15()
         all_logic_uScriptAct_PlayAnimation_Target_15.Add(Lvl_08a);
     
         logic_uScriptAct_PlayAnimation_Target_15 = all_logic_uScriptAct_PlayAnimation_Target_15.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_15 = (string)(local_43_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_15 = local_43_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.In(logic_uScriptAct_PlayAnimation_Target_15, logic_uScriptAct_PlayAnimation_Animation_15, logic_uScriptAct_PlayAnimation_SpeedFactor_15, logic_uScriptAct_PlayAnimation_AnimWrapMode_15, logic_uScriptAct_PlayAnimation_StopOtherAnimations_15);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15.Out)
         {
@@ -1525,7 +1525,7 @@ private void Relay_In_17()
         all_logic_uScriptAct_PlayAnimation_Target_17.Add(Lvl_013a);
     
         logic_uScriptAct_PlayAnimation_Target_17 = all_logic_uScriptAct_PlayAnimation_Target_17.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_17 = (string)(local_33_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_17 = local_33_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.In(logic_uScriptAct_PlayAnimation_Target_17, logic_uScriptAct_PlayAnimation_Animation_17, logic_uScriptAct_PlayAnimation_SpeedFactor_17, logic_uScriptAct_PlayAnimation_AnimWrapMode_17, logic_uScriptAct_PlayAnimation_StopOtherAnimations_17);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Out)
         {
@@ -1570,7 +1570,7 @@ private void Relay_In_21()
         all_logic_uScriptAct_PlayAnimation_Target_21.Add(Lvl_015a);
     
         logic_uScriptAct_PlayAnimation_Target_21 = all_logic_uScriptAct_PlayAnimation_Target_21.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_21 = (string)(local_25_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_21 = local_25_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.In(logic_uScriptAct_PlayAnimation_Target_21, logic_uScriptAct_PlayAnimation_Animation_21, logic_uScriptAct_PlayAnimation_SpeedFactor_21, logic_uScriptAct_PlayAnimation_AnimWrapMode_21, logic_uScriptAct_PlayAnimation_StopOtherAnimations_21);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Out)
         {
@@ -1615,7 +1615,7 @@ private void Relay_In_28()
         all_logic_uScriptAct_PlayAnimation_Target_28.Add(Lvl_06a);
     
         logic_uScriptAct_PlayAnimation_Target_28 = all_logic_uScriptAct_PlayAnimation_Target_28.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_28 = (string)(local_18_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_28 = local_18_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.In(logic_uScriptAct_PlayAnimation_Target_28, logic_uScriptAct_PlayAnimation_Animation_28, logic_uScriptAct_PlayAnimation_SpeedFactor_28, logic_uScriptAct_PlayAnimation_AnimWrapMode_28, logic_uScriptAct_PlayAnimation_StopOtherAnimations_28);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.Out)
         {
@@ -1660,7 +1660,7 @@ private void Relay_In_29()
         all_logic_uScriptAct_PlayAnimation_Target_29.Add(Lvl_012a);
     
         logic_uScriptAct_PlayAnimation_Target_29 = all_logic_uScriptAct_PlayAnimation_Target_29.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_29 = (string)(local_32_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_29 = local_32_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.In(logic_uScriptAct_PlayAnimation_Target_29, logic_uScriptAct_PlayAnimation_Animation_29, logic_uScriptAct_PlayAnimation_SpeedFactor_29, logic_uScriptAct_PlayAnimation_AnimWrapMode_29, logic_uScriptAct_PlayAnimation_StopOtherAnimations_29);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Out)
         {
@@ -1705,7 +1705,7 @@ private void Relay_In_31()
         all_logic_uScriptAct_PlayAnimation_Target_31.Add(Lvl_03a);
     
         logic_uScriptAct_PlayAnimation_Target_31 = all_logic_uScriptAct_PlayAnimation_Target_31.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_31 = (string)(local_20_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_31 = local_20_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.In(logic_uScriptAct_PlayAnimation_Target_31, logic_uScriptAct_PlayAnimation_Animation_31, logic_uScriptAct_PlayAnimation_SpeedFactor_31, logic_uScriptAct_PlayAnimation_AnimWrapMode_31, logic_uScriptAct_PlayAnimation_StopOtherAnimations_31);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Out)
         {
@@ -1750,7 +1750,7 @@ private void Relay_In_37()
         all_logic_uScriptAct_PlayAnimation_Target_37.Add(Lvl_014a);
     
         logic_uScriptAct_PlayAnimation_Target_37 = all_logic_uScriptAct_PlayAnimation_Target_37.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_37 = (string)(local_56_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_37 = local_56_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.In(logic_uScriptAct_PlayAnimation_Target_37, logic_uScriptAct_PlayAnimation_Animation_37, logic_uScriptAct_PlayAnimation_SpeedFactor_37, logic_uScriptAct_PlayAnimation_AnimWrapMode_37, logic_uScriptAct_PlayAnimation_StopOtherAnimations_37);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37.Out)
         {
@@ -1795,7 +1795,7 @@ private void Relay_In_44()
         all_logic_uScriptAct_PlayAnimation_Target_44.Add(Lvl_07a);
     
         logic_uScriptAct_PlayAnimation_Target_44 = all_logic_uScriptAct_PlayAnimation_Target_44.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_44 = (string)(local_30_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_44 = local_30_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.In(logic_uScriptAct_PlayAnimation_Target_44, logic_uScriptAct_PlayAnimation_Animation_44, logic_uScriptAct_PlayAnimation_SpeedFactor_44, logic_uScriptAct_PlayAnimation_AnimWrapMode_44, logic_uScriptAct_PlayAnimation_StopOtherAnimations_44);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Out)
         {
@@ -1840,7 +1840,7 @@ private void Relay_In_45()
         all_logic_uScriptAct_PlayAnimation_Target_45.Add(Lvl_011a);
     
         logic_uScriptAct_PlayAnimation_Target_45 = all_logic_uScriptAct_PlayAnimation_Target_45.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_45 = (string)(local_42_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_45 = local_42_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.In(logic_uScriptAct_PlayAnimation_Target_45, logic_uScriptAct_PlayAnimation_Animation_45, logic_uScriptAct_PlayAnimation_SpeedFactor_45, logic_uScriptAct_PlayAnimation_AnimWrapMode_45, logic_uScriptAct_PlayAnimation_StopOtherAnimations_45);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45.Out)
         {
@@ -1885,7 +1885,7 @@ private void Relay_In_46()
         all_logic_uScriptAct_PlayAnimation_Target_46.Add(Lvl_02a);
     
         logic_uScriptAct_PlayAnimation_Target_46 = all_logic_uScriptAct_PlayAnimation_Target_46.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_46 = (string)(local_40_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_46 = local_40_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.In(logic_uScriptAct_PlayAnimation_Target_46, logic_uScriptAct_PlayAnimation_Animation_46, logic_uScriptAct_PlayAnimation_SpeedFactor_46, logic_uScriptAct_PlayAnimation_AnimWrapMode_46, logic_uScriptAct_PlayAnimation_StopOtherAnimations_46);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46.Out)
         {
@@ -1930,7 +1930,7 @@ private void Relay_In_50()
         all_logic_uScriptAct_PlayAnimation_Target_50.Add(Lvl_010a);
     
         logic_uScriptAct_PlayAnimation_Target_50 = all_logic_uScriptAct_PlayAnimation_Target_50.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_50 = (string)(local_26_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_50 = local_26_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.In(logic_uScriptAct_PlayAnimation_Target_50, logic_uScriptAct_PlayAnimation_Animation_50, logic_uScriptAct_PlayAnimation_SpeedFactor_50, logic_uScriptAct_PlayAnimation_AnimWrapMode_50, logic_uScriptAct_PlayAnimation_StopOtherAnimations_50);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Out)
         {
@@ -1975,7 +1975,7 @@ private void Relay_In_54()
         all_logic_uScriptAct_PlayAnimation_Target_54.Add(Lvl_04a);
     
         logic_uScriptAct_PlayAnimation_Target_54 = all_logic_uScriptAct_PlayAnimation_Target_54.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_54 = (string)(local_49_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_54 = local_49_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.In(logic_uScriptAct_PlayAnimation_Target_54, logic_uScriptAct_PlayAnimation_Animation_54, logic_uScriptAct_PlayAnimation_SpeedFactor_54, logic_uScriptAct_PlayAnimation_AnimWrapMode_54, logic_uScriptAct_PlayAnimation_StopOtherAnimations_54);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Out)
         {
@@ -2020,7 +2020,7 @@ private void Relay_In_57()
         all_logic_uScriptAct_PlayAnimation_Target_57.Add(Lvl_05a);
     
         logic_uScriptAct_PlayAnimation_Target_57 = all_logic_uScriptAct_PlayAnimation_Target_57.ToArray();
-        logic_uScriptAct_PlayAnimation_Animation_57 = (string)(local_48_System_String);
+        logic_uScriptAct_PlayAnimation_Animation_57 = local_48_System_String;
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.In(logic_uScriptAct_PlayAnimation_Target_57, logic_uScriptAct_PlayAnimation_Animation_57, logic_uScriptAct_PlayAnimation_SpeedFactor_57, logic_uScriptAct_PlayAnimation_AnimWrapMode_57, logic_uScriptAct_PlayAnimation_StopOtherAnimations_57);
         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Out)
         {
@@ -2060,7 +2060,7 @@ private void Relay_Play_58()
         {
             return;
         }
-        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        logic_uScriptAct_PlaySound_audioClip_58 = KnopkaK;
         List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
     
         if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
@@ -2096,7 +2096,7 @@ private void Relay_UpdateVolume_58()
         {
             return;
         }
-        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        logic_uScriptAct_PlaySound_audioClip_58 = KnopkaK;
         List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
     
         if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
@@ -2126,7 +2126,7 @@ private void Relay_Stop_58()
         {
             return;
         }
-        logic_uScriptAct_PlaySound_audioClip_58 = (UnityEngine.AudioClip)(KnopkaK);
+        logic_uScriptAct_PlaySound_audioClip_58 = KnopkaK;
         List<UnityEngine.GameObject> all_logic_uScriptAct_PlaySound_target_58 = new List<UnityEngine.GameObject>();
     
         if ((Main_CameraC_previous != Main_CameraC) || (m_RegisteredForEvents == false))
@@ -2190,8 +2190,8 @@ private void Relay_In_64()
         {
             return;
         }
-        logic_uScriptAct_SetMainTexture_material_64 = (UnityEngine.Material)(Lavels_02_01M);
-        logic_uScriptAct_SetMainTexture_texture_64 = (UnityEngine.Texture)(Lavels_02_03T);
+        logic_uScriptAct_SetMainTexture_material_64 = Lavels_02_01M;
+        logic_uScriptAct_SetMainTexture_texture_64 = Lavels_02_03T;
         logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64.In(logic_uScriptAct_SetMainTexture_material_64, logic_uScriptAct_SetMainTexture_texture_64);
 }
     else
@@ -2231,7 +2231,7 @@ private void Relay_In_66()
         // The preference read fills Value with DefaultValue 0 when the key is absent. That value
         // falls into the LessThan branch of node 68.
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_66, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66, out logic_uScriptAct_GetPreferenceKeyInt_Value_66);
-        local_67_System_Int32 = (System.Int32)(logic_uScriptAct_GetPreferenceKeyInt_Value_66);
+        local_67_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_66;
         if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66.Out)
         {
             Relay_In_68();
@@ -2251,7 +2251,7 @@ private void Relay_In_68()
         {
             return;
         }
-        logic_uScriptCon_CompareInt_A_68 = (System.Int32)(local_67_System_Int32);
+        logic_uScriptCon_CompareInt_A_68 = local_67_System_Int32;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.In(logic_uScriptCon_CompareInt_A_68, logic_uScriptCon_CompareInt_B_68);
         // The three checks are independent ifs, but exactly one comparison of A with B holds, so
         // only one texture is applied.
@@ -2286,8 +2286,8 @@ private void Relay_In_70()
         {
             return;
         }
-        logic_uScriptAct_SetMainTexture_material_70 = (UnityEngine.Material)(Menu_01M);
-        logic_uScriptAct_SetMainTexture_texture_70 = (UnityEngine.Texture)(Menu_01T);
+        logic_uScriptAct_SetMainTexture_material_70 = Menu_01M;
+        logic_uScriptAct_SetMainTexture_texture_70 = Menu_01T;
         logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_70.In(logic_uScriptAct_SetMainTexture_material_70, logic_uScriptAct_SetMainTexture_texture_70);
 }
     else
@@ -2307,8 +2307,8 @@ private void Relay_In_73()
         {
             return;
         }
-        logic_uScriptAct_SetMainTexture_material_73 = (UnityEngine.Material)(Lavels_02_01M);
-        logic_uScriptAct_SetMainTexture_texture_73 = (UnityEngine.Texture)(Lavels_02_02T);
+        logic_uScriptAct_SetMainTexture_material_73 = Lavels_02_01M;
+        logic_uScriptAct_SetMainTexture_texture_73 = Lavels_02_02T;
         logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_73.In(logic_uScriptAct_SetMainTexture_material_73, logic_uScriptAct_SetMainTexture_texture_73);
 }
     else
@@ -2328,8 +2328,8 @@ private void Relay_In_76()
         {
             return;
         }
-        logic_uScriptAct_SetMainTexture_material_76 = (UnityEngine.Material)(Lavels_02_01M);
-        logic_uScriptAct_SetMainTexture_texture_76 = (UnityEngine.Texture)(Lavels_02_01T);
+        logic_uScriptAct_SetMainTexture_material_76 = Lavels_02_01M;
+        logic_uScriptAct_SetMainTexture_texture_76 = Lavels_02_01T;
         logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_76.In(logic_uScriptAct_SetMainTexture_material_76, logic_uScriptAct_SetMainTexture_texture_76);
 }
     else
@@ -2350,7 +2350,7 @@ private void Relay_In_79()
             return;
         }
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_79, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79, out logic_uScriptAct_GetPreferenceKeyInt_Value_79);
-        local_80_System_Int32 = (System.Int32)(logic_uScriptAct_GetPreferenceKeyInt_Value_79);
+        local_80_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_79;
         if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79.Out)
         {
             Relay_In_81();
@@ -2370,7 +2370,7 @@ private void Relay_In_81()
         {
             return;
         }
-        logic_uScriptCon_CompareInt_A_81 = (System.Int32)(local_80_System_Int32);
+        logic_uScriptCon_CompareInt_A_81 = local_80_System_Int32;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81.In(logic_uScriptCon_CompareInt_A_81, logic_uScriptCon_CompareInt_B_81);
         // Sound (and with it the animation chain) comes first and the menu texture second.
         // Swapping these would change the menu before the animations start.

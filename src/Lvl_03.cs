@@ -115,21 +115,21 @@ public class Lvl_03 : uScriptLogic
 	public string Logo_R_anim1 = "Logo_R_anim";
 	public string Logo_V_anim1 = "Logo_V_anim";
 	private AudioClip logic_uScriptAct_PlaySound_audioClip_58 = default(AudioClip);
-	private bool logic_uScriptAct_PlaySound_loop_58 = (bool)false;
+	private bool logic_uScriptAct_PlaySound_loop_58 = false;
 	private Material logic_uScriptAct_SetMainTexture_material_64 = default(Material);
 	private Texture logic_uScriptAct_SetMainTexture_texture_64 = default(Texture);
-	private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int)0;
+	private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = 0;
 	private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = default(int);
-	private int logic_uScriptCon_CompareInt_A_68 = (int)0;
+	private int logic_uScriptCon_CompareInt_A_68 = 0;
 	private Material logic_uScriptAct_SetMainTexture_material_70 = default(Material);
 	private Texture logic_uScriptAct_SetMainTexture_texture_70 = default(Texture);
 	private Material logic_uScriptAct_SetMainTexture_material_73 = default(Material);
 	private Texture logic_uScriptAct_SetMainTexture_texture_73 = default(Texture);
 	private Material logic_uScriptAct_SetMainTexture_material_76 = default(Material);
 	private Texture logic_uScriptAct_SetMainTexture_texture_76 = default(Texture);
-	private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int)0;
+	private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = 0;
 	private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = default(int);
-	private int logic_uScriptCon_CompareInt_A_81 = (int)0;
+	private int logic_uScriptCon_CompareInt_A_81 = 0;
 	private GameObject event_UnityEngine_GameObject_Instance_65 = default(GameObject);
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new GameObject[0];
@@ -138,139 +138,139 @@ public class Lvl_03 : uScriptLogic
 	/// Speed factors below zero are passed through unchanged. The logo nodes use -1 and the level
 	/// button nodes use -2.
 	/// </summary>
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float)-1;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = -1;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_3 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_5 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = (float)-1;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_5 = -1;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_5 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_8 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_8 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = (float)-1;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_8 = -1;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_8 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_8 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_10 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_10 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_12 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_12 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_12 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_12 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_12 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_12 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_12 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_13 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_13 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_13 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_13 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_13 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_13 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_13 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_15 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_15 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_17 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_17 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_17 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_17 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_17 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_17 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_21 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_21 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_28 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_28 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_29 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_29 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_29 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_29 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_29 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_31 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_31 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_37 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_37 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_37 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_44 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_44 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_44 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_44 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_45 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_45 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_45 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_45 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_45 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_45 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_45 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_46 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_46 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_50 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_50 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_54 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_54 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_54 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_54 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_54 = true;
 	private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57 = new uScriptAct_PlayAnimation();
 	private GameObject[] logic_uScriptAct_PlayAnimation_Target_57 = new GameObject[0];
 	private string logic_uScriptAct_PlayAnimation_Animation_57 = string.Empty;
-	private float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = (float)-2;
+	private float logic_uScriptAct_PlayAnimation_SpeedFactor_57 = -2;
 	private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_57 = WrapMode.Once;
-	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = (bool)true;
+	private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_57 = true;
 	private bool logic_uScriptAct_PlayAnimation_Out_57 = true;
 	private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_58 = new uScriptAct_PlaySound();
 	private GameObject[] logic_uScriptAct_PlaySound_target_58 = new GameObject[0];
-	private float logic_uScriptAct_PlaySound_volume_58 = (float)1;
+	private float logic_uScriptAct_PlaySound_volume_58 = 1;
 	private bool logic_uScriptAct_PlaySound_Out_58 = true;
 	private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_61 = new uScriptAct_LoadLevel();
 	/// <summary>
@@ -278,8 +278,8 @@ public class Lvl_03 : uScriptLogic
 	/// set, this menu is torn down during the load.
 	/// </summary>
 	private string logic_uScriptAct_LoadLevel_name_61 = "Lvl_03";
-	private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = (bool)true;
-	private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = (bool)true;
+	private bool logic_uScriptAct_LoadLevel_destroyOtherObjects_61 = true;
+	private bool logic_uScriptAct_LoadLevel_blockUntilLoaded_61 = true;
 	private bool logic_uScriptAct_LoadLevel_Out_61 = true;
 	private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_64 = new uScriptAct_SetMainTexture();
 	private bool logic_uScriptAct_SetMainTexture_Out_64 = true;
@@ -295,7 +295,7 @@ public class Lvl_03 : uScriptLogic
 	/// Threshold for the start-up texture choice. Above 2 shows 03T, equal to 2 shows 02T, and
 	/// below 2 shows 01T.
 	/// </summary>
-	private int logic_uScriptCon_CompareInt_B_68 = (int)2;
+	private int logic_uScriptCon_CompareInt_B_68 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_68 = true;
@@ -316,7 +316,7 @@ public class Lvl_03 : uScriptLogic
 	/// Threshold for the click: the level loads only when the saved value is at least 2. For
 	/// example, 1 does nothing, while 2 and 5 both load.
 	/// </summary>
-	private int logic_uScriptCon_CompareInt_B_81 = (int)2;
+	private int logic_uScriptCon_CompareInt_B_81 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_81 = true;
@@ -340,7 +340,7 @@ public class Lvl_03 : uScriptLogic
 		{
 			// The search name carries the " (UnityEngine.GameObject)" suffix, so it matches only
 			// an object named that way. If none is found, the field stays null.
-			Logo_R1 = (GameObject)GameObject.Find("Logo_R (UnityEngine.GameObject)");
+			Logo_R1 = GameObject.Find("Logo_R (UnityEngine.GameObject)");
 		}
 		if ((Logo_R1_previous != Logo_R1) || !m_RegisteredForEvents)
 		{
@@ -348,7 +348,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Logo_V1)) || !m_RegisteredForEvents)
 		{
-			Logo_V1 = (GameObject)GameObject.Find("Logo_V (UnityEngine.GameObject)");
+			Logo_V1 = GameObject.Find("Logo_V (UnityEngine.GameObject)");
 		}
 		if ((Logo_V1_previous != Logo_V1) || !m_RegisteredForEvents)
 		{
@@ -356,7 +356,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Logo_L1)) || !m_RegisteredForEvents)
 		{
-			Logo_L1 = (GameObject)GameObject.Find("Logo_L (UnityEngine.GameObject)");
+			Logo_L1 = GameObject.Find("Logo_L (UnityEngine.GameObject)");
 		}
 		if ((Logo_L1_previous != Logo_L1) || !m_RegisteredForEvents)
 		{
@@ -364,7 +364,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_012a)) || !m_RegisteredForEvents)
 		{
-			Lvl_012a = (GameObject)GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
+			Lvl_012a = GameObject.Find("Lvl_012 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_012a_previous != Lvl_012a) || !m_RegisteredForEvents)
 		{
@@ -372,7 +372,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_04a)) || !m_RegisteredForEvents)
 		{
-			Lvl_04a = (GameObject)GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
+			Lvl_04a = GameObject.Find("Lvl_04 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_04a_previous != Lvl_04a) || !m_RegisteredForEvents)
 		{
@@ -380,7 +380,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_011a)) || !m_RegisteredForEvents)
 		{
-			Lvl_011a = (GameObject)GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
+			Lvl_011a = GameObject.Find("Lvl_011 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_011a_previous != Lvl_011a) || !m_RegisteredForEvents)
 		{
@@ -388,7 +388,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_02a)) || !m_RegisteredForEvents)
 		{
-			Lvl_02a = (GameObject)GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
+			Lvl_02a = GameObject.Find("Lvl_02 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_02a_previous != Lvl_02a) || !m_RegisteredForEvents)
 		{
@@ -396,7 +396,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_09a)) || !m_RegisteredForEvents)
 		{
-			Lvl_09a = (GameObject)GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
+			Lvl_09a = GameObject.Find("Lvl_09 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_09a_previous != Lvl_09a) || !m_RegisteredForEvents)
 		{
@@ -404,7 +404,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_010a)) || !m_RegisteredForEvents)
 		{
-			Lvl_010a = (GameObject)GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
+			Lvl_010a = GameObject.Find("Lvl_010 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_010a_previous != Lvl_010a) || !m_RegisteredForEvents)
 		{
@@ -412,7 +412,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_014a)) || !m_RegisteredForEvents)
 		{
-			Lvl_014a = (GameObject)GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
+			Lvl_014a = GameObject.Find("Lvl_014 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_014a_previous != Lvl_014a) || !m_RegisteredForEvents)
 		{
@@ -420,7 +420,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_08a)) || !m_RegisteredForEvents)
 		{
-			Lvl_08a = (GameObject)GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
+			Lvl_08a = GameObject.Find("Lvl_08 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_08a_previous != Lvl_08a) || !m_RegisteredForEvents)
 		{
@@ -428,7 +428,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_03a)) || !m_RegisteredForEvents)
 		{
-			Lvl_03a = (GameObject)GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
+			Lvl_03a = GameObject.Find("Lvl_03 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_03a_previous != Lvl_03a) || !m_RegisteredForEvents)
 		{
@@ -436,7 +436,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_06a)) || !m_RegisteredForEvents)
 		{
-			Lvl_06a = (GameObject)GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
+			Lvl_06a = GameObject.Find("Lvl_06 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_06a_previous != Lvl_06a) || !m_RegisteredForEvents)
 		{
@@ -444,7 +444,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_07a)) || !m_RegisteredForEvents)
 		{
-			Lvl_07a = (GameObject)GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
+			Lvl_07a = GameObject.Find("Lvl_07 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_07a_previous != Lvl_07a) || !m_RegisteredForEvents)
 		{
@@ -452,7 +452,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_05a)) || !m_RegisteredForEvents)
 		{
-			Lvl_05a = (GameObject)GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
+			Lvl_05a = GameObject.Find("Lvl_05 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_05a_previous != Lvl_05a) || !m_RegisteredForEvents)
 		{
@@ -460,7 +460,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_016a)) || !m_RegisteredForEvents)
 		{
-			Lvl_016a = (GameObject)GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
+			Lvl_016a = GameObject.Find("Lvl_016 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_016a_previous != Lvl_016a) || !m_RegisteredForEvents)
 		{
@@ -468,7 +468,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_015a)) || !m_RegisteredForEvents)
 		{
-			Lvl_015a = (GameObject)GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
+			Lvl_015a = GameObject.Find("Lvl_015 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_015a_previous != Lvl_015a) || !m_RegisteredForEvents)
 		{
@@ -476,7 +476,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_013a)) || !m_RegisteredForEvents)
 		{
-			Lvl_013a = (GameObject)GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
+			Lvl_013a = GameObject.Find("Lvl_013 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_013a_previous != Lvl_013a) || !m_RegisteredForEvents)
 		{
@@ -484,7 +484,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Lvl_01a)) || !m_RegisteredForEvents)
 		{
-			Lvl_01a = (GameObject)GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
+			Lvl_01a = GameObject.Find("Lvl_01 (UnityEngine.GameObject)");
 		}
 		if ((Lvl_01a_previous != Lvl_01a) || !m_RegisteredForEvents)
 		{
@@ -492,7 +492,7 @@ public class Lvl_03 : uScriptLogic
 		}
 		if ((null == (object)(Main_CameraC)) || !m_RegisteredForEvents)
 		{
-			Main_CameraC = (GameObject)GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
+			Main_CameraC = GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
 		}
 		if ((Main_CameraC_previous != Main_CameraC) || !m_RegisteredForEvents)
 		{
@@ -502,7 +502,7 @@ public class Lvl_03 : uScriptLogic
 		{
 			// The button is found by its plain scene name, unlike the objects above. A rename in
 			// the scene leaves the button without mouse events.
-			Lvl_03_K = (GameObject)GameObject.Find("Lvl_03");
+			Lvl_03_K = GameObject.Find("Lvl_03");
 		}
 		// Handlers are removed from the old object before they are added to the new one. Without
 		// this, a reassigned button would keep firing this graph, and repeated passes could attach

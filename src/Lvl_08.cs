@@ -117,28 +117,28 @@ public class Lvl_08 : uScriptLogic {
     /// Fallback when "Lvl_int" is not stored. 0 is below 7, so a fresh save shows the locked
     /// texture.
     /// </summary>
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_66 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_66 = 0;
     private int logic_uScriptCon_CompareInt_A_68;
     /// <summary>
     /// Threshold for the start-up display: above 7, equal to 7 and below 7 each pick a different
     /// texture.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_68 = (int)7;
+    private int logic_uScriptCon_CompareInt_B_68 = 7;
     private Material logic_uScriptAct_SetMainTexture_material_70;
     private Texture logic_uScriptAct_SetMainTexture_texture_70;
     private Material logic_uScriptAct_SetMainTexture_material_73;
     private Texture logic_uScriptAct_SetMainTexture_texture_73;
     private Material logic_uScriptAct_SetMainTexture_material_76;
     private Texture logic_uScriptAct_SetMainTexture_texture_76;
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = 0;
     private int logic_uScriptCon_CompareInt_A_81;
     /// <summary>
     /// Unlock threshold for clicks. A stored value of 7 or more lets the click through, and
     /// anything lower does nothing.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_81 = (int)7;
+    private int logic_uScriptCon_CompareInt_B_81 = 7;
 
     // Scripting Variables
     private string local_16_System_String = "Lvl_01";
@@ -386,7 +386,7 @@ public class Lvl_08 : uScriptLogic {
         SyncEventListeners();
         // we do not uncheck/check we just dynamically update name here
         if( (null == Logo_R1 || !m_RegisteredForEvents) ) {
-            Logo_R1 = GameObject.Find( "Logo_R (UnityEngine.GameObject)" ) as GameObject;
+            Logo_R1 = GameObject.Find( "Logo_R (UnityEngine.GameObject)" );
         }
 
         if ( ( Logo_R1_previous != Logo_R1) || (!m_RegisteredForEvents) )  {
@@ -395,7 +395,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Logo_V1 || !m_RegisteredForEvents) ) {
-            Logo_V1 = GameObject.Find( "Logo_V (UnityEngine.GameObject)" ) as GameObject;
+            Logo_V1 = GameObject.Find( "Logo_V (UnityEngine.GameObject)" );
         }
 
         if ( ( Logo_V1_previous != Logo_V1) || (!m_RegisteredForEvents) )  {
@@ -404,7 +404,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Logo_L1 || !m_RegisteredForEvents) ) {
-            Logo_L1 = GameObject.Find( "Logo_L (UnityEngine.GameObject)" ) as GameObject;
+            Logo_L1 = GameObject.Find( "Logo_L (UnityEngine.GameObject)" );
         }
 
         if ( ( Logo_L1_previous != Logo_L1) || (!m_RegisteredForEvents) )  {
@@ -413,7 +413,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_012a || !m_RegisteredForEvents) ) {
-            Lvl_012a = GameObject.Find( "Lvl_012 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_012a = GameObject.Find( "Lvl_012 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_012a_previous != Lvl_012a) || (!m_RegisteredForEvents) )  {
@@ -422,7 +422,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_04a || !m_RegisteredForEvents) ) {
-            Lvl_04a = GameObject.Find( "Lvl_04 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_04a = GameObject.Find( "Lvl_04 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_04a_previous != Lvl_04a) || (!m_RegisteredForEvents) )  {
@@ -431,7 +431,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_011a || !m_RegisteredForEvents) ) {
-            Lvl_011a = GameObject.Find( "Lvl_011 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_011a = GameObject.Find( "Lvl_011 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_011a_previous != Lvl_011a) || (!m_RegisteredForEvents) )  {
@@ -440,7 +440,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_02a || !m_RegisteredForEvents) ) {
-            Lvl_02a = GameObject.Find( "Lvl_02 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_02a = GameObject.Find( "Lvl_02 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_02a_previous != Lvl_02a) || (!m_RegisteredForEvents) )  {
@@ -449,7 +449,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_09a || !m_RegisteredForEvents) ) {
-            Lvl_09a = GameObject.Find( "Lvl_09 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_09a = GameObject.Find( "Lvl_09 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_09a_previous != Lvl_09a) || (!m_RegisteredForEvents) )  {
@@ -458,7 +458,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_010a || !m_RegisteredForEvents) ) {
-            Lvl_010a = GameObject.Find( "Lvl_010 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_010a = GameObject.Find( "Lvl_010 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_010a_previous != Lvl_010a) || (!m_RegisteredForEvents) )  {
@@ -467,7 +467,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_014a || !m_RegisteredForEvents) ) {
-            Lvl_014a = GameObject.Find( "Lvl_014 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_014a = GameObject.Find( "Lvl_014 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_014a_previous != Lvl_014a) || (!m_RegisteredForEvents) )  {
@@ -476,7 +476,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_08a || !m_RegisteredForEvents) ) {
-            Lvl_08a = GameObject.Find( "Lvl_08 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_08a = GameObject.Find( "Lvl_08 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_08a_previous != Lvl_08a) || (!m_RegisteredForEvents) )  {
@@ -485,7 +485,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_03a || !m_RegisteredForEvents) ) {
-            Lvl_03a = GameObject.Find( "Lvl_03 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_03a = GameObject.Find( "Lvl_03 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_03a_previous != Lvl_03a) || (!m_RegisteredForEvents) )  {
@@ -494,7 +494,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_06a || !m_RegisteredForEvents) ) {
-            Lvl_06a = GameObject.Find( "Lvl_06 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_06a = GameObject.Find( "Lvl_06 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_06a_previous != Lvl_06a) || (!m_RegisteredForEvents) )  {
@@ -503,7 +503,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_07a || !m_RegisteredForEvents) ) {
-            Lvl_07a = GameObject.Find( "Lvl_07 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_07a = GameObject.Find( "Lvl_07 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_07a_previous != Lvl_07a) || (!m_RegisteredForEvents) )  {
@@ -512,7 +512,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_05a || !m_RegisteredForEvents) ) {
-            Lvl_05a = GameObject.Find( "Lvl_05 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_05a = GameObject.Find( "Lvl_05 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_05a_previous != Lvl_05a) || (!m_RegisteredForEvents) )  {
@@ -521,7 +521,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_016a || !m_RegisteredForEvents) ) {
-            Lvl_016a = GameObject.Find( "Lvl_016 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_016a = GameObject.Find( "Lvl_016 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_016a_previous != Lvl_016a) || (!m_RegisteredForEvents) )  {
@@ -530,7 +530,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_015a || !m_RegisteredForEvents) ) {
-            Lvl_015a = GameObject.Find( "Lvl_015 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_015a = GameObject.Find( "Lvl_015 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_015a_previous != Lvl_015a) || (!m_RegisteredForEvents) )  {
@@ -539,7 +539,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_013a || !m_RegisteredForEvents) ) {
-            Lvl_013a = GameObject.Find( "Lvl_013 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_013a = GameObject.Find( "Lvl_013 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_013a_previous != Lvl_013a) || (!m_RegisteredForEvents) )  {
@@ -548,7 +548,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_01a || !m_RegisteredForEvents) ) {
-            Lvl_01a = GameObject.Find( "Lvl_01 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_01a = GameObject.Find( "Lvl_01 (UnityEngine.GameObject)" );
         }
 
         if ( ( Lvl_01a_previous != Lvl_01a) || (!m_RegisteredForEvents) )  {
@@ -557,7 +557,7 @@ public class Lvl_08 : uScriptLogic {
 
         // we do not uncheck/check we just dynamically update name here
         if( (null == Main_CameraC || !m_RegisteredForEvents) ) {
-            Main_CameraC = GameObject.Find( "Camera_Menu (UnityEngine.GameObject)" ) as GameObject;
+            Main_CameraC = GameObject.Find( "Camera_Menu (UnityEngine.GameObject)" );
         }
 
         if ( ( Main_CameraC_previous != Main_CameraC) || (!m_RegisteredForEvents) )  {
@@ -567,7 +567,7 @@ public class Lvl_08 : uScriptLogic {
         // we do not uncheck/check we just dynamically update name here
         if( (null == Lvl_08_K || !m_RegisteredForEvents) ) {
             // Looks up the same object name as Lvl_08a.
-            Lvl_08_K = GameObject.Find( "Lvl_08 (UnityEngine.GameObject)" ) as GameObject;
+            Lvl_08_K = GameObject.Find( "Lvl_08 (UnityEngine.GameObject)" );
         }
 
         // Handlers are removed from the old button before they are added to the new one, so no
