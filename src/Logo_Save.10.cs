@@ -31,7 +31,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_133_System_Collections_Generic_List_UnityEngine_GameObject.Add(Exit_Texa);
 			logic_uScriptAct_PlayAnimation_Target_106 = local_133_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_106 = (System.String)local_105_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_106 = local_105_System_String;
 			// No output of this node is checked here. Nothing follows from this call, so the
 			// Exit_Texa animation started from delay 108 ends the chain.
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_106.In(logic_uScriptAct_PlayAnimation_Target_106, logic_uScriptAct_PlayAnimation_Animation_106, logic_uScriptAct_PlayAnimation_SpeedFactor_106, logic_uScriptAct_PlayAnimation_AnimWrapMode_106, logic_uScriptAct_PlayAnimation_StopOtherAnimations_106);
@@ -280,7 +280,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_144_System_Collections_Generic_List_UnityEngine_GameObject.Add(Exit_Texa);
 			logic_uScriptAct_PlayAnimation_Target_112 = local_144_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_112 = (System.String)local_111_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_112 = local_111_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_112.In(logic_uScriptAct_PlayAnimation_Target_112, logic_uScriptAct_PlayAnimation_Animation_112, logic_uScriptAct_PlayAnimation_SpeedFactor_112, logic_uScriptAct_PlayAnimation_AnimWrapMode_112, logic_uScriptAct_PlayAnimation_StopOtherAnimations_112);
 		}
 		else
@@ -326,7 +326,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_141_System_Collections_Generic_List_UnityEngine_GameObject.Add(Delete_Results_Texa);
 			logic_uScriptAct_PlayAnimation_Target_113 = local_141_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_113 = (System.String)local_118_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_113 = local_118_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_113.In(logic_uScriptAct_PlayAnimation_Target_113, logic_uScriptAct_PlayAnimation_Animation_113, logic_uScriptAct_PlayAnimation_SpeedFactor_113, logic_uScriptAct_PlayAnimation_AnimWrapMode_113, logic_uScriptAct_PlayAnimation_StopOtherAnimations_113);
 			// The chain continues on Out, which is read right after In returns. Delay 117
 			// therefore starts while the Delete_Results_Texa animation is still playing, not after
@@ -379,7 +379,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_143_System_Collections_Generic_List_UnityEngine_GameObject.Add(Sound_off_Texa);
 			logic_uScriptAct_PlayAnimation_Target_116 = local_143_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_116 = (System.String)local_114_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_116 = local_114_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116.In(logic_uScriptAct_PlayAnimation_Target_116, logic_uScriptAct_PlayAnimation_Animation_116, logic_uScriptAct_PlayAnimation_SpeedFactor_116, logic_uScriptAct_PlayAnimation_AnimWrapMode_116, logic_uScriptAct_PlayAnimation_StopOtherAnimations_116);
 			// This is the start of the main chain: Sound_off_Texa, then delay 109, then
 			// Delete_Results_Texa (113), then delay 117, then Exit_Texa (112), then GOCOa (120) on
@@ -499,7 +499,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_142_System_Collections_Generic_List_UnityEngine_GameObject.Add(GOCOa);
 			logic_uScriptAct_PlayAnimation_Target_120 = local_142_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_120 = (System.String)local_122_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_120 = local_122_System_String;
 			// Nothing is wired after In here. Progress continues only through Relay_Finished_120.
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_120.In(logic_uScriptAct_PlayAnimation_Target_120, logic_uScriptAct_PlayAnimation_Animation_120, logic_uScriptAct_PlayAnimation_SpeedFactor_120, logic_uScriptAct_PlayAnimation_AnimWrapMode_120, logic_uScriptAct_PlayAnimation_StopOtherAnimations_120);
 		}
@@ -584,12 +584,12 @@ public partial class Logo_Save : uScriptLogic
 
 			// The flag is read, inverted and written back. Each call toggles
 			// local_150_System_Boolean, so two calls bring it back to its starting value.
-			logic_uScriptAct_InvertBool_Target_127 = (System.Boolean)local_150_System_Boolean;
+			logic_uScriptAct_InvertBool_Target_127 = local_150_System_Boolean;
 			logic_uScriptAct_InvertBool_uScriptAct_InvertBool_127.In(logic_uScriptAct_InvertBool_Target_127, out logic_uScriptAct_InvertBool_Value_127);
 
 			// Writing back is what makes the inversion stick. Without this line, the inverted
 			// value would stay only in the node's output field.
-			local_150_System_Boolean = (System.Boolean) logic_uScriptAct_InvertBool_Value_127;
+			local_150_System_Boolean = logic_uScriptAct_InvertBool_Value_127;
 		}
 		else
 		{
@@ -701,7 +701,7 @@ public partial class Logo_Save : uScriptLogic
 			}
 			local_145_System_Collections_Generic_List_UnityEngine_GameObject.Add(Delete_Results_Texa);
 			logic_uScriptAct_PlayAnimation_Target_131 = local_145_System_Collections_Generic_List_UnityEngine_GameObject.ToArray();
-			logic_uScriptAct_PlayAnimation_Animation_131 = (System.String)local_137_System_String;
+			logic_uScriptAct_PlayAnimation_Animation_131 = local_137_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_131.In(logic_uScriptAct_PlayAnimation_Target_131, logic_uScriptAct_PlayAnimation_Animation_131, logic_uScriptAct_PlayAnimation_SpeedFactor_131, logic_uScriptAct_PlayAnimation_AnimWrapMode_131, logic_uScriptAct_PlayAnimation_StopOtherAnimations_131);
 			// Out is read right after In. Delay 128 starts as soon as the animation is started,
 			// not when it ends.

@@ -19,15 +19,15 @@ public partial class Logo_Save : uScriptLogic
             
             
             //fetch value
-            logic_uScriptCon_CompareBool_Bool_170 = (System.Boolean)local_92_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_170 = local_92_System_Boolean;
             //pass new values to node
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.In(logic_uScriptCon_CompareBool_Bool_170);
             
             //fetch output from node
-            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170_True = (System.Boolean)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.True;
+            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170_True = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.True;
             // A Compare Bool node raises exactly one of True or False for a given input. Only one
             // of the two branches below runs per call.
-            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170_False = (System.Boolean)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.False;
+            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170_False = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.False;
             
             // When the flag in local_92 is set, the sound-off button animation chain (183) starts.
             // Otherwise the GOCOa animation (186) plays.
@@ -62,7 +62,7 @@ public partial class Logo_Save : uScriptLogic
             
             
             //fetch value
-            logic_uScriptAct_InvertBool_Target_171 = (System.Boolean)local_93_System_Boolean;
+            logic_uScriptAct_InvertBool_Target_171 = local_93_System_Boolean;
             //pass new values to node
             logic_uScriptAct_InvertBool_uScriptAct_InvertBool_171.In(logic_uScriptAct_InvertBool_Target_171, out logic_uScriptAct_InvertBool_Value_171);
             
@@ -88,12 +88,12 @@ public partial class Logo_Save : uScriptLogic
             
             
             //fetch value
-            logic_uScriptCon_CompareBool_Bool_172 = (System.Boolean)local_93_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_172 = local_93_System_Boolean;
             //pass new values to node
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172.In(logic_uScriptCon_CompareBool_Bool_172);
             
             //fetch output from node
-            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172_True = (System.Boolean)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172.True;
+            System.Boolean logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172_True = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172.True;
             
             // This is the only route shown into Relay_In_170. Because of that, the local_92 branch
             // is reached only when local_93 is true.
@@ -128,7 +128,7 @@ public partial class Logo_Save : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_175 = true;
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
             
             // With a nonzero duration, AfterDelay is normally false on the entry call.
             // Relay_In_182 then fires only from the driven path.
@@ -162,7 +162,7 @@ public partial class Logo_Save : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_175 = true;
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
             
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay == true )
             {
@@ -194,7 +194,7 @@ public partial class Logo_Save : uScriptLogic
             }
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_175_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_175.AfterDelay;
             
             // AfterDelay is true on the frame the duration completes. This is the point where the
             // exit button animation follows the delete-results animation.
@@ -251,15 +251,13 @@ public partial class Logo_Save : uScriptLogic
             // The object is added even if it is null. What happens with a null target is left to
             // the Play Animation node.
             targets.Add( Delete_Results_Texa );
-            // The cast is redundant because ToArray already returns GameObject[]. It matches the
-            // node's Target parameter type.
-            logic_uScriptAct_PlayAnimation_Target_176 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_176 = (System.String)local_181_System_String;
+            logic_uScriptAct_PlayAnimation_Target_176 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_176 = local_181_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176.In(logic_uScriptAct_PlayAnimation_Target_176, logic_uScriptAct_PlayAnimation_Animation_176, logic_uScriptAct_PlayAnimation_SpeedFactor_176, logic_uScriptAct_PlayAnimation_AnimWrapMode_176, logic_uScriptAct_PlayAnimation_StopOtherAnimations_176);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176.Out;
             
             // Out is raised as soon as the animation is started, not when it ends. The following
             // delay therefore times from the start of this animation.
@@ -292,7 +290,7 @@ public partial class Logo_Save : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_178 = true;
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
             
             // On completion the delete-results animation (176) is started. This produces the order
             // sound-off, then delete-results, then exit.
@@ -324,7 +322,7 @@ public partial class Logo_Save : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_178 = true;
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
             
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay == true )
             {
@@ -354,7 +352,7 @@ public partial class Logo_Save : uScriptLogic
             }
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
+            System.Boolean logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_178.AfterDelay;
             
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_178_AfterDelay == true )
             {
@@ -403,8 +401,8 @@ public partial class Logo_Save : uScriptLogic
                Exit_Texa_previous = Exit_Texa;
             }
             targets.Add( Exit_Texa );
-            logic_uScriptAct_PlayAnimation_Target_182 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_182 = (System.String)local_177_System_String;
+            logic_uScriptAct_PlayAnimation_Target_182 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_182 = local_177_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_182.In(logic_uScriptAct_PlayAnimation_Target_182, logic_uScriptAct_PlayAnimation_Animation_182, logic_uScriptAct_PlayAnimation_SpeedFactor_182, logic_uScriptAct_PlayAnimation_AnimWrapMode_182, logic_uScriptAct_PlayAnimation_StopOtherAnimations_182);
          }
@@ -447,13 +445,13 @@ public partial class Logo_Save : uScriptLogic
                Sound_off_Texa_previous = Sound_off_Texa;
             }
             targets.Add( Sound_off_Texa );
-            logic_uScriptAct_PlayAnimation_Target_183 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_183 = (System.String)local_173_System_String;
+            logic_uScriptAct_PlayAnimation_Target_183 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_183 = local_173_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183.In(logic_uScriptAct_PlayAnimation_Target_183, logic_uScriptAct_PlayAnimation_Animation_183, logic_uScriptAct_PlayAnimation_SpeedFactor_183, logic_uScriptAct_PlayAnimation_AnimWrapMode_183, logic_uScriptAct_PlayAnimation_StopOtherAnimations_183);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183.Out;
             
             // Out is raised on start, so Delay 178 times from the moment this animation begins.
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183_Out == true )
@@ -499,8 +497,8 @@ public partial class Logo_Save : uScriptLogic
                GOCOa_previous = GOCOa;
             }
             targets.Add( GOCOa );
-            logic_uScriptAct_PlayAnimation_Target_186 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_186 = (System.String)local_184_System_String;
+            logic_uScriptAct_PlayAnimation_Target_186 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_186 = local_184_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_186.In(logic_uScriptAct_PlayAnimation_Target_186, logic_uScriptAct_PlayAnimation_Animation_186, logic_uScriptAct_PlayAnimation_SpeedFactor_186, logic_uScriptAct_PlayAnimation_AnimWrapMode_186, logic_uScriptAct_PlayAnimation_StopOtherAnimations_186);
          }
@@ -523,10 +521,10 @@ public partial class Logo_Save : uScriptLogic
             
             
             //pass new values to node
-            logic_uScriptAct_SetMainTexture_material_188 = (UnityEngine.Material)Menu_01M;
+            logic_uScriptAct_SetMainTexture_material_188 = Menu_01M;
             // Both values are read fresh on each call, so reassigning Menu_01M or Menu_01T in the
             // Inspector takes effect on the next trigger.
-            logic_uScriptAct_SetMainTexture_texture_188 = (UnityEngine.Texture)Menu_01T;
+            logic_uScriptAct_SetMainTexture_texture_188 = Menu_01T;
             
             logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_188.In(logic_uScriptAct_SetMainTexture_material_188, logic_uScriptAct_SetMainTexture_texture_188);
          }
@@ -569,13 +567,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_05a_previous = Lvl_05a;
             }
             targets.Add( Lvl_05a );
-            logic_uScriptAct_PlayAnimation_Target_190 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_190 = (System.String)local_199_System_String;
+            logic_uScriptAct_PlayAnimation_Target_190 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_190 = local_199_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190.In(logic_uScriptAct_PlayAnimation_Target_190, logic_uScriptAct_PlayAnimation_Animation_190, logic_uScriptAct_PlayAnimation_SpeedFactor_190, logic_uScriptAct_PlayAnimation_AnimWrapMode_190, logic_uScriptAct_PlayAnimation_StopOtherAnimations_190);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190.Out;
             
             // Chaining on Out rather than Finished starts the next tile in the same call. Without
             // a delay node in between, the tiles start on the same frame.
@@ -622,13 +620,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_04a_previous = Lvl_04a;
             }
             targets.Add( Lvl_04a );
-            logic_uScriptAct_PlayAnimation_Target_193 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_193 = (System.String)local_198_System_String;
+            logic_uScriptAct_PlayAnimation_Target_193 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_193 = local_198_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193.In(logic_uScriptAct_PlayAnimation_Target_193, logic_uScriptAct_PlayAnimation_Animation_193, logic_uScriptAct_PlayAnimation_SpeedFactor_193, logic_uScriptAct_PlayAnimation_AnimWrapMode_193, logic_uScriptAct_PlayAnimation_StopOtherAnimations_193);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193.Out;
             
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193_Out == true )
             {
@@ -673,13 +671,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_010a_previous = Lvl_010a;
             }
             targets.Add( Lvl_010a );
-            logic_uScriptAct_PlayAnimation_Target_197 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_197 = (System.String)local_222_System_String;
+            logic_uScriptAct_PlayAnimation_Target_197 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_197 = local_222_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197.In(logic_uScriptAct_PlayAnimation_Target_197, logic_uScriptAct_PlayAnimation_Animation_197, logic_uScriptAct_PlayAnimation_SpeedFactor_197, logic_uScriptAct_PlayAnimation_AnimWrapMode_197, logic_uScriptAct_PlayAnimation_StopOtherAnimations_197);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197.Out;
             
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197_Out == true )
             {
@@ -724,13 +722,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_02a_previous = Lvl_02a;
             }
             targets.Add( Lvl_02a );
-            logic_uScriptAct_PlayAnimation_Target_201 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_201 = (System.String)local_207_System_String;
+            logic_uScriptAct_PlayAnimation_Target_201 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_201 = local_207_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201.In(logic_uScriptAct_PlayAnimation_Target_201, logic_uScriptAct_PlayAnimation_Animation_201, logic_uScriptAct_PlayAnimation_SpeedFactor_201, logic_uScriptAct_PlayAnimation_AnimWrapMode_201, logic_uScriptAct_PlayAnimation_StopOtherAnimations_201);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201.Out;
             
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201_Out == true )
             {
@@ -775,13 +773,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_011a_previous = Lvl_011a;
             }
             targets.Add( Lvl_011a );
-            logic_uScriptAct_PlayAnimation_Target_202 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_202 = (System.String)local_205_System_String;
+            logic_uScriptAct_PlayAnimation_Target_202 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_202 = local_205_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202.In(logic_uScriptAct_PlayAnimation_Target_202, logic_uScriptAct_PlayAnimation_Animation_202, logic_uScriptAct_PlayAnimation_SpeedFactor_202, logic_uScriptAct_PlayAnimation_AnimWrapMode_202, logic_uScriptAct_PlayAnimation_StopOtherAnimations_202);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202.Out;
             
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202_Out == true )
             {
@@ -826,13 +824,13 @@ public partial class Logo_Save : uScriptLogic
                Lvl_07a_previous = Lvl_07a;
             }
             targets.Add( Lvl_07a );
-            logic_uScriptAct_PlayAnimation_Target_203 = (UnityEngine.GameObject[])targets.ToArray();
-            logic_uScriptAct_PlayAnimation_Animation_203 = (System.String)local_218_System_String;
+            logic_uScriptAct_PlayAnimation_Target_203 = targets.ToArray();
+            logic_uScriptAct_PlayAnimation_Animation_203 = local_218_System_String;
             //pass new values to node
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203.In(logic_uScriptAct_PlayAnimation_Target_203, logic_uScriptAct_PlayAnimation_Animation_203, logic_uScriptAct_PlayAnimation_SpeedFactor_203, logic_uScriptAct_PlayAnimation_AnimWrapMode_203, logic_uScriptAct_PlayAnimation_StopOtherAnimations_203);
             
             //fetch output from node
-            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203_Out = (System.Boolean)logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203.Out;
+            System.Boolean logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203.Out;
             
             if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203_Out == true )
             {

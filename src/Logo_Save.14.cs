@@ -21,7 +21,7 @@ public partial class Logo_Save : uScriptLogic {
         // The previous field is only brought up to date here. It is overwritten whenever the tile
         // reference has changed or event registration has not happened yet, so it never blocks the
         // animation below.
-        if ( (((Object)Lvl_08a_previous != (Object)Lvl_08a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_08a_previous != Lvl_08a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_08a_previous = Lvl_08a;
         }
@@ -74,7 +74,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_272_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_013a_previous != (Object)Lvl_013a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_013a_previous != Lvl_013a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_013a_previous = Lvl_013a;
         }
@@ -116,7 +116,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_280_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_015a_previous != (Object)Lvl_015a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_015a_previous != Lvl_015a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_015a_previous = Lvl_015a;
         }
@@ -165,7 +165,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_291_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Levels_Texa_previous != (Object)Levels_Texa) || (m_RegisteredForEvents == false)) )
+        if ( ((Levels_Texa_previous != Levels_Texa) || (m_RegisteredForEvents == false)) )
           {
           Levels_Texa_previous = Levels_Texa;
         }
@@ -208,7 +208,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_269_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_06a_previous != (Object)Lvl_06a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_06a_previous != Lvl_06a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_06a_previous = Lvl_06a;
         }
@@ -249,7 +249,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_274_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_012a_previous != (Object)Lvl_012a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_012a_previous != Lvl_012a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_012a_previous = Lvl_012a;
         }
@@ -290,7 +290,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_270_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_03a_previous != (Object)Lvl_03a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_03a_previous != Lvl_03a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_03a_previous = Lvl_03a;
         }
@@ -334,7 +334,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_285_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_014a_previous != (Object)Lvl_014a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_014a_previous != Lvl_014a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_014a_previous = Lvl_014a;
         }
@@ -375,7 +375,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_283_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_07a_previous != (Object)Lvl_07a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_07a_previous != Lvl_07a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_07a_previous = Lvl_07a;
         }
@@ -416,7 +416,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_292_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_011a_previous != (Object)Lvl_011a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_011a_previous != Lvl_011a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_011a_previous = Lvl_011a;
         }
@@ -458,7 +458,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_281_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_02a_previous != (Object)Lvl_02a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_02a_previous != Lvl_02a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_02a_previous = Lvl_02a;
         }
@@ -500,7 +500,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_287_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_010a_previous != (Object)Lvl_010a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_010a_previous != Lvl_010a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_010a_previous = Lvl_010a;
         }
@@ -541,7 +541,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_288_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_04a_previous != (Object)Lvl_04a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_04a_previous != Lvl_04a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_04a_previous = Lvl_04a;
         }
@@ -582,7 +582,7 @@ public partial class Logo_Save : uScriptLogic {
 
 
         List<GameObject> local_293_System_Collections_Generic_List__UnityEngine_GameObject__ = new List<GameObject>();
-        if ( (((Object)Lvl_05a_previous != (Object)Lvl_05a) || (m_RegisteredForEvents == false)) )
+        if ( ((Lvl_05a_previous != Lvl_05a) || (m_RegisteredForEvents == false)) )
           {
           Lvl_05a_previous = Lvl_05a;
         }

@@ -279,10 +279,8 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         // The casts assume PlayM holds a Material and the texture fields hold Textures; a field
-         // of another type throws InvalidCastException here.
-         this.logic_uScriptAct_SetMainTexture_material_432 = (Material)this.PlayM;
-         this.logic_uScriptAct_SetMainTexture_texture_432 = (Texture)this.Play_01T;
+         this.logic_uScriptAct_SetMainTexture_material_432 = PlayM;
+         this.logic_uScriptAct_SetMainTexture_texture_432 = Play_01T;
          this.logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_432.In(this.logic_uScriptAct_SetMainTexture_material_432, this.logic_uScriptAct_SetMainTexture_texture_432);
       }
       else
@@ -300,8 +298,8 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_SetMainTexture_material_435 = (Material)this.PlayM;
-         this.logic_uScriptAct_SetMainTexture_texture_435 = (Texture)this.Play_02T;
+         this.logic_uScriptAct_SetMainTexture_material_435 = PlayM;
+         this.logic_uScriptAct_SetMainTexture_texture_435 = Play_02T;
          this.logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_435.In(this.logic_uScriptAct_SetMainTexture_material_435, this.logic_uScriptAct_SetMainTexture_texture_435);
       }
       else
@@ -319,8 +317,8 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_SetMainTexture_material_438 = (Material)this.PlayM;
-         this.logic_uScriptAct_SetMainTexture_texture_438 = (Texture)this.Restart_01T;
+         this.logic_uScriptAct_SetMainTexture_material_438 = PlayM;
+         this.logic_uScriptAct_SetMainTexture_texture_438 = Restart_01T;
          this.logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_438.In(this.logic_uScriptAct_SetMainTexture_material_438, this.logic_uScriptAct_SetMainTexture_texture_438);
       }
       else
@@ -338,8 +336,8 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_SetMainTexture_material_441 = (Material)this.PlayM;
-         this.logic_uScriptAct_SetMainTexture_texture_441 = (Texture)this.Restart_02T;
+         this.logic_uScriptAct_SetMainTexture_material_441 = PlayM;
+         this.logic_uScriptAct_SetMainTexture_texture_441 = Restart_02T;
          this.logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_441.In(this.logic_uScriptAct_SetMainTexture_material_441, this.logic_uScriptAct_SetMainTexture_texture_441);
       }
       else
@@ -360,8 +358,8 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_SetMainTexture_material_444 = (Material)this.PlayM;
-         this.logic_uScriptAct_SetMainTexture_texture_444 = (Texture)this.Play_01T;
+         this.logic_uScriptAct_SetMainTexture_material_444 = PlayM;
+         this.logic_uScriptAct_SetMainTexture_texture_444 = Play_01T;
          this.logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_444.In(this.logic_uScriptAct_SetMainTexture_material_444, this.logic_uScriptAct_SetMainTexture_texture_444);
       }
       else
@@ -400,7 +398,7 @@ public partial class Logo_Save : uScriptLogic
 
          // The clip is set again on each entry, so a change to KnopkaK applies on the next play,
          // volume update or stop.
-         this.logic_uScriptAct_PlaySound_audioClip_447 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_447 = KnopkaK;
          {
             // The target array is rebuilt every call holding only the main camera, so the sound is
             // played on that object; a null camera still adds one null entry.
@@ -431,7 +429,7 @@ public partial class Logo_Save : uScriptLogic
 
          // UpdateVolume and Stop take the same clip and target as Play so that they act on the
          // same sound.
-         this.logic_uScriptAct_PlaySound_audioClip_447 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_447 = KnopkaK;
          {
             List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
@@ -457,7 +455,7 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_PlaySound_audioClip_447 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_447 = KnopkaK;
          {
             List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
@@ -503,7 +501,7 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_450 = KnopkaK;
          {
             List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
@@ -529,7 +527,7 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_450 = KnopkaK;
          {
             List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {
@@ -555,7 +553,7 @@ public partial class Logo_Save : uScriptLogic
                return;
            }
 
-         this.logic_uScriptAct_PlaySound_audioClip_450 = (AudioClip)this.KnopkaK;
+         this.logic_uScriptAct_PlaySound_audioClip_450 = KnopkaK;
          {
             List<GameObject> targetTempList = new List<GameObject>();
             if ((this.Main_CameraC_previous != this.Main_CameraC) || !m_RegisteredForEvents) {

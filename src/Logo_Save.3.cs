@@ -21,7 +21,7 @@ public partial class Logo_Save : uScriptLogic
          // longer be reached and its handlers would keep calling into this graph.
          if (null != this.MENU_TexK_previous)
          {
-            uScript_Mouse MENU_TexK_previousuScript_Mouse = (uScript_Mouse)this.MENU_TexK_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse MENU_TexK_previousuScript_Mouse = this.MENU_TexK_previous.GetComponent<uScript_Mouse>();
             if (null != MENU_TexK_previousuScript_Mouse)
             {
                // Removal passes a new delegate, which still works because delegate removal matches
@@ -41,12 +41,12 @@ public partial class Logo_Save : uScriptLogic
          this.MENU_TexK_previous = this.MENU_TexK;
          if (null != this.MENU_TexK)
          {
-            uScript_Mouse MENU_TexKuScript_Mouse = (uScript_Mouse)this.MENU_TexK.GetComponent<uScript_Mouse>();
+            uScript_Mouse MENU_TexKuScript_Mouse = this.MENU_TexK.GetComponent<uScript_Mouse>();
             // The mouse component is added when missing, so any GameObject assigned here gets
             // mouse events without being set up in the scene first.
             if (null == MENU_TexKuScript_Mouse)
             {
-               MENU_TexKuScript_Mouse = (uScript_Mouse)this.MENU_TexK.AddComponent<uScript_Mouse>();
+               MENU_TexKuScript_Mouse = this.MENU_TexK.AddComponent<uScript_Mouse>();
             }
             // After AddComponent this check only matters if the add gave nothing back; without it,
             // the += lines below would throw.
@@ -66,7 +66,7 @@ public partial class Logo_Save : uScriptLogic
       {
          if (null != this.Lvl_01K_previous)
          {
-            uScript_Mouse Lvl_01K_previousuScript_Mouse = (uScript_Mouse)this.Lvl_01K_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse Lvl_01K_previousuScript_Mouse = this.Lvl_01K_previous.GetComponent<uScript_Mouse>();
             if (null != Lvl_01K_previousuScript_Mouse)
             {
                Lvl_01K_previousuScript_Mouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_165);
@@ -80,10 +80,10 @@ public partial class Logo_Save : uScriptLogic
          this.Lvl_01K_previous = this.Lvl_01K;
          if (null != this.Lvl_01K)
          {
-            uScript_Mouse Lvl_01KuScript_Mouse = (uScript_Mouse)this.Lvl_01K.GetComponent<uScript_Mouse>();
+            uScript_Mouse Lvl_01KuScript_Mouse = this.Lvl_01K.GetComponent<uScript_Mouse>();
             if (null == Lvl_01KuScript_Mouse)
             {
-               Lvl_01KuScript_Mouse = (uScript_Mouse)this.Lvl_01K.AddComponent<uScript_Mouse>();
+               Lvl_01KuScript_Mouse = this.Lvl_01K.AddComponent<uScript_Mouse>();
             }
             if (null != Lvl_01KuScript_Mouse)
             {
@@ -183,7 +183,7 @@ public partial class Logo_Save : uScriptLogic
       {
          if (null != this.Levels_Tex_KnopK_previous)
          {
-            uScript_Mouse Levels_Tex_KnopK_previousuScript_Mouse = (uScript_Mouse)this.Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse Levels_Tex_KnopK_previousuScript_Mouse = this.Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
             if (null != Levels_Tex_KnopK_previousuScript_Mouse)
             {
                Levels_Tex_KnopK_previousuScript_Mouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_303);
@@ -197,10 +197,10 @@ public partial class Logo_Save : uScriptLogic
          this.Levels_Tex_KnopK_previous = this.Levels_Tex_KnopK;
          if (null != this.Levels_Tex_KnopK)
          {
-            uScript_Mouse Levels_Tex_KnopKuScript_Mouse = (uScript_Mouse)this.Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
+            uScript_Mouse Levels_Tex_KnopKuScript_Mouse = this.Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
             if (null == Levels_Tex_KnopKuScript_Mouse)
             {
-               Levels_Tex_KnopKuScript_Mouse = (uScript_Mouse)this.Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
+               Levels_Tex_KnopKuScript_Mouse = this.Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
             }
             if (null != Levels_Tex_KnopKuScript_Mouse)
             {
@@ -234,7 +234,7 @@ public partial class Logo_Save : uScriptLogic
       {
          if (null != this.Sound_off_TexK_previous)
          {
-            uScript_Mouse Sound_off_TexK_previousuScript_Mouse = (uScript_Mouse)this.Sound_off_TexK_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse Sound_off_TexK_previousuScript_Mouse = this.Sound_off_TexK_previous.GetComponent<uScript_Mouse>();
             if (null != Sound_off_TexK_previousuScript_Mouse)
             {
                Sound_off_TexK_previousuScript_Mouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_349);
@@ -248,10 +248,10 @@ public partial class Logo_Save : uScriptLogic
          this.Sound_off_TexK_previous = this.Sound_off_TexK;
          if (null != this.Sound_off_TexK)
          {
-            uScript_Mouse Sound_off_TexKuScript_Mouse = (uScript_Mouse)this.Sound_off_TexK.GetComponent<uScript_Mouse>();
+            uScript_Mouse Sound_off_TexKuScript_Mouse = this.Sound_off_TexK.GetComponent<uScript_Mouse>();
             if (null == Sound_off_TexKuScript_Mouse)
             {
-               Sound_off_TexKuScript_Mouse = (uScript_Mouse)this.Sound_off_TexK.AddComponent<uScript_Mouse>();
+               Sound_off_TexKuScript_Mouse = this.Sound_off_TexK.AddComponent<uScript_Mouse>();
             }
             if (null != Sound_off_TexKuScript_Mouse)
             {
@@ -269,7 +269,7 @@ public partial class Logo_Save : uScriptLogic
       {
          if (null != this.Exit_TexK_previous)
          {
-            uScript_Mouse Exit_TexK_previousuScript_Mouse = (uScript_Mouse)this.Exit_TexK_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse Exit_TexK_previousuScript_Mouse = this.Exit_TexK_previous.GetComponent<uScript_Mouse>();
             if (null != Exit_TexK_previousuScript_Mouse)
             {
                Exit_TexK_previousuScript_Mouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_382);
@@ -283,10 +283,10 @@ public partial class Logo_Save : uScriptLogic
          this.Exit_TexK_previous = this.Exit_TexK;
          if (null != this.Exit_TexK)
          {
-            uScript_Mouse Exit_TexKuScript_Mouse = (uScript_Mouse)this.Exit_TexK.GetComponent<uScript_Mouse>();
+            uScript_Mouse Exit_TexKuScript_Mouse = this.Exit_TexK.GetComponent<uScript_Mouse>();
             if (null == Exit_TexKuScript_Mouse)
             {
-               Exit_TexKuScript_Mouse = (uScript_Mouse)this.Exit_TexK.AddComponent<uScript_Mouse>();
+               Exit_TexKuScript_Mouse = this.Exit_TexK.AddComponent<uScript_Mouse>();
             }
             if (null != Exit_TexKuScript_Mouse)
             {
@@ -316,7 +316,7 @@ public partial class Logo_Save : uScriptLogic
       {
          if (null != this.Play_TexK_previous)
          {
-            uScript_Mouse Play_TexK_previousuScript_Mouse = (uScript_Mouse)this.Play_TexK_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse Play_TexK_previousuScript_Mouse = this.Play_TexK_previous.GetComponent<uScript_Mouse>();
             if (null != Play_TexK_previousuScript_Mouse)
             {
                Play_TexK_previousuScript_Mouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_401);
@@ -330,10 +330,10 @@ public partial class Logo_Save : uScriptLogic
          this.Play_TexK_previous = this.Play_TexK;
          if (null != this.Play_TexK)
          {
-            uScript_Mouse Play_TexKuScript_Mouse = (uScript_Mouse)this.Play_TexK.GetComponent<uScript_Mouse>();
+            uScript_Mouse Play_TexKuScript_Mouse = this.Play_TexK.GetComponent<uScript_Mouse>();
             if (null == Play_TexKuScript_Mouse)
             {
-               Play_TexKuScript_Mouse = (uScript_Mouse)this.Play_TexK.AddComponent<uScript_Mouse>();
+               Play_TexKuScript_Mouse = this.Play_TexK.AddComponent<uScript_Mouse>();
             }
             if (null != Play_TexKuScript_Mouse)
             {
@@ -362,7 +362,7 @@ public partial class Logo_Save : uScriptLogic
          {
             // Only an existing collision component is unhooked; nothing is added to the old object
             // just to remove handlers from it.
-            uScript_Collision Box_CAMERA_D_previousuScript_Collision = (uScript_Collision)this.Box_CAMERA_D_previous.GetComponent<uScript_Collision>();
+            uScript_Collision Box_CAMERA_D_previousuScript_Collision = this.Box_CAMERA_D_previous.GetComponent<uScript_Collision>();
             if (null != Box_CAMERA_D_previousuScript_Collision)
             {
                Box_CAMERA_D_previousuScript_Collision.OnEnterCollision -= new uScript_Collision.uScriptEventHandler(this.Instance_OnEnterCollision_452);
@@ -373,12 +373,12 @@ public partial class Logo_Save : uScriptLogic
          this.Box_CAMERA_D_previous = this.Box_CAMERA_D;
          if (null != this.Box_CAMERA_D)
          {
-            uScript_Collision Box_CAMERA_DuScript_Collision = (uScript_Collision)this.Box_CAMERA_D.GetComponent<uScript_Collision>();
+            uScript_Collision Box_CAMERA_DuScript_Collision = this.Box_CAMERA_D.GetComponent<uScript_Collision>();
             if (null == Box_CAMERA_DuScript_Collision)
             {
                // As with the mouse buttons, a missing collision component is created here, so the
                // box only needs to exist in the scene.
-               Box_CAMERA_DuScript_Collision = (uScript_Collision)this.Box_CAMERA_D.AddComponent<uScript_Collision>();
+               Box_CAMERA_DuScript_Collision = this.Box_CAMERA_D.AddComponent<uScript_Collision>();
             }
             if (null != Box_CAMERA_DuScript_Collision)
             {
@@ -402,15 +402,15 @@ public partial class Logo_Save : uScriptLogic
       {
          // LatestMaster is read anew each time. If it is null, the slot stays null and the next
          // call tries again.
-         this.event_UnityEngine_GameObject_Instance_10 = (GameObject)uScript_MasterComponent.LatestMaster;
+         this.event_UnityEngine_GameObject_Instance_10 = uScript_MasterComponent.LatestMaster;
          if (null != this.event_UnityEngine_GameObject_Instance_10)
          {
-            uScript_Global event_UnityEngine_GameObject_Instance_10ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Global>();
+            uScript_Global event_UnityEngine_GameObject_Instance_10ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Global>();
             // uScript_Global is added when missing, so the start events can be raised on a master
             // that did not carry the component.
             if (null == event_UnityEngine_GameObject_Instance_10ScriptLocal_global)
             {
-               event_UnityEngine_GameObject_Instance_10ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Global>();
+               event_UnityEngine_GameObject_Instance_10ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Global>();
             }
             if (null != event_UnityEngine_GameObject_Instance_10ScriptLocal_global)
             {
@@ -423,13 +423,13 @@ public partial class Logo_Save : uScriptLogic
       // can be bound independently.
       if (null == this.event_UnityEngine_GameObject_Instance_12 || this.m_RegisteredForEvents == false)
       {
-         this.event_UnityEngine_GameObject_Instance_12 = (GameObject)uScript_MasterComponent.LatestMaster;
+         this.event_UnityEngine_GameObject_Instance_12 = uScript_MasterComponent.LatestMaster;
          if (null != this.event_UnityEngine_GameObject_Instance_12)
          {
-            uScript_Global event_UnityEngine_GameObject_Instance_12ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Global>();
+            uScript_Global event_UnityEngine_GameObject_Instance_12ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Global>();
             if (null == event_UnityEngine_GameObject_Instance_12ScriptLocal_global)
             {
-               event_UnityEngine_GameObject_Instance_12ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_12.AddComponent<uScript_Global>();
+               event_UnityEngine_GameObject_Instance_12ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_12.AddComponent<uScript_Global>();
             }
             if (null != event_UnityEngine_GameObject_Instance_12ScriptLocal_global)
             {
@@ -441,13 +441,13 @@ public partial class Logo_Save : uScriptLogic
       // Same hookup for the handler pair numbered 354.
       if (null == this.event_UnityEngine_GameObject_Instance_354 || this.m_RegisteredForEvents == false)
       {
-         this.event_UnityEngine_GameObject_Instance_354 = (GameObject)uScript_MasterComponent.LatestMaster;
+         this.event_UnityEngine_GameObject_Instance_354 = uScript_MasterComponent.LatestMaster;
          if (null != this.event_UnityEngine_GameObject_Instance_354)
          {
-            uScript_Global event_UnityEngine_GameObject_Instance_354ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_354.GetComponent<uScript_Global>();
+            uScript_Global event_UnityEngine_GameObject_Instance_354ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_354.GetComponent<uScript_Global>();
             if (null == event_UnityEngine_GameObject_Instance_354ScriptLocal_global)
             {
-               event_UnityEngine_GameObject_Instance_354ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_354.AddComponent<uScript_Global>();
+               event_UnityEngine_GameObject_Instance_354ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_354.AddComponent<uScript_Global>();
             }
             if (null != event_UnityEngine_GameObject_Instance_354ScriptLocal_global)
             {
@@ -459,13 +459,13 @@ public partial class Logo_Save : uScriptLogic
       // Same hookup for the handler pair numbered 424.
       if (null == this.event_UnityEngine_GameObject_Instance_424 || this.m_RegisteredForEvents == false)
       {
-         this.event_UnityEngine_GameObject_Instance_424 = (GameObject)uScript_MasterComponent.LatestMaster;
+         this.event_UnityEngine_GameObject_Instance_424 = uScript_MasterComponent.LatestMaster;
          if (null != this.event_UnityEngine_GameObject_Instance_424)
          {
-            uScript_Global event_UnityEngine_GameObject_Instance_424ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_424.GetComponent<uScript_Global>();
+            uScript_Global event_UnityEngine_GameObject_Instance_424ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_424.GetComponent<uScript_Global>();
             if (null == event_UnityEngine_GameObject_Instance_424ScriptLocal_global)
             {
-               event_UnityEngine_GameObject_Instance_424ScriptLocal_global = (uScript_Global)this.event_UnityEngine_GameObject_Instance_424.AddComponent<uScript_Global>();
+               event_UnityEngine_GameObject_Instance_424ScriptLocal_global = this.event_UnityEngine_GameObject_Instance_424.AddComponent<uScript_Global>();
             }
             if (null != event_UnityEngine_GameObject_Instance_424ScriptLocal_global)
             {

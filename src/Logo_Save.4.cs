@@ -17,9 +17,8 @@ public partial class Logo_Save : uScriptLogic
       if (null != MENU_TexK)
       {
         // GetComponent returns null when the object has no such component, so the inner check is
-        // still needed after the GameObject check. The cast repeats the generic return type and
-        // changes nothing.
-        uScript_Mouse component1 = ( uScript_Mouse )MENU_TexK.GetComponent<uScript_Mouse>();
+        // still needed after the GameObject check.
+        uScript_Mouse component1 = MENU_TexK.GetComponent<uScript_Mouse>();
         // Removing a handler that was never added, or was already removed, leaves the event
         // unchanged without error. This makes calling the whole method more than once harmless.
         if (null != component1)
@@ -39,7 +38,7 @@ public partial class Logo_Save : uScriptLogic
       // skips its own handlers, and the order of the blocks has no effect on the result.
       if (null != Lvl_01K)
       {
-        uScript_Mouse component2 = ( uScript_Mouse )Lvl_01K.GetComponent<uScript_Mouse>();
+        uScript_Mouse component2 = Lvl_01K.GetComponent<uScript_Mouse>();
         if (null != component2)
         {
             component2.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_165);
@@ -52,7 +51,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != Levels_Tex_KnopK)
       {
-        uScript_Mouse component3 = ( uScript_Mouse )Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
+        uScript_Mouse component3 = Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
         if (null != component3)
         {
             component3.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_303);
@@ -65,7 +64,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != Sound_off_TexK)
       {
-        uScript_Mouse component4 = ( uScript_Mouse )Sound_off_TexK.GetComponent<uScript_Mouse>();
+        uScript_Mouse component4 = Sound_off_TexK.GetComponent<uScript_Mouse>();
         if (null != component4)
         {
             component4.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_349);
@@ -78,7 +77,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != Exit_TexK)
       {
-        uScript_Mouse component5 = ( uScript_Mouse )Exit_TexK.GetComponent<uScript_Mouse>();
+        uScript_Mouse component5 = Exit_TexK.GetComponent<uScript_Mouse>();
         if (null != component5)
         {
             component5.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_382);
@@ -91,7 +90,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != Play_TexK)
       {
-        uScript_Mouse component6 = ( uScript_Mouse )Play_TexK.GetComponent<uScript_Mouse>();
+        uScript_Mouse component6 = Play_TexK.GetComponent<uScript_Mouse>();
         if (null != component6)
         {
             component6.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_401);
@@ -107,7 +106,7 @@ public partial class Logo_Save : uScriptLogic
       // after teardown.
       if (null != Box_CAMERA_D)
       {
-        uScript_Collision component7 = ( uScript_Collision )Box_CAMERA_D.GetComponent<uScript_Collision>();
+        uScript_Collision component7 = Box_CAMERA_D.GetComponent<uScript_Collision>();
         if (null != component7)
         {
             component7.OnEnterCollision -= new uScript_Collision.uScriptEventHandler(Instance_OnEnterCollision_452);
@@ -122,7 +121,7 @@ public partial class Logo_Save : uScriptLogic
       // later.
       if (null != event_UnityEngine_GameObject_Instance_10)
       {
-        uScript_Global component8 = ( uScript_Global )event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Global>();
+        uScript_Global component8 = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Global>();
         if (null != component8)
         {
             component8.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_10);
@@ -134,7 +133,7 @@ public partial class Logo_Save : uScriptLogic
       // component.
       if (null != event_UnityEngine_GameObject_Instance_12)
       {
-        uScript_Global component9 = ( uScript_Global )event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Global>();
+        uScript_Global component9 = event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Global>();
         if (null != component9)
         {
             component9.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_12);
@@ -143,7 +142,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != event_UnityEngine_GameObject_Instance_354)
       {
-        uScript_Global component10 = ( uScript_Global )event_UnityEngine_GameObject_Instance_354.GetComponent<uScript_Global>();
+        uScript_Global component10 = event_UnityEngine_GameObject_Instance_354.GetComponent<uScript_Global>();
         if (null != component10)
         {
             component10.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_354);
@@ -152,7 +151,7 @@ public partial class Logo_Save : uScriptLogic
       }
       if (null != event_UnityEngine_GameObject_Instance_424)
       {
-        uScript_Global component11 = ( uScript_Global )event_UnityEngine_GameObject_Instance_424.GetComponent<uScript_Global>();
+        uScript_Global component11 = event_UnityEngine_GameObject_Instance_424.GetComponent<uScript_Global>();
         if (null != component11)
         {
             component11.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_424);

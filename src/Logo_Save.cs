@@ -39,11 +39,11 @@ public partial class Logo_Save : uScriptLogic
     /// This flag starts true. The compare and invert nodes read and flip state like it, so its
     /// starting value decides which branch runs first.
     /// </summary>
-    private bool local_148_System_Boolean = (bool) true;
-    private bool local_150_System_Boolean = (bool) false;
+    private bool local_148_System_Boolean = true;
+    private bool local_150_System_Boolean = false;
     private string local_151_System_String = "Levels_Anim";
     private string local_155_System_String = "Levels_Anim";
-    private bool local_169_System_Boolean = (bool) true;
+    private bool local_169_System_Boolean = true;
     private string local_173_System_String = "Sound_off_Anim";
     private string local_177_System_String = "Exit_Anim";
     private string local_181_System_String = "Delete_Results_Anim";
@@ -94,11 +94,11 @@ public partial class Logo_Save : uScriptLogic
     private string local_311_System_String = "Sound_off_Anim";
     private string local_317_System_String = "Delete_Results_Anim";
     private string local_32_System_String = "Lvl_03";
-    private bool local_322_System_Boolean = (bool) false;
+    private bool local_322_System_Boolean = false;
     private string local_35_System_String = "Lvl_04";
-    private bool local_361_System_Boolean = (bool) true;
+    private bool local_361_System_Boolean = true;
     private string local_38_System_String = "Lvl_05";
-    private bool local_406_System_Boolean = (bool) true;
+    private bool local_406_System_Boolean = true;
     private string local_41_System_String = "Lvl_06";
     /// <summary>
     /// This array starts empty and is never null. Any node that reads it before it is filled acts
@@ -112,7 +112,7 @@ public partial class Logo_Save : uScriptLogic
     private string local_412_System_String = "Plyer1";
     private string local_415_System_String = "Plyer2";
     private UnityEngine.GameObject[] local_416_UnityEngine_GameObjectArray = new UnityEngine.GameObject[]{};
-    private bool local_421_System_Boolean = (bool) true;
+    private bool local_421_System_Boolean = true;
     private string local_44_System_String = "Lvl_07";
     private string local_47_System_String = "Lvl_08";
     private string local_50_System_String = "Lvl_09";
@@ -127,9 +127,9 @@ public partial class Logo_Save : uScriptLogic
     private string local_76_System_String = "Goco_Anim";
     private string local_84_System_String = "Goco_Anim";
     private string local_87_System_String = "Goco_Anim";
-    private bool local_92_System_Boolean = (bool) false;
-    private bool local_93_System_Boolean = (bool) true;
-    private bool local_96_System_Boolean = (bool) true;
+    private bool local_92_System_Boolean = false;
+    private bool local_93_System_Boolean = true;
+    private bool local_96_System_Boolean = true;
     private string local_99_System_String = "Sound_off_Anim";
     /// <summary>
     /// The logo clip names are public, so each one is a single shared value. Every logo animation
@@ -141,7 +141,7 @@ public partial class Logo_Save : uScriptLogic
     /// <summary>
     /// This stays public so it can be assigned from outside this class.
     /// </summary>
-    public System.String Pleyr_Stop = (System.String) @"";
+    public System.String Pleyr_Stop = @"";
     public System.String Plyer1 = "Plyer";
     public UnityEngine.GameObject Box_CAMERA_D = default(UnityEngine.GameObject);
     private UnityEngine.GameObject Box_CAMERA_D_previous = null;
@@ -229,19 +229,19 @@ public partial class Logo_Save : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_0 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_0 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_0 = @"";
     /// <summary>
     /// A speed factor above 1 shortens the clip. At 3, a 1-second clip plays in about 0.33 seconds.
     /// WrapMode.Once stops the clip after one pass.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_0 = (float) 3;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_0 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_0 = UnityEngine.WrapMode.Once;
     /// <summary>
     /// Stopping other animations keeps clips from blending on the same object. If this were false,
     /// the button would mix a forward clip with a reverse one.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_0 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_0 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_0 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_0 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_1 = new uScriptAct_Delay( );
     /// <summary>
@@ -249,27 +249,27 @@ public partial class Logo_Save : uScriptLogic
     /// next step fires.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_1 = (float) 0.5;
-    System.Boolean logic_uScriptAct_Delay_Immediate_1 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_1 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_1 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_1 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_1 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_1 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_1 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_1 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_1 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_2 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float) 3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_2 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_2 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_2 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_3 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float) 3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_3 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_3 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_3 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_3 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_13 = new uScriptAct_Delay( );
     /// <summary>
@@ -277,198 +277,198 @@ public partial class Logo_Save : uScriptLogic
     /// That staggers the logo parts so they do not start together.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_13 = (float) .6;
-    System.Boolean logic_uScriptAct_Delay_Immediate_13 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_13 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_13 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_13 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_13 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_13 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_13 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_13 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_13 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_16 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_16 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_16 = @"";
     /// <summary>
     /// At speed 2, a 1-second clip runs in 0.5 seconds.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_16 = (float) 2;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_16 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_16 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_16 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_16 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_16 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_16 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_20 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_20 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_20 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_20 = @"";
     /// <summary>
     /// This speed has the same size as the forward plays at 3 but the opposite sign. The pairing
     /// runs this clip the other way, so the element moves back to its start.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_20 = (float) -3;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_20 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_20 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_20 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_20 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_20 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_20 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_23 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_23 = (float) 0.5;
-    System.Boolean logic_uScriptAct_Delay_Immediate_23 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_23 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_23 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_23 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_23 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_23 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_23 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_23 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_23 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_24 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_24 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_24 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_24 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_27 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_27 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_27 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_27 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_27 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_27 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_27 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_27 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_27 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_28 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_28 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_28 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_28 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_28 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_31 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_31 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_31 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_31 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_31 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_34 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_34 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_34 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_34 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_34 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_34 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_34 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_34 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_34 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_34 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_34 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_37 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_37 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_37 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_37 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_37 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_37 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_37 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_37 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_37 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_37 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_40 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_40 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_40 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_40 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_40 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_40 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_40 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_40 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_40 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_40 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_40 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_43 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_43 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_43 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_43 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_43 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_43 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_43 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_43 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_43 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_43 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_43 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_46 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_46 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_46 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_46 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_46 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_46 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_49 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_49 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_49 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_49 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_49 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_49 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_49 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_49 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_49 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_49 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_49 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_52 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_52 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_52 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_52 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_52 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_52 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_52 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_52 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_52 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_52 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_52 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_55 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_55 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_55 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_55 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_55 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_55 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_55 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_55 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_55 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_55 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_58 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_58 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_58 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_58 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_58 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_58 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_58 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_58 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_58 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_61 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_61 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_61 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_61 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_61 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_61 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_61 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_61 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_61 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_61 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_61 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_66 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_66 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_66 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_66 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_66 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_66 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_66 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_66 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_66 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_66 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_66 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_68 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_68 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_68 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_68 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_68 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_68 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_68 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_68 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_68 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_68 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_68 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_71 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_71 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_71 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_71 = (float) 2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_71 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_71 = 2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_71 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_71 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_71 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_71 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_71 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_74 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_74 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_74 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_74 = @"";
     /// <summary>
     /// A speed of 1.5 falls between the slower and faster button clips. It sets the pace of the
     /// texture panel.
     /// </summary>
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_74 = (float) 1.5;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_74 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_74 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_74 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_74 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_74 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_77 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_77 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_77 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_77 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_77 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_77 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_77 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_77 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_77 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_77 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_77 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_80 = new uScriptAct_Delay( );
     /// <summary>
@@ -476,285 +476,285 @@ public partial class Logo_Save : uScriptLogic
     /// menu transition.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_80 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_80 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_80 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_80 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_80 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_80 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_80 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_80 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_80 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_80 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_82 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_82 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_82 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_82 = @"";
     /// <summary>
     /// This is the reverse partner of the speed 2 forward plays. If the sizes do not match, the
     /// closing motion will not mirror the opening one.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_82 = (float) -2;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_82 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_82 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_82 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_82 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_82 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_82 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_88 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_88 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_88 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_88 = @"";
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_88 = (float) -1.5;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_88 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_88 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_88 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_88 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_88 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_90 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_90 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_90 = (bool) false;
+    System.Boolean logic_uScriptAct_InvertBool_Target_90 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_90 = false;
     /// <summary>
     /// An invert node flips a boolean in place. Running it twice in a row returns the original
     /// value.
     /// </summary>
-    System.Boolean logic_uScriptAct_InvertBool_Out_90 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Out_90 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_91 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_91 = (bool) false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_91 = false;
     /// <summary>
     /// Only one of these outputs fires on a compare. Both start true only as initial field values.
     /// </summary>
-    System.Boolean logic_uScriptCon_CompareBool_True_91 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_91 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_True_91 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_91 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_94 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_94 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_94 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_94 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_94 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_94 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_95 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_95 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_95 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_95 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_95 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_95 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_95 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_97 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_97 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_97 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_97 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_97 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_97 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_97 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_100 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_100 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_100 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_100 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_100 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_100 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_100 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_100 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_100 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_100 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_100 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_103 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_103 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_103 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_103 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_103 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_103 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_103 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_103 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_103 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_103 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_103 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_106 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_106 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_106 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_106 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_106 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_106 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_106 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_106 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_106 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_106 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_106 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_107 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_107 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_107 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_107 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_107 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_107 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_107 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_107 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_107 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_107 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_107 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_108 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_108 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_108 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_108 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_108 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_108 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_108 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_108 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_108 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_108 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_108 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_109 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_109 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_109 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_109 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_109 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_109 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_109 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_109 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_109 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_109 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_109 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_112 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_112 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_112 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_112 = @"";
     /// <summary>
     /// At speed -1, this clip plays in reverse at normal pace. Its forward partners run at speed 1.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_112 = (float) -1;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_112 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_112 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_112 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_112 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_112 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_112 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_113 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_113 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_113 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_113 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_113 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_113 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_113 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_113 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_113 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_113 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_113 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_116 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_116 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_116 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_116 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_116 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_116 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_116 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_116 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_116 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_116 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_117 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_117 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_117 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_117 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_117 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_117 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_117 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_117 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_117 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_117 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_117 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_120 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_120 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_120 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_120 = @"";
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_120 = (float) 1.5;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_120 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_120 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_120 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_120 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_120 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_125 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_125 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_125 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_125 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_125 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_125 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_125 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_125 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_125 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_125 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_125 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_127 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_127 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_127 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_127 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_127 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_127 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_127 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_128 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_128 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_128 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_128 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_128 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_128 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_128 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_128 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_128 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_128 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_128 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_131 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_131 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_131 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_131 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_131 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_131 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_131 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_131 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_131 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_131 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_131 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_133 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_133 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_133 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_133 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_133 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_133 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_133 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_133 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_133 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_133 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_133 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_135 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_135 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_135 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_135 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_135 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_135 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_135 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_135 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_135 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_135 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_135 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_139 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_139 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_139 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_139 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_139 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_139 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_139 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_139 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_139 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_139 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_139 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_140 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_140 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_140 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_140 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_140 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_140 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_140 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_140 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_140 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_140 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_140 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_143 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_143 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_143 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_143 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_143 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_143 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_143 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_143 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_143 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_143 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_143 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_144 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_144 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_144 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_144 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_144 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_144 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_144 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_144 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_144 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_144 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_144 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_145 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_145 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_145 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_145 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_145 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_145 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_145 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_145 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_145 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_145 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_145 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_146 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_146 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_146 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_146 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_146 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_146 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_146 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_147 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_147 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_147 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_147 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_147 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_147 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_149 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_149 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_149 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_149 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_149 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_149 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_152 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_152 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_152 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_152 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_152 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_152 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_152 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_152 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_152 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_152 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_152 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_154 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_154 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_154 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_154 = (float) 1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_154 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_154 = 1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_154 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_154 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_154 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_154 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_154 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_157 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_157 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_157 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_157 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_157 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_157 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_157 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_157 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_157 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_157 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_157 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_158 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_158 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_158 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_158 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_158 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_158 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_158 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_158 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_158 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_158 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_158 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_159 = new uScriptAct_SetMainTexture( );
@@ -764,396 +764,396 @@ public partial class Logo_Save : uScriptLogic
     /// The texture set here takes effect at once. The order relative to the level animations
     /// decides whether the change is visible mid-motion.
     /// </summary>
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_159 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_159 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_163 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_163 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_163 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_163 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_163 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_167 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_167 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_167 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_167 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_167 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_167 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_167 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_168 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_168 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_168 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_168 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_168 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_168 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_168 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_170 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_170 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_170 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_170 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_170 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_170 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_171 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_171 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_171 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_171 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_171 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_171 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_171 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_172 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_172 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_172 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_172 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_172 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_172 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_175 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_175 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_175 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_175 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_175 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_175 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_175 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_175 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_175 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_175 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_175 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_176 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_176 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_176 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_176 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_176 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_176 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_176 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_176 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_176 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_176 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_176 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_178 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_178 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_178 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_178 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_178 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_178 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_178 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_178 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_178 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_178 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_178 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_182 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_182 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_182 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_182 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_182 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_182 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_182 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_182 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_182 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_182 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_182 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_183 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_183 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_183 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_183 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_183 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_183 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_183 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_183 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_183 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_183 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_183 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_186 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_186 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_186 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_186 = @"";
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_186 = (float) -1.5;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_186 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_186 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_186 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_186 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_186 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_188 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_188 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_188 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_188 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_188 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_190 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_190 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_190 = (System.String) @"";
+    System.String logic_uScriptAct_PlayAnimation_Animation_190 = @"";
     /// <summary>
     /// Every level icon uses the same speed of -2. A different value on one icon would make it
     /// arrive out of step with the rest.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_190 = (float) -2;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_190 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_190 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_190 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_190 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_190 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_190 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_193 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_193 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_193 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_193 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_193 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_193 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_193 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_193 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_193 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_193 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_193 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_197 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_197 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_197 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_197 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_197 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_197 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_197 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_197 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_197 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_197 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_197 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_201 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_201 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_201 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_201 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_201 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_201 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_201 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_201 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_201 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_201 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_201 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_202 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_202 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_202 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_202 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_202 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_202 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_202 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_202 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_202 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_202 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_202 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_203 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_203 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_203 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_203 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_203 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_203 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_203 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_203 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_203 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_203 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_203 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_211 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_211 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_211 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_211 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_211 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_211 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_211 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_211 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_211 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_211 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_211 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_217 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_217 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_217 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_217 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_217 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_217 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_217 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_217 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_217 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_217 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_217 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_219 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_219 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_219 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_219 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_219 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_219 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_219 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_219 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_219 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_219 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_219 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_220 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_220 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_220 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_220 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_220 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_220 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_220 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_220 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_220 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_220 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_220 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_225 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_225 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_225 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_225 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_225 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_225 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_225 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_225 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_225 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_225 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_225 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_226 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_226 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_226 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_226 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_226 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_226 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_226 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_226 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_226 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_226 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_226 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_229 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_229 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_229 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_229 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_229 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_229 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_229 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_229 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_229 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_229 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_229 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_233 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_233 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_233 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_233 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_233 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_233 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_233 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_233 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_233 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_233 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_233 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_235 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_235 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_235 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_235 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_235 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_235 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_235 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_235 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_235 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_235 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_235 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_238 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_238 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_238 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_238 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_238 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_238 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_238 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_238 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_238 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_238 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_238 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_240 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_240 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_240 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_240 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_240 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_240 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_240 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_240 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_240 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_240 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_240 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_241 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_241 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_241 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_241 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_241 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_241 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_241 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_241 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_241 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_241 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_241 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_243 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_243 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_243 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_243 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_243 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_243 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_243 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_243 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_243 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_243 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_243 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_244 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_244 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_244 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_244 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_244 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_244 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_244 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_244 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_244 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_244 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_244 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_246 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_246 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_246 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_246 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_246 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_246 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_246 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_246 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_246 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_246 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_246 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_248 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_248 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_248 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_248 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_248 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_248 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_248 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_248 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_248 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_248 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_248 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_252 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_252 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_252 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_252 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_252 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_252 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_252 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_252 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_252 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_252 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_252 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_255 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_255 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_255 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_255 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_255 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_255 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_255 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_255 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_255 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_255 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_255 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_260 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_260 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_260 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_260 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_260 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_260 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_260 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_260 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_260 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_260 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_260 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_261 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_261 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_261 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_261 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_261 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_261 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_261 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_261 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_261 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_261 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_261 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_263 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_263 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_263 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_263 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_263 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_263 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_263 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_263 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_263 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_263 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_263 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_269 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_269 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_269 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_269 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_269 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_269 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_269 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_269 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_269 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_269 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_269 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_277 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_277 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_277 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_277 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_277 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_277 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_277 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_277 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_277 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_277 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_277 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_278 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_278 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_278 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_278 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_278 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_278 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_278 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_278 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_278 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_278 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_278 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_279 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_279 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_279 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_279 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_279 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_279 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_279 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_279 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_279 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_279 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_279 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_283 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_283 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_283 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_283 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_283 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_283 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_283 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_283 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_283 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_283 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_283 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_287 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_287 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_287 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_287 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_287 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_287 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_287 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_287 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_287 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_287 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_287 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_291 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_291 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_291 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_291 = (float) -2;
+    System.String logic_uScriptAct_PlayAnimation_Animation_291 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_291 = -2;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_291 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_291 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_291 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_291 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_291 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_293 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_293 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_293 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_293 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_293 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_295 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_295 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_295 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_295 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_295 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_295 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_295 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_295 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_295 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_295 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_295 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_296 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_296 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_296 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_296 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_296 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_296 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_296 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_297 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_297 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_297 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_297 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_297 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_297 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_298 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_298 = (float) 0.5;
-    System.Boolean logic_uScriptAct_Delay_Immediate_298 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_298 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_298 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_298 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_298 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_298 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_298 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_298 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_298 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_299 = new uScriptAct_SetGameObjectPosition( );
@@ -1162,238 +1162,238 @@ public partial class Logo_Save : uScriptLogic
     /// This position is in world units. The height of 20 differs from the other placement only in X
     /// and Z.
     /// </summary>
-    UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_299 = new Vector3( (float) 0, (float) 20, (float) 0 );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_299 = (bool) false;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_299 = (bool) false;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_299 = (bool) true;
+    UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_299 = new Vector3(0, 20, 0);
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_299 = false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_299 = false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_299 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_301 = new uScriptAct_SetGameObjectPosition( );
     UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_301 = new UnityEngine.GameObject[] {};
     /// <summary>
     /// This is a second placement target, at (25, 20, 10). It shares its height with the one above.
     /// </summary>
-    UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_301 = new Vector3( (float) 25, (float) 20, (float) 10 );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_301 = (bool) false;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_301 = (bool) false;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_301 = (bool) true;
+    UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_301 = new Vector3(25, 20, 10);
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_301 = false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_301 = false;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_301 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_305 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_305 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_305 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_305 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_305 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_305 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_305 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_305 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_305 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_305 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_305 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_307 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_307 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_307 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_307 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_307 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_307 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_307 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_307 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_307 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_307 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_307 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_308 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_308 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_308 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_308 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_308 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_308 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_308 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_308 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_308 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_308 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_308 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_310 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_310 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_310 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_310 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_310 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_310 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_310 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_310 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_310 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_310 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_310 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_314 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_314 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_314 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_314 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_314 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_314 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_314 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_314 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_314 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_314 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_314 = false;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_315 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_315 = (float) .2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_315 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_315 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_315 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_315 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_315 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_315 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_315 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_315 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_315 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_318 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_318 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_318 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_318 = (float) -1;
+    System.String logic_uScriptAct_PlayAnimation_Animation_318 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_318 = -1;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_318 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_318 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_318 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_318 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_318 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_320 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_320 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_320 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_320 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_320 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_320 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_320 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_321 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_321 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_321 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_321 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_321 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_321 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_321 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_323 = new uScriptAct_Delay( );
     /// <summary>
     /// This 2-second delay is much longer than the button delays, so the steps it guards wait for
     /// whole animations to finish.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_323 = (float) 2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_323 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_323 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_323 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_323 = (bool) false;
+    System.Single logic_uScriptAct_Delay_Duration_323 = 2;
+    System.Boolean logic_uScriptAct_Delay_Immediate_323 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_323 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_323 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_323 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_323 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_324 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_324 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_324 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_324 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_324 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_324 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_324 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_329 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_329 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_329 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_329 = (float) 3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_329 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_329 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_329 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_329 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_329 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_329 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_329 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_332 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_332 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_332 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_332 = (float) 3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_332 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_332 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_332 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_332 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_332 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_332 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_332 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_333 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_333 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_333 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_333 = (float) 3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_333 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_333 = 3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_333 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_333 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_333 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_333 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_333 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_334 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_334 = (float) 0.5;
-    System.Boolean logic_uScriptAct_Delay_Immediate_334 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_334 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_334 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_334 = (bool) false;
+    System.Boolean logic_uScriptAct_Delay_Immediate_334 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_334 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_334 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_334 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_334 = false;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_335 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_335 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_335 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_335 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_335 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_335 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_335 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_335 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_335 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_335 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_335 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_337 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_337 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_337 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_337 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_337 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_337 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_337 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_337 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_337 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_337 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_337 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_339 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_339 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_339 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_339 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_339 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_339 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_339 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_339 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_339 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_339 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_339 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_344 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_344 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_344 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_344 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_344 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_344 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_344 = true;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_345 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_345 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_345 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_345 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_345 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_345 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_345 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_346 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_346 = (bool) false;
+    bool logic_uScriptAct_SetBool_Target_346 = false;
     bool logic_uScriptAct_SetBool_Out_346 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_346 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_346 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_346 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_346 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_347 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_347 = (bool) false;
+    bool logic_uScriptAct_SetBool_Target_347 = false;
     bool logic_uScriptAct_SetBool_Out_347 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_347 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_347 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_347 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_347 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_348 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_348 = (bool) false;
+    bool logic_uScriptAct_SetBool_Target_348 = false;
     bool logic_uScriptAct_SetBool_Out_348 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_348 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_348 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_348 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_348 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_352 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_352 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_352 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_352 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_352 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_355 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_355 = (float) 2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_355 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_355 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_355 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_355 = (bool) false;
+    System.Single logic_uScriptAct_Delay_Duration_355 = 2;
+    System.Boolean logic_uScriptAct_Delay_Immediate_355 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_355 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_355 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_355 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_355 = false;
     //pointer to script instanced logic node
     private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_356 = new uScriptAct_InvertBool( );
-    System.Boolean logic_uScriptAct_InvertBool_Target_356 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Value_356 = (bool) false;
-    System.Boolean logic_uScriptAct_InvertBool_Out_356 = (bool) true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_356 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Value_356 = false;
+    System.Boolean logic_uScriptAct_InvertBool_Out_356 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_357 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_357 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_357 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_357 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_357 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_357 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_357 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_359 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_359 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_359 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_359 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_359 = true;
     //pointer to script instanced logic node
     private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_362 = new uScriptAct_GetPreferenceKeyBool( );
     /// <summary>
     /// This key name has to match the one in the setter below exactly. A mismatch stores and reads
     /// two separate settings, and the saved music choice is lost.
     /// </summary>
-    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_362 = (System.String) @"MuzikaSave";
-    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_362 = (bool) false;
+    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_362 = @"MuzikaSave";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_362 = false;
     System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Value_362 = false;
-    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Out_362 = (bool) true;
+    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Out_362 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_363 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_363 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_363 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_363 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_363 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_363 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_363 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_364 = new uScriptAct_SetPreferenceKeyBool( );
     /// <summary>
     /// This key pairs with the getter above and writes the music on/off setting.
     /// </summary>
-    System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_364 = (System.String) @"MuzikaSave";
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_364 = (bool) false;
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_364 = (bool) true;
+    System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_364 = @"MuzikaSave";
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_364 = false;
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_364 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_365 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_365 = default(UnityEngine.AudioClip);
@@ -1401,85 +1401,85 @@ public partial class Logo_Save : uScriptLogic
     /// <summary>
     /// A volume of 1 is full scale for the sound nodes.
     /// </summary>
-    System.Single logic_uScriptAct_PlaySound_volume_365 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_365 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_365 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_365 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_365 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_365 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_369 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_369 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_369 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_369 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_369 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_369 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_369 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_369 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_369 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_371 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_371 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_371 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_371 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_371 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_371 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_371 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_371 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_371 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_374 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_374 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_374 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_374 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_374 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_374 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_374 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_374 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_374 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_377 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_377 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_377 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_377 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_377 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_377 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_377 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_377 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_377 = true;
     //pointer to script instanced logic node
     private uScriptAct_Quit logic_uScriptAct_Quit_uScriptAct_Quit_380 = new uScriptAct_Quit( );
     /// <summary>
     /// Quitting has no effect inside the editor player. It takes effect only in a built game.
     /// </summary>
-    System.Boolean logic_uScriptAct_Quit_Out_380 = (bool) true;
+    System.Boolean logic_uScriptAct_Quit_Out_380 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_383 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_383 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_383 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_383 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_383 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_383 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_383 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_383 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_383 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_383 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_383 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_388 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_388 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_388 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_388 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_388 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_388 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_388 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_388 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_388 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_388 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_388 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_390 = new uScriptAct_PlayAnimation( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_390 = new UnityEngine.GameObject[] {};
-    System.String logic_uScriptAct_PlayAnimation_Animation_390 = (System.String) @"";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_390 = (float) -3;
+    System.String logic_uScriptAct_PlayAnimation_Animation_390 = @"";
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_390 = -3;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_390 = UnityEngine.WrapMode.Once;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_390 = (bool) true;
-    System.Boolean logic_uScriptAct_PlayAnimation_Out_390 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_390 = true;
+    System.Boolean logic_uScriptAct_PlayAnimation_Out_390 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_392 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_392 = (float) 2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_392 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_392 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_392 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_392 = (bool) false;
+    System.Single logic_uScriptAct_Delay_Duration_392 = 2;
+    System.Boolean logic_uScriptAct_Delay_Immediate_392 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_392 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_392 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_392 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_392 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_395 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_395 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_395 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_395 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_395 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_397 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_397 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_397 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_397 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_397 = true;
     //pointer to script instanced logic node
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_402 = new uScriptAct_SpawnPrefab( );
     /// <summary>
@@ -1493,23 +1493,23 @@ public partial class Logo_Save : uScriptLogic
     /// <summary>
     /// A zero offset spawns the object exactly at the reference location.
     /// </summary>
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_402 = new Vector3( (float) 0, (float) 0, (float) 0 );
-    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_402 = (bool) true;
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_402 = new Vector3(0, 0, 0);
+    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_402 = true;
     UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_402 = default(UnityEngine.GameObject);
     System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_402 = 0;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_405 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_405 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_405 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_405 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_405 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_405 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_405 = true;
     //pointer to script instanced logic node
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_408 = new uScriptAct_SpawnPrefab( );
     System.String logic_uScriptAct_SpawnPrefab_PrefabName_408 = System.String.Empty;
     System.String logic_uScriptAct_SpawnPrefab_ResourcePath_408 = System.String.Empty;
     UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_408 = default(UnityEngine.GameObject);
     System.String logic_uScriptAct_SpawnPrefab_SpawnedName_408 = System.String.Empty;
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_408 = new Vector3( (float) 0, (float) 0, (float) 0 );
-    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_408 = (bool) true;
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_408 = new Vector3(0, 0, 0);
+    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_408 = true;
     UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_408 = default(UnityEngine.GameObject);
     System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_408 = 0;
     /// <summary>
@@ -1517,14 +1517,14 @@ public partial class Logo_Save : uScriptLogic
     /// </summary>
     public uScriptAct_Destroy Plyer_Clone_ = new uScriptAct_Destroy( );
     UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_410 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_Destroy_DelayTime_410 = (float) 0;
+    System.Single logic_uScriptAct_Destroy_DelayTime_410 = 0;
     System.Boolean logic_uScriptAct_Destroy_Out_410 = true;
     System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_410 = true;
     System.Boolean logic_uScriptAct_Destroy_WaitOneTick_410 = false;
     //pointer to script instanced logic node
     private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_417 = new uScriptAct_Destroy( );
     UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_417 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_Destroy_DelayTime_417 = (float) 0;
+    System.Single logic_uScriptAct_Destroy_DelayTime_417 = 0;
     System.Boolean logic_uScriptAct_Destroy_Out_417 = true;
     System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_417 = true;
     System.Boolean logic_uScriptAct_Destroy_WaitOneTick_417 = false;
@@ -1534,103 +1534,103 @@ public partial class Logo_Save : uScriptLogic
     /// This 2-second wait separates the destroy step from the spawn that follows. Without it, the
     /// new object could appear while the old one still exists.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_418 = (float) 2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_418 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_418 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_418 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_418 = (bool) false;
+    System.Single logic_uScriptAct_Delay_Duration_418 = 2;
+    System.Boolean logic_uScriptAct_Delay_Immediate_418 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_418 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_418 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_418 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_418 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_419 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_419 = (bool) true;
+    bool logic_uScriptAct_SetBool_Target_419 = true;
     bool logic_uScriptAct_SetBool_Out_419 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_419 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_419 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_419 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_419 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_420 = new uScriptCon_CompareBool( );
-    System.Boolean logic_uScriptCon_CompareBool_Bool_420 = (bool) false;
-    System.Boolean logic_uScriptCon_CompareBool_True_420 = (bool) true;
-    System.Boolean logic_uScriptCon_CompareBool_False_420 = (bool) true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_420 = false;
+    System.Boolean logic_uScriptCon_CompareBool_True_420 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_420 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_422 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_422 = (float) 2;
-    System.Boolean logic_uScriptAct_Delay_Immediate_422 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_422 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_422 = (bool) true;
-    System.Boolean logic_uScriptAct_Delay_SingleFrame_422 = (bool) false;
+    System.Single logic_uScriptAct_Delay_Duration_422 = 2;
+    System.Boolean logic_uScriptAct_Delay_Immediate_422 = true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_422 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_422 = true;
+    System.Boolean logic_uScriptAct_Delay_SingleFrame_422 = false;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_422 = false;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_423 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_423 = (bool) true;
+    bool logic_uScriptAct_SetBool_Target_423 = true;
     bool logic_uScriptAct_SetBool_Out_423 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_423 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_423 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_423 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_423 = true;
     //pointer to script instanced logic node
     private uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_427 = new uScriptAct_SpawnPrefab( );
     System.String logic_uScriptAct_SpawnPrefab_PrefabName_427 = System.String.Empty;
     System.String logic_uScriptAct_SpawnPrefab_ResourcePath_427 = System.String.Empty;
     UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_427 = default(UnityEngine.GameObject);
     System.String logic_uScriptAct_SpawnPrefab_SpawnedName_427 = System.String.Empty;
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_427 = new Vector3( (float) 0, (float) 0, (float) 0 );
-    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_427 = (bool) true;
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_427 = new Vector3(0, 0, 0);
+    System.Boolean logic_uScriptAct_SpawnPrefab_Immediate_427 = true;
     UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_427 = default(UnityEngine.GameObject);
     System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_427 = 0;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_428 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_428 = (bool) true;
+    bool logic_uScriptAct_SetBool_Target_428 = true;
     bool logic_uScriptAct_SetBool_Out_428 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_428 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_428 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_428 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_428 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_429 = new uScriptAct_SetBool( );
-    bool logic_uScriptAct_SetBool_Target_429 = (bool) true;
+    bool logic_uScriptAct_SetBool_Target_429 = true;
     bool logic_uScriptAct_SetBool_Out_429 = true;
-    bool logic_uScriptAct_SetBool_SetTrue_429 = (bool) true;
-    bool logic_uScriptAct_SetBool_SetFalse_429 = (bool) true;
+    bool logic_uScriptAct_SetBool_SetTrue_429 = true;
+    bool logic_uScriptAct_SetBool_SetFalse_429 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_432 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_432 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_432 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_432 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_432 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_435 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_435 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_435 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_435 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_435 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_438 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_438 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_438 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_438 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_438 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_441 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_441 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_441 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_441 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_441 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_444 = new uScriptAct_SetMainTexture( );
     UnityEngine.Material logic_uScriptAct_SetMainTexture_material_444 = default(UnityEngine.Material);
     UnityEngine.Texture logic_uScriptAct_SetMainTexture_texture_444 = default(UnityEngine.Texture);
-    System.Boolean logic_uScriptAct_SetMainTexture_Out_444 = (bool) true;
+    System.Boolean logic_uScriptAct_SetMainTexture_Out_444 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_447 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_447 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_447 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_447 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_447 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_447 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_447 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_447 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_447 = true;
     //pointer to script instanced logic node
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_450 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_450 = default(UnityEngine.AudioClip);
     UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_450 = new UnityEngine.GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_450 = (float) 1;
-    System.Boolean logic_uScriptAct_PlaySound_loop_450 = (bool) false;
-    System.Boolean logic_uScriptAct_PlaySound_Out_450 = (bool) true;
+    System.Single logic_uScriptAct_PlaySound_volume_450 = 1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_450 = false;
+    System.Boolean logic_uScriptAct_PlaySound_Out_450 = true;
     /// <summary>
     /// These fields hold collision event data. They start zeroed until an event supplies real
     /// values.
     /// </summary>
-    UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_452 = new Vector3( (float) 0, (float) 0, (float) 0 );
+    UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_452 = new Vector3(0, 0, 0);
     UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_452 = default(UnityEngine.Rigidbody);
     UnityEngine.Collider event_UnityEngine_GameObject_Collider_452 = default(UnityEngine.Collider);
     UnityEngine.Transform event_UnityEngine_GameObject_Transform_452 = default(UnityEngine.Transform);
