@@ -34,7 +34,7 @@ public partial class Muzika : uScriptLogic
             // sending mouse events into this graph alongside the new one.
             if (null != Sound_off_TexK_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)Sound_off_TexK_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = Sound_off_TexK_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   // Removing a delegate matches on target and method, so a fresh delegate instance
@@ -56,12 +56,12 @@ public partial class Muzika : uScriptLogic
             // leaves one subscription per event and not two.
             if (null != Sound_off_TexK)
             {
-               uScript_Mouse component1 = (uScript_Mouse)Sound_off_TexK.GetComponent<uScript_Mouse>();
+               uScript_Mouse component1 = Sound_off_TexK.GetComponent<uScript_Mouse>();
                // An object with no uScript_Mouse gets one added, so it can still raise mouse
                // events without setup in the scene.
                if (null == component1)
                {
-                  component1 = (uScript_Mouse)Sound_off_TexK.AddComponent<uScript_Mouse>();
+                  component1 = Sound_off_TexK.AddComponent<uScript_Mouse>();
                }
                if (null != component1)
                {
@@ -105,7 +105,7 @@ public partial class Muzika : uScriptLogic
             // action through this graph.
             if (null != a1_previous)
             {
-               uScript_Mouse component2 = (uScript_Mouse)a1_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component2 = a1_previous.GetComponent<uScript_Mouse>();
                if (null != component2)
                {
                   component2.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_31 );
@@ -121,12 +121,12 @@ public partial class Muzika : uScriptLogic
             a1_previous = a1;
             if (null != a1)
             {
-               uScript_Mouse component3 = (uScript_Mouse)a1.GetComponent<uScript_Mouse>();
+               uScript_Mouse component3 = a1.GetComponent<uScript_Mouse>();
                // If the button has no uScript_Mouse, one is added so clicks on it are still
                // reported.
                if (null == component3)
                {
-                  component3 = (uScript_Mouse)a1.AddComponent<uScript_Mouse>();
+                  component3 = a1.AddComponent<uScript_Mouse>();
                }
                if (null != component3)
                {
@@ -153,7 +153,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a2_previous)
             {
-               uScript_Mouse component4 = (uScript_Mouse)a2_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component4 = a2_previous.GetComponent<uScript_Mouse>();
                if (null != component4)
                {
                   component4.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_32 );
@@ -169,10 +169,10 @@ public partial class Muzika : uScriptLogic
             a2_previous = a2;
             if (null != a2)
             {
-               uScript_Mouse component5 = (uScript_Mouse)a2.GetComponent<uScript_Mouse>();
+               uScript_Mouse component5 = a2.GetComponent<uScript_Mouse>();
                if (null == component5)
                {
-                  component5 = (uScript_Mouse)a2.AddComponent<uScript_Mouse>();
+                  component5 = a2.AddComponent<uScript_Mouse>();
                }
                if (null != component5)
                {
@@ -197,7 +197,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != E1_previous)
             {
-               uScript_Mouse component6 = (uScript_Mouse)E1_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component6 = E1_previous.GetComponent<uScript_Mouse>();
                if (null != component6)
                {
                   // The exit handlers are removed from the old object so a replaced exit button
@@ -213,12 +213,12 @@ public partial class Muzika : uScriptLogic
             E1_previous = E1;
             if (null != E1)
             {
-               uScript_Mouse component7 = (uScript_Mouse)E1.GetComponent<uScript_Mouse>();
+               uScript_Mouse component7 = E1.GetComponent<uScript_Mouse>();
                if (null == component7)
                {
                   // If the exit object has no uScript_Mouse, one is added so it still reports
                   // mouse events.
-                  component7 = (uScript_Mouse)E1.AddComponent<uScript_Mouse>();
+                  component7 = E1.AddComponent<uScript_Mouse>();
                }
                if (null != component7)
                {
@@ -243,7 +243,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != Levels_Tex1_previous)
             {
-               uScript_Mouse component8 = (uScript_Mouse)Levels_Tex1_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component8 = Levels_Tex1_previous.GetComponent<uScript_Mouse>();
                if (null != component8)
                {
                   component8.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_40 );
@@ -259,10 +259,10 @@ public partial class Muzika : uScriptLogic
             Levels_Tex1_previous = Levels_Tex1;
             if (null != Levels_Tex1)
             {
-               uScript_Mouse component9 = (uScript_Mouse)Levels_Tex1.GetComponent<uScript_Mouse>();
+               uScript_Mouse component9 = Levels_Tex1.GetComponent<uScript_Mouse>();
                if (null == component9)
                {
-                  component9 = (uScript_Mouse)Levels_Tex1.AddComponent<uScript_Mouse>();
+                  component9 = Levels_Tex1.AddComponent<uScript_Mouse>();
                }
                if (null != component9)
                {
@@ -287,7 +287,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != Next1_previous)
             {
-               uScript_Mouse component10 = (uScript_Mouse)Next1_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component10 = Next1_previous.GetComponent<uScript_Mouse>();
                if (null != component10)
                {
                   component10.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_43 );
@@ -303,10 +303,10 @@ public partial class Muzika : uScriptLogic
             // an error here.
             if (null != Next1)
             {
-               uScript_Mouse component11 = (uScript_Mouse)Next1.GetComponent<uScript_Mouse>();
+               uScript_Mouse component11 = Next1.GetComponent<uScript_Mouse>();
                if (null == component11)
                {
-                  component11 = (uScript_Mouse)Next1.AddComponent<uScript_Mouse>();
+                  component11 = Next1.AddComponent<uScript_Mouse>();
                }
                if (null != component11)
                {
@@ -331,7 +331,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != Text_Reload1_previous)
             {
-               uScript_Mouse component12 = (uScript_Mouse)Text_Reload1_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component12 = Text_Reload1_previous.GetComponent<uScript_Mouse>();
                if (null != component12)
                {
                   component12.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_44 );
@@ -347,12 +347,12 @@ public partial class Muzika : uScriptLogic
             Text_Reload1_previous = Text_Reload1;
             if (null != Text_Reload1)
             {
-               uScript_Mouse component13 = (uScript_Mouse)Text_Reload1.GetComponent<uScript_Mouse>();
+               uScript_Mouse component13 = Text_Reload1.GetComponent<uScript_Mouse>();
                if (null == component13)
                {
                   // A uScript_Mouse is added to the text object if it has none, so it can report
                   // clicks and hovers.
-                  component13 = (uScript_Mouse)Text_Reload1.AddComponent<uScript_Mouse>();
+                  component13 = Text_Reload1.AddComponent<uScript_Mouse>();
                }
                if (null != component13)
                {
@@ -377,7 +377,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a3_previous)
             {
-               uScript_Mouse component14 = (uScript_Mouse)a3_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component14 = a3_previous.GetComponent<uScript_Mouse>();
                if (null != component14)
                {
                   component14.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_46 );
@@ -393,10 +393,10 @@ public partial class Muzika : uScriptLogic
             a3_previous = a3;
             if (null != a3)
             {
-               uScript_Mouse component15 = (uScript_Mouse)a3.GetComponent<uScript_Mouse>();
+               uScript_Mouse component15 = a3.GetComponent<uScript_Mouse>();
                if (null == component15)
                {
-                  component15 = (uScript_Mouse)a3.AddComponent<uScript_Mouse>();
+                  component15 = a3.AddComponent<uScript_Mouse>();
                }
                if (null != component15)
                {
@@ -420,7 +420,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a4_previous)
             {
-               uScript_Mouse component16 = (uScript_Mouse)a4_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component16 = a4_previous.GetComponent<uScript_Mouse>();
                if (null != component16)
                {
                   component16.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_50 );
@@ -434,10 +434,10 @@ public partial class Muzika : uScriptLogic
             a4_previous = a4;
             if (null != a4)
             {
-               uScript_Mouse component17 = (uScript_Mouse)a4.GetComponent<uScript_Mouse>();
+               uScript_Mouse component17 = a4.GetComponent<uScript_Mouse>();
                if (null == component17)
                {
-                  component17 = (uScript_Mouse)a4.AddComponent<uScript_Mouse>();
+                  component17 = a4.AddComponent<uScript_Mouse>();
                }
                if (null != component17)
                {
@@ -461,7 +461,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a5_previous)
             {
-               uScript_Mouse component18 = (uScript_Mouse)a5_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component18 = a5_previous.GetComponent<uScript_Mouse>();
                if (null != component18)
                {
                   component18.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_54 );
@@ -475,10 +475,10 @@ public partial class Muzika : uScriptLogic
             a5_previous = a5;
             if (null != a5)
             {
-               uScript_Mouse component19 = (uScript_Mouse)a5.GetComponent<uScript_Mouse>();
+               uScript_Mouse component19 = a5.GetComponent<uScript_Mouse>();
                if (null == component19)
                {
-                  component19 = (uScript_Mouse)a5.AddComponent<uScript_Mouse>();
+                  component19 = a5.AddComponent<uScript_Mouse>();
                }
                if (null != component19)
                {
@@ -502,7 +502,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a6_previous)
             {
-               uScript_Mouse component20 = (uScript_Mouse)a6_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component20 = a6_previous.GetComponent<uScript_Mouse>();
                if (null != component20)
                {
                   component20.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_58 );
@@ -516,10 +516,10 @@ public partial class Muzika : uScriptLogic
             a6_previous = a6;
             if (null != a6)
             {
-               uScript_Mouse component21 = (uScript_Mouse)a6.GetComponent<uScript_Mouse>();
+               uScript_Mouse component21 = a6.GetComponent<uScript_Mouse>();
                if (null == component21)
                {
-                  component21 = (uScript_Mouse)a6.AddComponent<uScript_Mouse>();
+                  component21 = a6.AddComponent<uScript_Mouse>();
                }
                if (null != component21)
                {
@@ -543,7 +543,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a7_previous)
             {
-               uScript_Mouse component22 = (uScript_Mouse)a7_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component22 = a7_previous.GetComponent<uScript_Mouse>();
                if (null != component22)
                {
                   component22.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_62 );
@@ -557,10 +557,10 @@ public partial class Muzika : uScriptLogic
             a7_previous = a7;
             if (null != a7)
             {
-               uScript_Mouse component23 = (uScript_Mouse)a7.GetComponent<uScript_Mouse>();
+               uScript_Mouse component23 = a7.GetComponent<uScript_Mouse>();
                if (null == component23)
                {
-                  component23 = (uScript_Mouse)a7.AddComponent<uScript_Mouse>();
+                  component23 = a7.AddComponent<uScript_Mouse>();
                }
                if (null != component23)
                {
@@ -584,7 +584,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a8_previous)
             {
-               uScript_Mouse component24 = (uScript_Mouse)a8_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component24 = a8_previous.GetComponent<uScript_Mouse>();
                if (null != component24)
                {
                   component24.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_66 );
@@ -598,10 +598,10 @@ public partial class Muzika : uScriptLogic
             a8_previous = a8;
             if (null != a8)
             {
-               uScript_Mouse component25 = (uScript_Mouse)a8.GetComponent<uScript_Mouse>();
+               uScript_Mouse component25 = a8.GetComponent<uScript_Mouse>();
                if (null == component25)
                {
-                  component25 = (uScript_Mouse)a8.AddComponent<uScript_Mouse>();
+                  component25 = a8.AddComponent<uScript_Mouse>();
                }
                if (null != component25)
                {
@@ -625,7 +625,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a9_previous)
             {
-               uScript_Mouse component26 = (uScript_Mouse)a9_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component26 = a9_previous.GetComponent<uScript_Mouse>();
                if (null != component26)
                {
                   component26.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_70 );
@@ -639,10 +639,10 @@ public partial class Muzika : uScriptLogic
             a9_previous = a9;
             if (null != a9)
             {
-               uScript_Mouse component27 = (uScript_Mouse)a9.GetComponent<uScript_Mouse>();
+               uScript_Mouse component27 = a9.GetComponent<uScript_Mouse>();
                if (null == component27)
                {
-                  component27 = (uScript_Mouse)a9.AddComponent<uScript_Mouse>();
+                  component27 = a9.AddComponent<uScript_Mouse>();
                }
                if (null != component27)
                {
@@ -667,7 +667,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a10_previous)
             {
-               uScript_Mouse component28 = (uScript_Mouse)a10_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component28 = a10_previous.GetComponent<uScript_Mouse>();
                if (null != component28)
                {
                   component28.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_74 );
@@ -681,10 +681,10 @@ public partial class Muzika : uScriptLogic
             a10_previous = a10;
             if (null != a10)
             {
-               uScript_Mouse component29 = (uScript_Mouse)a10.GetComponent<uScript_Mouse>();
+               uScript_Mouse component29 = a10.GetComponent<uScript_Mouse>();
                if (null == component29)
                {
-                  component29 = (uScript_Mouse)a10.AddComponent<uScript_Mouse>();
+                  component29 = a10.AddComponent<uScript_Mouse>();
                }
                if (null != component29)
                {
@@ -708,7 +708,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a11_previous)
             {
-               uScript_Mouse component30 = (uScript_Mouse)a11_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component30 = a11_previous.GetComponent<uScript_Mouse>();
                if (null != component30)
                {
                   component30.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_78 );
@@ -722,10 +722,10 @@ public partial class Muzika : uScriptLogic
             a11_previous = a11;
             if (null != a11)
             {
-               uScript_Mouse component31 = (uScript_Mouse)a11.GetComponent<uScript_Mouse>();
+               uScript_Mouse component31 = a11.GetComponent<uScript_Mouse>();
                if (null == component31)
                {
-                  component31 = (uScript_Mouse)a11.AddComponent<uScript_Mouse>();
+                  component31 = a11.AddComponent<uScript_Mouse>();
                }
                if (null != component31)
                {
@@ -749,7 +749,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a12_previous)
             {
-               uScript_Mouse component32 = (uScript_Mouse)a12_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component32 = a12_previous.GetComponent<uScript_Mouse>();
                if (null != component32)
                {
                   component32.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_82 );
@@ -763,10 +763,10 @@ public partial class Muzika : uScriptLogic
             a12_previous = a12;
             if (null != a12)
             {
-               uScript_Mouse component33 = (uScript_Mouse)a12.GetComponent<uScript_Mouse>();
+               uScript_Mouse component33 = a12.GetComponent<uScript_Mouse>();
                if (null == component33)
                {
-                  component33 = (uScript_Mouse)a12.AddComponent<uScript_Mouse>();
+                  component33 = a12.AddComponent<uScript_Mouse>();
                }
                if (null != component33)
                {
@@ -790,7 +790,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a13_previous)
             {
-               uScript_Mouse component34 = (uScript_Mouse)a13_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component34 = a13_previous.GetComponent<uScript_Mouse>();
                if (null != component34)
                {
                   component34.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_86 );
@@ -804,10 +804,10 @@ public partial class Muzika : uScriptLogic
             a13_previous = a13;
             if (null != a13)
             {
-               uScript_Mouse component35 = (uScript_Mouse)a13.GetComponent<uScript_Mouse>();
+               uScript_Mouse component35 = a13.GetComponent<uScript_Mouse>();
                if (null == component35)
                {
-                  component35 = (uScript_Mouse)a13.AddComponent<uScript_Mouse>();
+                  component35 = a13.AddComponent<uScript_Mouse>();
                }
                if (null != component35)
                {
@@ -831,7 +831,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a14_previous)
             {
-               uScript_Mouse component36 = (uScript_Mouse)a14_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component36 = a14_previous.GetComponent<uScript_Mouse>();
                if (null != component36)
                {
                   component36.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_90 );
@@ -845,10 +845,10 @@ public partial class Muzika : uScriptLogic
             a14_previous = a14;
             if (null != a14)
             {
-               uScript_Mouse component37 = (uScript_Mouse)a14.GetComponent<uScript_Mouse>();
+               uScript_Mouse component37 = a14.GetComponent<uScript_Mouse>();
                if (null == component37)
                {
-                  component37 = (uScript_Mouse)a14.AddComponent<uScript_Mouse>();
+                  component37 = a14.AddComponent<uScript_Mouse>();
                }
                if (null != component37)
                {
@@ -872,7 +872,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a15_previous)
             {
-               uScript_Mouse component38 = (uScript_Mouse)a15_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component38 = a15_previous.GetComponent<uScript_Mouse>();
                if (null != component38)
                {
                   component38.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_94 );
@@ -886,10 +886,10 @@ public partial class Muzika : uScriptLogic
             a15_previous = a15;
             if (null != a15)
             {
-               uScript_Mouse component39 = (uScript_Mouse)a15.GetComponent<uScript_Mouse>();
+               uScript_Mouse component39 = a15.GetComponent<uScript_Mouse>();
                if (null == component39)
                {
-                  component39 = (uScript_Mouse)a15.AddComponent<uScript_Mouse>();
+                  component39 = a15.AddComponent<uScript_Mouse>();
                }
                if (null != component39)
                {
@@ -914,7 +914,7 @@ public partial class Muzika : uScriptLogic
          {
             if (null != a16_previous)
             {
-               uScript_Mouse component40 = (uScript_Mouse)a16_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component40 = a16_previous.GetComponent<uScript_Mouse>();
                if (null != component40)
                {
                   component40.OnEnter -= new uScript_Mouse.uScriptEventHandler( this.Instance_OnEnter_105 );
@@ -930,10 +930,10 @@ public partial class Muzika : uScriptLogic
             a16_previous = a16;
             if (null != a16)
             {
-               uScript_Mouse component41 = (uScript_Mouse)a16.GetComponent<uScript_Mouse>();
+               uScript_Mouse component41 = a16.GetComponent<uScript_Mouse>();
                if (null == component41)
                {
-                  component41 = (uScript_Mouse)a16.AddComponent<uScript_Mouse>();
+                  component41 = a16.AddComponent<uScript_Mouse>();
                }
                if (null != component41)
                {

@@ -73,7 +73,7 @@ public partial class Muzika : uScriptLogic {
     /// This flag starts as true rather than the bool default. The first inversion therefore
     /// produces false, not true.
     /// </summary>
-    private bool local_12_System_Boolean = (bool)true;
+    private bool local_12_System_Boolean = true;
     /// <summary>
     /// Sixteen integer locals share the default of 0. Until they are written, they look identical
     /// to an unsaved level.
@@ -130,28 +130,28 @@ public partial class Muzika : uScriptLogic {
     /// The delay length is 2 in the unit used by uScriptAct_Delay. Changing it alters only the wait
     /// on this one delay node.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_6 = (float)2;
+    System.Single logic_uScriptAct_Delay_Duration_6 = 2;
     /// <summary>
     /// Immediate, AfterDelay and Stopped all start as true. Like the other output flags, their
     /// initial state does not mean the delay has fired.
     /// </summary>
-    System.Boolean logic_uScriptAct_Delay_Immediate_6 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_6 = true;
     bool logic_uScriptAct_Delay_SingleFrame_6 = default(bool);
-    System.Boolean logic_uScriptAct_Delay_AfterDelay_6 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_Stopped_6 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_AfterDelay_6 = true;
+    System.Boolean logic_uScriptAct_Delay_Stopped_6 = true;
     bool logic_uScriptAct_Delay_DrivenDelay_6 = default(bool);
     uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_7 = new uScriptAct_InvertBool( );
     /// <summary>
     /// The inversion input and output both start at false. They hold nothing meaningful until the
     /// node has run once.
     /// </summary>
-    System.Boolean logic_uScriptAct_InvertBool_Target_7 = (bool)default(bool);
-    System.Boolean logic_uScriptAct_InvertBool_Value_7 = (bool)default(bool);
-    System.Boolean logic_uScriptAct_InvertBool_Out_7 = (bool)true;
+    System.Boolean logic_uScriptAct_InvertBool_Target_7 = default;
+    System.Boolean logic_uScriptAct_InvertBool_Value_7 = default;
+    System.Boolean logic_uScriptAct_InvertBool_Out_7 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8 = new uScriptCon_CompareBool( );
     bool logic_uScriptCon_CompareBool_Bool_8 = default(bool);
-    System.Boolean logic_uScriptCon_CompareBool_True_8 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareBool_False_8 = (bool)true;
+    System.Boolean logic_uScriptCon_CompareBool_True_8 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_8 = true;
     uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_10 = new uScriptAct_SetMainTexture( );
     Material logic_uScriptAct_SetMainTexture_material_10 = default(Material);
     Texture logic_uScriptAct_SetMainTexture_texture_10 = default(Texture);
@@ -166,19 +166,19 @@ public partial class Muzika : uScriptLogic {
     /// When "MuzikaSave" has never been stored, the read yields false. A fresh install therefore
     /// takes the false branch of whichever comparison consumes this value.
     /// </summary>
-    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_13 = (bool)default(bool);
+    System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_13 = default;
     bool logic_uScriptAct_GetPreferenceKeyBool_Value_13 = default(bool);
     System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Out_13 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_14 = new uScriptCon_CompareBool( );
     bool logic_uScriptCon_CompareBool_Bool_14 = default(bool);
-    System.Boolean logic_uScriptCon_CompareBool_True_14 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareBool_False_14 = (bool)true;
+    System.Boolean logic_uScriptCon_CompareBool_True_14 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_14 = true;
     uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_15 = new uScriptAct_SetPreferenceKeyBool( );
     /// <summary>
     /// This key is written with the same literal that 110 reads. Rename both together or neither.
     /// </summary>
     System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_15 = "MuzikaSave";
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_15 = (bool)default(bool);
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_15 = default;
     System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_15 = true;
     uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_17 = new uScriptAct_PlaySound( );
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_17 = default(UnityEngine.AudioClip);
@@ -191,8 +191,8 @@ public partial class Muzika : uScriptLogic {
     /// Looping is off, so the clip plays once per trigger. Volume 1 on the next line is full volume
     /// for this node.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlaySound_loop_17 = (bool)default(bool);
-    System.Single logic_uScriptAct_PlaySound_volume_17 = (float)1;
+    System.Boolean logic_uScriptAct_PlaySound_loop_17 = default;
+    System.Single logic_uScriptAct_PlaySound_volume_17 = 1;
     System.Boolean logic_uScriptAct_PlaySound_Out_17 = true;
     uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_21 = new uScriptAct_SetMainTexture( );
     Material logic_uScriptAct_SetMainTexture_material_21 = default(Material);
@@ -209,12 +209,12 @@ public partial class Muzika : uScriptLogic {
     /// </summary>
     UnityEngine.AudioClip[] logic_uScriptAct_PlaySoundRandom_audioClips_26 = new UnityEngine.AudioClip[] {};
     UnityEngine.GameObject[] logic_uScriptAct_PlaySoundRandom_targets_26 = new UnityEngine.GameObject[] {};
-    System.Boolean logic_uScriptAct_PlaySoundRandom_loop_26 = (bool)default(bool);
+    System.Boolean logic_uScriptAct_PlaySoundRandom_loop_26 = default;
     /// <summary>
     /// The volume is 1 and looping is off, matching the single-clip node at 126. Change both if the
     /// two should stay in step.
     /// </summary>
-    System.Single logic_uScriptAct_PlaySoundRandom_volume_26 = (float)1;
+    System.Single logic_uScriptAct_PlaySoundRandom_volume_26 = 1;
     /// <summary>
     /// The clip and target the random node picked are kept here. They are stored separately from
     /// the pools above and start null.
@@ -232,7 +232,7 @@ public partial class Muzika : uScriptLogic {
     /// A missing "Lvl_int" reads as 0. Zero is below every bound from 1 to 15, so with no saved
     /// level each comparison reports LessThan and NotEqualTo.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_33 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_33 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_33 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_33 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_35 = new uScriptCon_CompareInt( );
@@ -242,197 +242,197 @@ public partial class Muzika : uScriptLogic {
     /// 103. For example, a saved level of 4 gives GreaterThan for bounds 1 to 3, EqualTo for 4, and
     /// LessThan for 5 to 15.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_35 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_B_35 = 1;
     /// <summary>
     /// The result flags start as true, not false. Their starting values are not evidence that a
     /// branch was taken.
     /// </summary>
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_35 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_35 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_35 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_35 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_35 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_35 = (bool)true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_35 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_35 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_35 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_35 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_35 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_35 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_45 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_45 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_45 = (int)2;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_45 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_45 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_45 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_45 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_45 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_45 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_45 = 2;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_45 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_45 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_45 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_45 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_45 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_45 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_47 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_47 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_47 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_47 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_47 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_47 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_49 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_49 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_49 = (int)3;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_49 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_49 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_49 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_49 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_49 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_49 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_49 = 3;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_49 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_49 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_49 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_49 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_49 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_49 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_51 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_51 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_51 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_51 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_51 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_51 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_53 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_53 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_53 = (int)4;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_53 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_53 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_53 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_53 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_53 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_53 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_53 = 4;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_53 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_53 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_53 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_53 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_53 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_53 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_55 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_55 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_55 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_55 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_55 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_55 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_57 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_57 = (int)5;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_57 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_57 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_57 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_57 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_57 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_57 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_57 = 5;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_57 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_57 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_57 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_57 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_57 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_57 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_59 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_59 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_59 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_59 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_59 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_59 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_61 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_61 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_61 = (int)6;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_61 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_61 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_61 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_61 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_61 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_61 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_61 = 6;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_61 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_61 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_61 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_61 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_61 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_61 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_63 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_63 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_63 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_63 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_63 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_63 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_65 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_65 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_65 = (int)7;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_65 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_65 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_65 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_65 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_65 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_65 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_65 = 7;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_65 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_65 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_65 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_65 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_65 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_65 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_67 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_67 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_67 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_67 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_67 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_67 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_69 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_69 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_69 = (int)8;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_69 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_69 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_69 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_69 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_69 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_69 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_69 = 8;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_69 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_69 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_69 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_69 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_69 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_69 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_71 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_71 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_71 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_71 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_71 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_71 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_73 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_73 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_73 = (int)9;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_73 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_73 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_73 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_73 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_73 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_73 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_73 = 9;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_73 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_73 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_73 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_73 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_73 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_73 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_75 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_75 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_75 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_75 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_75 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_75 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_77 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_77 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_77 = (int)10;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_77 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_77 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_77 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_77 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_77 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_77 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_77 = 10;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_77 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_77 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_77 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_77 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_77 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_77 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_79 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_79 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_79 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_79 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_79 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_81 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_81 = (int)11;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_81 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_81 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_81 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_81 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_81 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_81 = 11;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_81 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_81 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_81 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_81 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_81 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_83 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_83 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_83 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_83 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_83 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_83 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_85 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_85 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_85 = (int)12;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_85 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_85 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_85 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_85 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_85 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_85 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_85 = 12;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_85 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_85 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_85 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_85 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_85 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_85 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_87 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_87 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_87 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_87 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_87 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_87 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_89 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_89 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_89 = (int)13;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_89 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_89 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_89 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_89 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_89 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_89 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_89 = 13;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_89 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_89 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_89 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_89 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_89 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_89 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_91 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_91 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_91 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_91 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_91 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_91 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_93 = new uScriptCon_CompareInt( );
     int logic_uScriptCon_CompareInt_A_93 = default(int);
-    System.Int32 logic_uScriptCon_CompareInt_B_93 = (int)14;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_93 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_93 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_93 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_93 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_93 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_93 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_93 = 14;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_93 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_93 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_93 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_93 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_93 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_93 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_95 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_95 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_95 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_95 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_95 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_95 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103 = new uScriptCon_CompareInt( );
@@ -442,16 +442,16 @@ public partial class Muzika : uScriptLogic {
     /// consecutive here, so go by the bound value rather than the node number when matching readers
     /// to comparisons.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_103 = (int)15;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_103 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_103 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_EqualTo_103 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_103 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_103 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareInt_LessThan_103 = (bool)true;
+    System.Int32 logic_uScriptCon_CompareInt_B_103 = 15;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_103 = true;
+    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_103 = true;
+    System.Boolean logic_uScriptCon_CompareInt_EqualTo_103 = true;
+    System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_103 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_103 = true;
+    System.Boolean logic_uScriptCon_CompareInt_LessThan_103 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_104 = new uScriptAct_GetPreferenceKeyInt( );
     System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_104 = "Lvl_int";
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_104 = (int)default(int);
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_104 = default;
     int logic_uScriptAct_GetPreferenceKeyInt_Value_104 = default(int);
     System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_104 = true;
     /// <summary>
