@@ -307,7 +307,7 @@ public override void SetParent(GameObject g)
    /// <summary>
    /// The value written to "Lvl_int" on reset.
    /// </summary>
-   Int32 local_85_System_Int32 = (Int32) 0;
+   Int32 local_85_System_Int32 = 0;
    public GameObject Main_CameraC;
    private GameObject Main_CameraC_previous;
    public Material Menu_01M;
@@ -319,268 +319,268 @@ public override void SetParent(GameObject g)
    private GameObject Sound_off_Texa_previous;
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_3 = (string) "";
+string logic_uScriptAct_PlayAnimation_Animation_3 = "";
 /// <summary>
 /// Negative speeds play a clip backwards, and the magnitude sets the rate. -1.5 is reversed at one
 /// and a half times normal, and 1.5 undoes it at the same rate.
 /// </summary>
 float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float) -1.5;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
 bool logic_uScriptAct_PlayAnimation_Out_3 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool local_8_System_Boolean = (bool) true;
+bool local_8_System_Boolean = true;
 /// <summary>
 /// local_11 is the busy gate of the open/close toggle. True means a new click may start a chain.
 /// </summary>
-bool local_11_System_Boolean = (bool) true;
+bool local_11_System_Boolean = true;
 bool logic_uScriptAct_InvertBool_Out_5 = true;
-bool logic_uScriptAct_InvertBool_Target_5 = (bool) false;
-bool logic_uScriptAct_InvertBool_Value_5 = (bool) false;
+bool logic_uScriptAct_InvertBool_Target_5 = false;
+bool logic_uScriptAct_InvertBool_Value_5 = false;
 uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_5 = new uScriptAct_InvertBool( );
 // Logic Node
 bool logic_uScriptCon_CompareBool_True_6 = true;
 bool logic_uScriptCon_CompareBool_False_6 = true;
-bool logic_uScriptCon_CompareBool_Bool_6 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_6 = false;
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_6 = new uScriptCon_CompareBool( );
 // Logic Node
 bool logic_uScriptCon_CompareBool_True_9 = true;
 bool logic_uScriptCon_CompareBool_False_9 = true;
-bool logic_uScriptCon_CompareBool_Bool_9 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_9 = false;
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9 = new uScriptCon_CompareBool( );
 // Logic Node
 bool logic_uScriptCon_CompareBool_True_10 = true;
 bool logic_uScriptCon_CompareBool_False_10 = true;
-bool logic_uScriptCon_CompareBool_Bool_10 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_10 = false;
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10 = new uScriptCon_CompareBool( );
 // Logic Node
 bool logic_uScriptAct_InvertBool_Out_12 = true;
-bool logic_uScriptAct_InvertBool_Target_12 = (bool) false;
-bool logic_uScriptAct_InvertBool_Value_12 = (bool) false;
+bool logic_uScriptAct_InvertBool_Target_12 = false;
+bool logic_uScriptAct_InvertBool_Value_12 = false;
 uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_12 = new uScriptAct_InvertBool( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_15 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_15 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_15 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_15 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_15 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_15 = true;
 bool logic_uScriptAct_PlayAnimation_Out_15 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_15 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_18 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_18 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_18 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_18 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_18 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_18 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_18 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_18 = true;
 bool logic_uScriptAct_PlayAnimation_Out_18 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_18 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_21 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_21 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_21 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_21 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_21 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_21 = true;
 bool logic_uScriptAct_PlayAnimation_Out_21 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_22 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_22 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_22 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_22 = false;
 /// <summary>
 /// Every delay in this graph is 0.2 s. Changing one changes the stagger between the two buttons of
 /// its step.
 /// </summary>
 float logic_uScriptAct_Delay_Duration_22 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_22 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_22 = true;
 bool logic_uScriptAct_Delay_AfterDelay_22 = true;
 bool logic_uScriptAct_Delay_Stopped_22 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_22 = new uScriptAct_Delay( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_23 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_23 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_23 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_23 = false;
 float logic_uScriptAct_Delay_Duration_23 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_23 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_23 = true;
 bool logic_uScriptAct_Delay_AfterDelay_23 = true;
 bool logic_uScriptAct_Delay_Stopped_23 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_23 = new uScriptAct_Delay( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_24 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_24 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_24 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_24 = false;
 float logic_uScriptAct_Delay_Duration_24 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_24 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_24 = true;
 bool logic_uScriptAct_Delay_AfterDelay_24 = true;
 bool logic_uScriptAct_Delay_Stopped_24 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_24 = new uScriptAct_Delay( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_27 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_27 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_27 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_27 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_27 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_27 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = true;
 bool logic_uScriptAct_PlayAnimation_Out_27 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_27 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_28 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_28 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_28 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_28 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_28 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
 bool logic_uScriptAct_PlayAnimation_Out_28 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_31 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_31 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
 bool logic_uScriptAct_PlayAnimation_Out_31 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_32 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_32 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_32 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_32 = false;
 float logic_uScriptAct_Delay_Duration_32 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_32 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_32 = true;
 bool logic_uScriptAct_Delay_AfterDelay_32 = true;
 bool logic_uScriptAct_Delay_Stopped_32 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_32 = new uScriptAct_Delay( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_35 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_35 = (string) "";
+string logic_uScriptAct_PlayAnimation_Animation_35 = "";
 float logic_uScriptAct_PlayAnimation_SpeedFactor_35 = (float) 1.5;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_35 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_35 = true;
 bool logic_uScriptAct_PlayAnimation_Out_35 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_40 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_40 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_40 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_40 = false;
 float logic_uScriptAct_Delay_Duration_40 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_40 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_40 = true;
 bool logic_uScriptAct_Delay_AfterDelay_40 = true;
 bool logic_uScriptAct_Delay_Stopped_40 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_40 = new uScriptAct_Delay( );
 // Logic Node
 bool logic_uScriptAct_InvertBool_Out_42 = true;
-bool logic_uScriptAct_InvertBool_Target_42 = (bool) false;
-bool logic_uScriptAct_InvertBool_Value_42 = (bool) false;
+bool logic_uScriptAct_InvertBool_Target_42 = false;
+bool logic_uScriptAct_InvertBool_Value_42 = false;
 uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_42 = new uScriptAct_InvertBool( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_43 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_43 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_43 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_43 = false;
 float logic_uScriptAct_Delay_Duration_43 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_43 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_43 = true;
 bool logic_uScriptAct_Delay_AfterDelay_43 = true;
 bool logic_uScriptAct_Delay_Stopped_43 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_43 = new uScriptAct_Delay( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_46 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_46 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_46 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_46 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_46 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_46 = true;
 bool logic_uScriptAct_PlayAnimation_Out_46 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_46 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_48 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_48 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_48 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_48 = false;
 float logic_uScriptAct_Delay_Duration_48 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_48 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_48 = true;
 bool logic_uScriptAct_Delay_AfterDelay_48 = true;
 bool logic_uScriptAct_Delay_Stopped_48 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_48 = new uScriptAct_Delay( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_50 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_50 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_50 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_50 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_50 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_50 = true;
 bool logic_uScriptAct_PlayAnimation_Out_50 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_54 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_54 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_54 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_54 = false;
 float logic_uScriptAct_Delay_Duration_54 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_54 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_54 = true;
 bool logic_uScriptAct_Delay_AfterDelay_54 = true;
 bool logic_uScriptAct_Delay_Stopped_54 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_54 = new uScriptAct_Delay( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_55 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_55 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_55 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_55 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_55 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_55 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_55 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_55 = true;
 bool logic_uScriptAct_PlayAnimation_Out_55 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_58 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_58 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_58 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_58 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_58 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_58 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = true;
 bool logic_uScriptAct_PlayAnimation_Out_58 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_58 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_59 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_59 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_59 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_59 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_59 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_59 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_59 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_59 = true;
 bool logic_uScriptAct_PlayAnimation_Out_59 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_59 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_60 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_60 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_60 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_60 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_60 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_60 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_60 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_60 = true;
 bool logic_uScriptAct_PlayAnimation_Out_60 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_60 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool local_63_System_Boolean = (bool) true;
+bool local_63_System_Boolean = true;
 bool logic_uScriptAct_InvertBool_Out_61 = true;
-bool logic_uScriptAct_InvertBool_Target_61 = (bool) false;
-bool logic_uScriptAct_InvertBool_Value_61 = (bool) false;
+bool logic_uScriptAct_InvertBool_Target_61 = false;
+bool logic_uScriptAct_InvertBool_Value_61 = false;
 uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_61 = new uScriptAct_InvertBool( );
 // Logic Node
 bool logic_uScriptCon_CompareBool_True_62 = true;
 bool logic_uScriptCon_CompareBool_False_62 = true;
-bool logic_uScriptCon_CompareBool_Bool_62 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_62 = false;
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_62 = new uScriptCon_CompareBool( );
 // Logic Node
 bool logic_uScriptCon_CompareBool_True_64 = true;
 bool logic_uScriptCon_CompareBool_False_64 = true;
-bool logic_uScriptCon_CompareBool_Bool_64 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_64 = false;
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_64 = new uScriptCon_CompareBool( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_67 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_67 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_67 = (float) -1;
+string logic_uScriptAct_PlayAnimation_Animation_67 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_67 = -1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_67 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_67 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_67 = true;
 bool logic_uScriptAct_PlayAnimation_Out_67 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_67 = new uScriptAct_PlayAnimation( );
 // Logic Node
 GameObject[] logic_uScriptAct_PlayAnimation_Target_69 = new GameObject[] {};
-string logic_uScriptAct_PlayAnimation_Animation_69 = (string) "";
-float logic_uScriptAct_PlayAnimation_SpeedFactor_69 = (float) 1;
+string logic_uScriptAct_PlayAnimation_Animation_69 = "";
+float logic_uScriptAct_PlayAnimation_SpeedFactor_69 = 1;
 WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_69 =  WrapMode.Once;
-bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_69 = (bool) true;
+bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_69 = true;
 bool logic_uScriptAct_PlayAnimation_Out_69 = true;
 uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_69 = new uScriptAct_PlayAnimation( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_72 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_72 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_72 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_72 = false;
 float logic_uScriptAct_Delay_Duration_72 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_72 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_72 = true;
 bool logic_uScriptAct_Delay_AfterDelay_72 = true;
 bool logic_uScriptAct_Delay_Stopped_72 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_72 = new uScriptAct_Delay( );
 // Logic Node
-bool logic_uScriptAct_Delay_SingleFrame_73 = (bool) false;
-bool logic_uScriptAct_Delay_DrivenDelay_73 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_73 = false;
+bool logic_uScriptAct_Delay_DrivenDelay_73 = false;
 float logic_uScriptAct_Delay_Duration_73 = (float) 0.2;
-bool logic_uScriptAct_Delay_Immediate_73 = (bool) true;
+bool logic_uScriptAct_Delay_Immediate_73 = true;
 bool logic_uScriptAct_Delay_AfterDelay_73 = true;
 bool logic_uScriptAct_Delay_Stopped_73 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_73 = new uScriptAct_Delay( );
@@ -596,42 +596,42 @@ Texture logic_uScriptAct_SetMainTexture_texture_78 = default(Texture);
 uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_78 = new uScriptAct_SetMainTexture( );
 // Logic Node
 bool logic_uScriptAct_InvertBool_Out_80 = true;
-bool logic_uScriptAct_InvertBool_Target_80 = (bool) false;
-bool logic_uScriptAct_InvertBool_Value_80 = (bool) false;
+bool logic_uScriptAct_InvertBool_Target_80 = false;
+bool logic_uScriptAct_InvertBool_Value_80 = false;
 uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_80 = new uScriptAct_InvertBool( );
 // Logic Node
 bool logic_uScriptAct_PlaySound_Out_81 = true;
 GameObject[] logic_uScriptAct_PlaySound_target_81 = new GameObject[] {};
 AudioClip logic_uScriptAct_PlaySound_audioClip_81 = default(AudioClip);
-float logic_uScriptAct_PlaySound_volume_81 = (float) 1;
-bool logic_uScriptAct_PlaySound_loop_81 = (bool) false;
+float logic_uScriptAct_PlaySound_volume_81 = 1;
+bool logic_uScriptAct_PlaySound_loop_81 = false;
 uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_81 = new uScriptAct_PlaySound( );
 // Logic Node
-string logic_uScriptAct_SetPreferenceKeyInt_KeyName_84 = (string) "Lvl_int";
-int logic_uScriptAct_SetPreferenceKeyInt_Value_84 = (int) 0;
+string logic_uScriptAct_SetPreferenceKeyInt_KeyName_84 = "Lvl_int";
+int logic_uScriptAct_SetPreferenceKeyInt_Value_84 = 0;
 bool logic_uScriptAct_SetPreferenceKeyInt_Out_84 = true;
 uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_84 = new uScriptAct_SetPreferenceKeyInt( );
 // Logic Node
-string local_14_System_String = (string) "Sound_off_Anim";
-string local_17_System_String = (string) "Delete_Results_Anim";
-string local_2_System_String = (string) "Goco_Anim";
-string local_20_System_String = (string) "Exit_Anim";
-string local_26_System_String = (string) "Exit_Anim";
-string local_29_System_String = (string) "Sound_off_Anim";
-string local_33_System_String = (string) "Delete_Results_Anim";
-string local_37_System_String = (string) "Goco_Anim";
-string local_38_System_String = (string) "Sound_off_Anim";
-string local_41_System_String = (string) "Sound_off_Anim";
-string local_47_System_String = (string) "Exit_Anim";
-string local_52_System_String = (string) "Delete_Results_Anim";
-string local_56_System_String = (string) "Exit_Anim";
-string local_57_System_String = (string) "Delete_Results_Anim";
-string local_66_System_String = (string) "Levels_Anim";
-string local_70_System_String = (string) "Levels_Anim";
+string local_14_System_String = "Sound_off_Anim";
+string local_17_System_String = "Delete_Results_Anim";
+string local_2_System_String = "Goco_Anim";
+string local_20_System_String = "Exit_Anim";
+string local_26_System_String = "Exit_Anim";
+string local_29_System_String = "Sound_off_Anim";
+string local_33_System_String = "Delete_Results_Anim";
+string local_37_System_String = "Goco_Anim";
+string local_38_System_String = "Sound_off_Anim";
+string local_41_System_String = "Sound_off_Anim";
+string local_47_System_String = "Exit_Anim";
+string local_52_System_String = "Delete_Results_Anim";
+string local_56_System_String = "Exit_Anim";
+string local_57_System_String = "Delete_Results_Anim";
+string local_66_System_String = "Levels_Anim";
+string local_70_System_String = "Levels_Anim";
 // Level_LoadLevel_194
-string logic_uScriptAct_LoadLevel_name_194 = (string) "Menu";
-bool logic_uScriptAct_LoadLevel_destroyOtherObjects_194 = (bool) true;
-bool logic_uScriptAct_LoadLevel_blockUntilLoaded_194 = (bool) true;
+string logic_uScriptAct_LoadLevel_name_194 = "Menu";
+bool logic_uScriptAct_LoadLevel_destroyOtherObjects_194 = true;
+bool logic_uScriptAct_LoadLevel_blockUntilLoaded_194 = true;
 bool logic_uScriptAct_LoadLevel_Out_194 = true;
 uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_194 = new uScriptAct_LoadLevel( );
 

@@ -52,7 +52,7 @@ public class Menu_lvl : uScriptLogic
    public GameObject Sound_off_Texa;
    private GameObject Sound_off_Texa_previous;
    private string local_5_System_String = "Sound_off_Anim";
-   private bool logic_uScriptAct_Delay_SingleFrame_4 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_4 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_4 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_4 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_4 = (float)0.2;
@@ -61,8 +61,8 @@ public class Menu_lvl : uScriptLogic
    private bool logic_uScriptAct_Delay_Stopped_4 = true;
    private string local_20_System_String = "Exit_Anim";
    private string local_21_System_String = "Delete_Results_Anim";
-   private bool logic_uScriptAct_InvertBool_Target_6 = (bool)false;
-   private bool logic_uScriptAct_InvertBool_Value_6 = (bool)false;
+   private bool logic_uScriptAct_InvertBool_Target_6 = false;
+   private bool logic_uScriptAct_InvertBool_Value_6 = false;
    private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_6 = new uScriptAct_InvertBool( );
    private bool logic_uScriptAct_InvertBool_Out_6 = true;
    /// <summary>
@@ -70,14 +70,14 @@ public class Menu_lvl : uScriptLogic
    /// sequence starts, and the last animation's Finished sets it back to true. Until then, clicks
    /// are ignored.
    /// </summary>
-   private bool local_27_System_Boolean = (bool)true;
+   private bool local_27_System_Boolean = true;
    /// <summary>
    /// Open/closed state. False runs the slide-in branch of Relay_In_26 and true runs the slide-out
    /// branch. It flips only when a sequence finishes, so a click during a sequence cannot reverse
    /// it.
    /// </summary>
-   private bool local_29_System_Boolean = (bool)false;
-   private bool logic_uScriptAct_Delay_SingleFrame_7 = (bool)false;
+   private bool local_29_System_Boolean = false;
+   private bool logic_uScriptAct_Delay_SingleFrame_7 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_7 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_7 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_7 = (float)0.2;
@@ -85,17 +85,17 @@ public class Menu_lvl : uScriptLogic
    private bool logic_uScriptAct_Delay_AfterDelay_7 = true;
    private bool logic_uScriptAct_Delay_Stopped_7 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_10 = (string)"";
+   private string logic_uScriptAct_PlayAnimation_Animation_10 = "";
    /// <summary>
    /// A negative speed plays the clip backwards, so the same clip slides the button out. Nodes 10,
    /// 22, 24 and 31 use -1 and nodes 14, 19, 23 and 33 use +1.
    /// </summary>
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float)-1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool)true;
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_10 = true;
-   private bool logic_uScriptAct_Delay_SingleFrame_12 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_12 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_12 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_12 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_12 = (float)0.2;
@@ -103,13 +103,13 @@ public class Menu_lvl : uScriptLogic
    private bool logic_uScriptAct_Delay_AfterDelay_12 = true;
    private bool logic_uScriptAct_Delay_Stopped_12 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_14 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_14 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_14 = (float)1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_14 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_14 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_14 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_14 = 1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_14 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_14 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_14 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_14 = true;
-   private bool logic_uScriptAct_Delay_SingleFrame_18 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_18 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_18 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_18 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_18 = (float)0.2;
@@ -117,69 +117,69 @@ public class Menu_lvl : uScriptLogic
    private bool logic_uScriptAct_Delay_AfterDelay_18 = true;
    private bool logic_uScriptAct_Delay_Stopped_18 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_19 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_19 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = (float)1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_19 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_19 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_19 = 1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_19 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_19 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_19 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_22 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_22 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_22 = (float)-1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_22 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_22 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_22 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_22 = -1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_22 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_22 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_22 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_22 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_23 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_23 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_23 = (float)1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_23 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_23 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_23 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_23 = 1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_23 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_23 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_23 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_23 = true;
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_24 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_24 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = (float)-1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_24 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_24 = -1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_24 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_24 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_24 = true;
-   private bool logic_uScriptAct_InvertBool_Target_25 = (bool)false;
-   private bool logic_uScriptAct_InvertBool_Value_25 = (bool)false;
+   private bool logic_uScriptAct_InvertBool_Target_25 = false;
+   private bool logic_uScriptAct_InvertBool_Value_25 = false;
    private uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_25 = new uScriptAct_InvertBool( );
    private bool logic_uScriptAct_InvertBool_Out_25 = true;
-   private bool logic_uScriptCon_CompareBool_Bool_26 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_26 = false;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_26 = new uScriptCon_CompareBool( );
    private bool logic_uScriptCon_CompareBool_True_26 = true;
    private bool logic_uScriptCon_CompareBool_False_26 = true;
-   private bool logic_uScriptCon_CompareBool_Bool_28 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_28 = false;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28 = new uScriptCon_CompareBool( );
    private bool logic_uScriptCon_CompareBool_True_28 = true;
    private bool logic_uScriptCon_CompareBool_False_28 = true;
    private string local_30_System_String = "Levels_Anim";
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_31 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_31 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = (float)-1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_31 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_31 = -1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_31 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_31 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_31 = true;
    private string local_34_System_String = "Levels_Anim";
    private GameObject[] logic_uScriptAct_PlayAnimation_Target_33 = new GameObject[] { };
-   private string logic_uScriptAct_PlayAnimation_Animation_33 = (string)"";
-   private float logic_uScriptAct_PlayAnimation_SpeedFactor_33 = (float)1;
-   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_33 = (WrapMode)WrapMode.Once;
-   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_33 = (bool)true;
+   private string logic_uScriptAct_PlayAnimation_Animation_33 = "";
+   private float logic_uScriptAct_PlayAnimation_SpeedFactor_33 = 1;
+   private WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_33 = WrapMode.Once;
+   private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_33 = true;
    private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_33 = new uScriptAct_PlayAnimation( );
    private bool logic_uScriptAct_PlayAnimation_Out_33 = true;
-   private bool logic_uScriptAct_Delay_SingleFrame_36 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_36 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_36 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_36 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_36 = (float)0.2;
    private bool logic_uScriptAct_Delay_Immediate_36 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_36 = true;
    private bool logic_uScriptAct_Delay_Stopped_36 = true;
-   private bool logic_uScriptAct_Delay_SingleFrame_37 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_37 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_37 = false;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_37 = new uScriptAct_Delay( );
    private float logic_uScriptAct_Delay_Duration_37 = (float)0.2;
@@ -187,21 +187,21 @@ public class Menu_lvl : uScriptLogic
    private bool logic_uScriptAct_Delay_AfterDelay_37 = true;
    private bool logic_uScriptAct_Delay_Stopped_37 = true;
    private Material logic_uScriptAct_SetMainTexture_material_38 = default(Material);
-   private Texture logic_uScriptAct_SetMainTexture_texture_38 = (Texture)null;
+   private Texture logic_uScriptAct_SetMainTexture_texture_38 = null;
    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_38 = new uScriptAct_SetMainTexture( );
    private bool logic_uScriptAct_SetMainTexture_Out_38 = true;
    private Material logic_uScriptAct_SetMainTexture_material_42 = default(Material);
-   private Texture logic_uScriptAct_SetMainTexture_texture_42 = (Texture)null;
+   private Texture logic_uScriptAct_SetMainTexture_texture_42 = null;
    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_42 = new uScriptAct_SetMainTexture( );
    private bool logic_uScriptAct_SetMainTexture_Out_42 = true;
    private AudioClip logic_uScriptAct_PlaySound_audioClip_44 = default(AudioClip);
-   private bool logic_uScriptAct_PlaySound_loop_44 = (bool)false;
+   private bool logic_uScriptAct_PlaySound_loop_44 = false;
    private GameObject[] logic_uScriptAct_PlaySound_target_44 = new GameObject[] { };
-   private float logic_uScriptAct_PlaySound_volume_44 = (float)1;
+   private float logic_uScriptAct_PlaySound_volume_44 = 1;
    private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44 = new uScriptAct_PlaySound( );
    private bool logic_uScriptAct_PlaySound_Out_44 = true;
    private Material logic_uScriptAct_SetMainTexture_material_103 = default(Material);
-   private Texture logic_uScriptAct_SetMainTexture_texture_103 = (Texture)null;
+   private Texture logic_uScriptAct_SetMainTexture_texture_103 = null;
    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_103 = new uScriptAct_SetMainTexture( );
    private bool logic_uScriptAct_SetMainTexture_Out_103 = true;
    private GameObject event_UnityEngine_GameObject_Instance_101 = null;
