@@ -35,12 +35,12 @@ int relayCallCount;
         
         private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_0 = new UnityEngine.GameObject[]{};
         private string logic_uScriptAct_PlayAnimation_Animation_0 = string.Empty;
-        private float logic_uScriptAct_PlayAnimation_SpeedFactor_0 = (float)1;
+        private float logic_uScriptAct_PlayAnimation_SpeedFactor_0 = 1;
         /// <summary>
         /// Each part plays once at normal speed and stops other animations on its object.
         /// </summary>
         private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_0 = UnityEngine.WrapMode.Once;
-        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_0 = (bool)true;
+        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_0 = true;
         private bool logic_uScriptAct_PlayAnimation_Out_0 = true;
         private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_1 = new uScriptAct_Delay( );
         
@@ -48,12 +48,12 @@ int relayCallCount;
         /// Seconds of wait between the start event and the logo sequence.
         /// </summary>
         private float logic_uScriptAct_Delay_Duration_1 = (float)0.5;
-        private bool logic_uScriptAct_Delay_SingleFrame_1 = (bool)false;
+        private bool logic_uScriptAct_Delay_SingleFrame_1 = false;
         /// <summary>
         /// Immediate is stored here but is not among the arguments passed to the delay's In or
         /// Stop.
         /// </summary>
-        private bool logic_uScriptAct_Delay_Immediate_1 = (bool)true;
+        private bool logic_uScriptAct_Delay_Immediate_1 = true;
         private bool logic_uScriptAct_Delay_AfterDelay_1 = true;
         private bool logic_uScriptAct_Delay_Stopped_1 = true;
         private bool logic_uScriptAct_Delay_DrivenDelay_1;
@@ -61,22 +61,22 @@ int relayCallCount;
         
         private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_2 = new UnityEngine.GameObject[]{};
         private string logic_uScriptAct_PlayAnimation_Animation_2 = string.Empty;
-        private float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = (float)1;
+        private float logic_uScriptAct_PlayAnimation_SpeedFactor_2 = 1;
         private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_2 = UnityEngine.WrapMode.Once;
-        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = (bool)true;
+        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_2 = true;
         private bool logic_uScriptAct_PlayAnimation_Out_2 = true;
         private uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3 = new uScriptAct_PlayAnimation( );
         
         private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_3 = new UnityEngine.GameObject[]{};
         private string logic_uScriptAct_PlayAnimation_Animation_3 = string.Empty;
-        private float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = (float)1;
+        private float logic_uScriptAct_PlayAnimation_SpeedFactor_3 = 1;
         private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_3 = UnityEngine.WrapMode.Once;
-        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = (bool)true;
+        private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_3 = true;
         private bool logic_uScriptAct_PlayAnimation_Out_3 = true;
         private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_14 = new uScriptAct_PlaySound( );
         
         UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_14 = default(UnityEngine.AudioClip);
-    bool logic_uScriptAct_PlaySound_loop_14 = (bool)false;
+    bool logic_uScriptAct_PlaySound_loop_14 = false;
         private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_14 = new UnityEngine.GameObject[]{};
         /// <summary>
         /// The intro clip plays at 20% volume, without looping.
@@ -200,7 +200,7 @@ int relayCallCount;
             // on to the play nodes as is.
             if (((null == Logo_L1)||(m_RegisteredForEvents == false)))
                     {
-                            Logo_L1 = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Logo_L (UnityEngine.GameObject)");
+                            Logo_L1 = UnityEngine.GameObject.Find("Logo_L (UnityEngine.GameObject)");
                         }
                         if (((Logo_L1_previous != Logo_L1)||(m_RegisteredForEvents == false)))
                     {
@@ -208,7 +208,7 @@ int relayCallCount;
                         }
                         if (((null == Logo_R1)||(m_RegisteredForEvents == false)))
                     {
-                            Logo_R1 = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Logo_R (UnityEngine.GameObject)");
+                            Logo_R1 = UnityEngine.GameObject.Find("Logo_R (UnityEngine.GameObject)");
                         }
                         if (((Logo_R1_previous != Logo_R1)||(m_RegisteredForEvents == false)))
                     {
@@ -216,7 +216,7 @@ int relayCallCount;
                         }
                         if (((null == Logo_V1)||(m_RegisteredForEvents == false)))
                     {
-                            Logo_V1 = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Logo_V (UnityEngine.GameObject)");
+                            Logo_V1 = UnityEngine.GameObject.Find("Logo_V (UnityEngine.GameObject)");
                         }
                         if (((Logo_V1_previous != Logo_V1)||(m_RegisteredForEvents == false)))
                     {
@@ -227,7 +227,7 @@ int relayCallCount;
                             // The menu camera is the sound source for the Play Sound node.
                             // Renaming the scene object breaks this lookup unless Main_CameraC is
                             // set in the inspector.
-                            Main_CameraC = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
+                            Main_CameraC = UnityEngine.GameObject.Find("Camera_Menu (UnityEngine.GameObject)");
                         }
                         if (((Main_CameraC_previous != Main_CameraC)||(m_RegisteredForEvents == false)))
                     {
@@ -279,7 +279,7 @@ int relayCallCount;
                     {
                             // If there is no master yet, the field stays null and the next
                             // SyncEventListeners call, made every Update, tries again.
-                            event_UnityEngine_GameObject_Instance_10 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+                            event_UnityEngine_GameObject_Instance_10 = uScript_MasterComponent.LatestMaster;
                         if ((null != event_UnityEngine_GameObject_Instance_10))
                             {
                                     uScript_Global listener = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Global>();
@@ -669,22 +669,22 @@ int relayCallCount;
     /// </summary>
     private void UpdateEditorValues()
     {
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_L1", (object)Logo_L1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("9b7a7a1e-bb96-4797-87c7-e10dad187c56", (object)Logo_L1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_R1", (object)Logo_R1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("014f4643-90ce-4702-9a9f-6d625f21f585", (object)Logo_R1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_V1", (object)Logo_V1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3a1c0556-547c-4cd1-8c13-d42586ec842e", (object)Logo_V1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_L_anim1", (object)Logo_L_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7cf67663-e35e-4259-8ea7-9102fb9993c8", (object)Logo_L_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_V_anim1", (object)Logo_V_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("853c1c44-68b9-44d8-a60e-660e9f0cb445", (object)Logo_V_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_R_anim1", (object)Logo_R_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("16903417-47a5-49b8-9186-eb18baefabbd", (object)Logo_R_anim1);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:FF_2FX135233", (object)FF_2FX135233);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("a5a85817-ce72-4bda-b8b2-8e697ceb834b", (object)FF_2FX135233);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Main CameraC", (object)Main_CameraC);
-                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("833898bd-9723-411d-8eab-ef24fb08622e", (object)Main_CameraC);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_L1", Logo_L1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("9b7a7a1e-bb96-4797-87c7-e10dad187c56", Logo_L1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_R1", Logo_R1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("014f4643-90ce-4702-9a9f-6d625f21f585", Logo_R1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_V1", Logo_V1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3a1c0556-547c-4cd1-8c13-d42586ec842e", Logo_V1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_L_anim1", Logo_L_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7cf67663-e35e-4259-8ea7-9102fb9993c8", Logo_L_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_V_anim1", Logo_V_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("853c1c44-68b9-44d8-a60e-660e9f0cb445", Logo_V_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Logo_R_anim1", Logo_R_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("16903417-47a5-49b8-9186-eb18baefabbd", Logo_R_anim1);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:FF_2FX135233", FF_2FX135233);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("a5a85817-ce72-4bda-b8b2-8e697ceb834b", FF_2FX135233);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Logo_lvl.uscript:Main CameraC", Main_CameraC);
+                uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("833898bd-9723-411d-8eab-ef24fb08622e", Main_CameraC);
                 }
 
     private delegate void ContinueExecution();

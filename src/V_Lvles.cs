@@ -84,7 +84,7 @@ public class V_Lvles : uScriptLogic
 	/// Gate flag for the press. false means the sequence has not run yet, and it becomes true on
 	/// the first press.
 	/// </summary>
-	private System.Boolean local_22_System_Boolean = (bool) false; // System.Boolean
+	private System.Boolean local_22_System_Boolean = false; // System.Boolean
 	/// <summary>
 	/// Public, so the Inspector can override these. Each one must match a clip on Logo_L1, Logo_R1
 	/// or Logo_V1 respectively.
@@ -102,21 +102,21 @@ public class V_Lvles : uScriptLogic
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_5 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_5 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_5 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_5 = -1;
 	/// <summary>
 	/// WrapMode.Once plays the clip a single time, which lets a Finished event move the sequence
 	/// on.
 	/// </summary>
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_5 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_5 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_5 = true;
 
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_7 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_7 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_7 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_7 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_7 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_7 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_7 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_7 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_7 = true;
 
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_8 = new uScriptAct_Delay( );
@@ -125,7 +125,7 @@ public class V_Lvles : uScriptLogic
 	/// 0.6 s from the press to the start of Exit_Anim.
 	/// </summary>
 	System.Single logic_uScriptAct_Delay_Duration_8 = (float) 0.2;
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_8 = (bool) false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_8 = false;
 	bool logic_uScriptAct_Delay_Immediate_8 = true;
 	bool logic_uScriptAct_Delay_AfterDelay_8 = true;
 	bool logic_uScriptAct_Delay_Stopped_8 = true;
@@ -134,14 +134,14 @@ public class V_Lvles : uScriptLogic
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_10 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_10 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_10 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_10 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_10 = true;
 
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_14 = new uScriptAct_Delay( );
 	System.Single logic_uScriptAct_Delay_Duration_14 = (float) 0.2;
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_14 = (bool) false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_14 = false;
 	bool logic_uScriptAct_Delay_Immediate_14 = true;
 	bool logic_uScriptAct_Delay_AfterDelay_14 = true;
 	bool logic_uScriptAct_Delay_Stopped_14 = true;
@@ -149,7 +149,7 @@ public class V_Lvles : uScriptLogic
 
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_15 = new uScriptAct_Delay( );
 	System.Single logic_uScriptAct_Delay_Duration_15 = (float) 0.2;
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_15 = (bool) false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_15 = false;
 	bool logic_uScriptAct_Delay_Immediate_15 = true;
 	bool logic_uScriptAct_Delay_AfterDelay_15 = true;
 	bool logic_uScriptAct_Delay_Stopped_15 = true;
@@ -158,43 +158,43 @@ public class V_Lvles : uScriptLogic
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_18 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_18 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_18 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_18 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_18 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_18 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_18 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_18 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_18 = true;
 
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_20 = new uScriptCon_CompareBool( );
-	System.Boolean logic_uScriptCon_CompareBool_Bool_20 = (bool) false;
+	System.Boolean logic_uScriptCon_CompareBool_Bool_20 = false;
 	bool logic_uScriptCon_CompareBool_True_20 = true;
 	bool logic_uScriptCon_CompareBool_False_20 = true;
 
 	uScriptAct_InvertBool logic_uScriptAct_InvertBool_uScriptAct_InvertBool_21 = new uScriptAct_InvertBool( );
-	System.Boolean logic_uScriptAct_InvertBool_Target_21 = (bool) false;
+	System.Boolean logic_uScriptAct_InvertBool_Target_21 = false;
 	System.Boolean logic_uScriptAct_InvertBool_Value_21;
 	bool logic_uScriptAct_InvertBool_Out_21 = true;
 
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_23 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_23 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_23 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_23 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_23 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_23 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_23 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_23 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_23 = true;
 
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_25 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_25 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_25 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_25 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_25 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_25 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_25 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_25 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_25 = true;
 
 	uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_27 = new uScriptAct_PlayAnimation( );
 	GameObject[] logic_uScriptAct_PlayAnimation_Target_27 = new GameObject[] {};
 	System.String logic_uScriptAct_PlayAnimation_Animation_27 = "";
-	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_27 = (float) -1;
+	System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_27 = -1;
 	UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_27 = UnityEngine.WrapMode.Once;
-	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = (bool) true;
+	System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_27 = true;
 	bool logic_uScriptAct_PlayAnimation_Out_27 = true;
 
 	uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_32 = new uScriptAct_PlaySound( );
@@ -203,8 +203,8 @@ public class V_Lvles : uScriptLogic
 	/// <summary>
 	/// The click sound plays at full volume.
 	/// </summary>
-	System.Single logic_uScriptAct_PlaySound_volume_32 = (float) 1;
-	System.Boolean logic_uScriptAct_PlaySound_loop_32 = (bool) false;
+	System.Single logic_uScriptAct_PlaySound_volume_32 = 1;
+	System.Boolean logic_uScriptAct_PlaySound_loop_32 = false;
 	bool logic_uScriptAct_PlaySound_Out_32 = true;
 
 	uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_35 = new uScriptAct_LoadLevel( );
@@ -212,8 +212,8 @@ public class V_Lvles : uScriptLogic
 	/// The scene is loaded by this name, so renaming the scene means changing this string.
 	/// </summary>
 	System.String logic_uScriptAct_LoadLevel_name_35 = "Menu_2";
-	System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_35 = (bool) true;
-	System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_35 = (bool) true;
+	System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_35 = true;
+	System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_35 = true;
 	bool logic_uScriptAct_LoadLevel_Out_35 = true;
 
 	uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_36 = new uScriptAct_PlaySound( );
@@ -223,15 +223,15 @@ public class V_Lvles : uScriptLogic
 	/// Sound 36 plays at a tenth of full volume.
 	/// </summary>
 	System.Single logic_uScriptAct_PlaySound_volume_36 = (float) 0.1;
-	System.Boolean logic_uScriptAct_PlaySound_loop_36 = (bool) false;
+	System.Boolean logic_uScriptAct_PlaySound_loop_36 = false;
 	bool logic_uScriptAct_PlaySound_Out_36 = true;
 
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_39 = new uScriptAct_Delay( );
 	/// <summary>
 	/// One second between the end of Logo_R's animation and the scene load.
 	/// </summary>
-	System.Single logic_uScriptAct_Delay_Duration_39 = (float) 1;
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_39 = (bool) false;
+	System.Single logic_uScriptAct_Delay_Duration_39 = 1;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_39 = false;
 	bool logic_uScriptAct_Delay_Immediate_39 = true;
 	bool logic_uScriptAct_Delay_AfterDelay_39 = true;
 	bool logic_uScriptAct_Delay_Stopped_39 = true;
@@ -275,7 +275,7 @@ public class V_Lvles : uScriptLogic
 			// remove old listeners
 			if (null != Levels_Tex_KnopK_previous)
 			{
-				uScript_Mouse component = (uScript_Mouse)Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
+				uScript_Mouse component = Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
 				if (null != component)
 				{
 					component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_3);
@@ -292,12 +292,12 @@ public class V_Lvles : uScriptLogic
 			// add new listeners
 			if (null != Levels_Tex_KnopK)
 			{
-				uScript_Mouse component = (uScript_Mouse)Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
+				uScript_Mouse component = Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
 				if (null == component )
 				{
 					// Adds uScript_Mouse when the object lacks it. Without this component no press
 					// would reach Relay_OnDown_3.
-					component = (uScript_Mouse)Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
+					component = Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
 				}
 				if (null != component)
 				{
@@ -441,7 +441,7 @@ public class V_Lvles : uScriptLogic
 			// remove old listeners
 			if (null != Levels_Tex_KnopK_previous)
 			{
-				uScript_Mouse component = (uScript_Mouse)Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
+				uScript_Mouse component = Levels_Tex_KnopK_previous.GetComponent<uScript_Mouse>();
 				if (null != component)
 				{
 					component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_3);
@@ -456,10 +456,10 @@ public class V_Lvles : uScriptLogic
 			// add new listeners
 			if (null != Levels_Tex_KnopK)
 			{
-				uScript_Mouse component = (uScript_Mouse)Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
+				uScript_Mouse component = Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
 				if (null == component )
 				{
-					component = (uScript_Mouse)Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
+					component = Levels_Tex_KnopK.AddComponent<uScript_Mouse>();
 				}
 				if (null != component)
 				{
@@ -538,7 +538,7 @@ public class V_Lvles : uScriptLogic
 		// handlers.
 		if (null != Levels_Tex_KnopK)
 		{
-			uScript_Mouse component = (uScript_Mouse)Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
+			uScript_Mouse component = Levels_Tex_KnopK.GetComponent<uScript_Mouse>();
 			if (null != component)
 			{
 				component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_3);
