@@ -887,7 +887,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			// without editing the graph.
 			logic_uScriptAct_PlayAnimation_Animation_0 = Logo_L_anim1;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.In(logic_uScriptAct_PlayAnimation_Target_0, logic_uScriptAct_PlayAnimation_Animation_0, logic_uScriptAct_PlayAnimation_SpeedFactor_0, logic_uScriptAct_PlayAnimation_AnimWrapMode_0, logic_uScriptAct_PlayAnimation_StopOtherAnimations_0);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.Out;
 			// Pass test 0 results into node Relay_In_2
@@ -915,7 +915,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			// Setting the flag makes Update poll this delay every frame until the node stops
 			// driving it.
 			logic_uScriptAct_Delay_DrivenDelay_1 = true;
-			//uScript_Delay LibraryObject : Delay
+			//uScriptAct_Delay LibraryObject : Delay
 			//Time in seconds to wait before sending True Out port signal
 			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay;
 			// Pass test 0 results into nodes Relay_In_0, Relay_Play_69
@@ -949,7 +949,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			// The flag stays set after Stop, so Update keeps polling until the node itself reports
 			// the delay is no longer driven.
 			logic_uScriptAct_Delay_DrivenDelay_1 = true;
-			//uScript_Delay LibraryObject : Delay
+			//uScriptAct_Delay LibraryObject : Delay
 			//Time in seconds to wait before sending True Out port signal
 			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay;
 			// Pass test 0 results into nodes Relay_In_0, Relay_Play_69
@@ -1044,7 +1044,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_2 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_2 = Logo_V_anim1;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2.In(logic_uScriptAct_PlayAnimation_Target_2, logic_uScriptAct_PlayAnimation_Animation_2, logic_uScriptAct_PlayAnimation_SpeedFactor_2, logic_uScriptAct_PlayAnimation_AnimWrapMode_2, logic_uScriptAct_PlayAnimation_StopOtherAnimations_2);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2.Out;
 			// Pass test 0 results into node Relay_In_3
@@ -1200,7 +1200,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_Delay_uScriptAct_Delay_13.In(logic_uScriptAct_Delay_Duration_13, logic_uScriptAct_Delay_SingleFrame_13);
 			// Setting the flag makes Update poll this delay each frame until it reports done.
 			logic_uScriptAct_Delay_DrivenDelay_13 = true;
-			//uScript_Delay LibraryObject : Delay
+			//uScriptAct_Delay LibraryObject : Delay
 			//Time in seconds to wait before sending True Out port signal
 			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_13.AfterDelay;
 			// Pass test 0 results into node Relay_In_16
@@ -1227,7 +1227,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			// Stop still checks AfterDelay and can start the first level animation.
 			logic_uScriptAct_Delay_uScriptAct_Delay_13.Stop(logic_uScriptAct_Delay_Duration_13, logic_uScriptAct_Delay_SingleFrame_13);
 			logic_uScriptAct_Delay_DrivenDelay_13 = true;
-			//uScript_Delay LibraryObject : Delay
+			//uScriptAct_Delay LibraryObject : Delay
 			//Time in seconds to wait before sending True Out port signal
 			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_13.AfterDelay;
 			// Pass test 0 results into node Relay_In_16
@@ -1321,7 +1321,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_16 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_16 = local_14_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.In(logic_uScriptAct_PlayAnimation_Target_16, logic_uScriptAct_PlayAnimation_Animation_16, logic_uScriptAct_PlayAnimation_SpeedFactor_16, logic_uScriptAct_PlayAnimation_AnimWrapMode_16, logic_uScriptAct_PlayAnimation_StopOtherAnimations_16);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_14_System.String : Lvl_01
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.Out;
@@ -1389,7 +1389,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_17 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_17 = local_18_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.In(logic_uScriptAct_PlayAnimation_Target_17, logic_uScriptAct_PlayAnimation_Animation_17, logic_uScriptAct_PlayAnimation_SpeedFactor_17, logic_uScriptAct_PlayAnimation_AnimWrapMode_17, logic_uScriptAct_PlayAnimation_StopOtherAnimations_17);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_18_System.String : Lvl_02
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_17.Out;
@@ -1457,7 +1457,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_20 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_20 = local_21_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_20.In(logic_uScriptAct_PlayAnimation_Target_20, logic_uScriptAct_PlayAnimation_Animation_20, logic_uScriptAct_PlayAnimation_SpeedFactor_20, logic_uScriptAct_PlayAnimation_AnimWrapMode_20, logic_uScriptAct_PlayAnimation_StopOtherAnimations_20);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_21_System.String : Lvl_03
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_20.Out;
@@ -1525,7 +1525,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_23 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_23 = local_24_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_23.In(logic_uScriptAct_PlayAnimation_Target_23, logic_uScriptAct_PlayAnimation_Animation_23, logic_uScriptAct_PlayAnimation_SpeedFactor_23, logic_uScriptAct_PlayAnimation_AnimWrapMode_23, logic_uScriptAct_PlayAnimation_StopOtherAnimations_23);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_24_System.String : Lvl_04
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_23.Out;
@@ -1593,7 +1593,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_26 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_26 = local_27_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_26.In(logic_uScriptAct_PlayAnimation_Target_26, logic_uScriptAct_PlayAnimation_Animation_26, logic_uScriptAct_PlayAnimation_SpeedFactor_26, logic_uScriptAct_PlayAnimation_AnimWrapMode_26, logic_uScriptAct_PlayAnimation_StopOtherAnimations_26);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_27_System.String : Lvl_05
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_26.Out;
@@ -1661,7 +1661,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_29 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_29 = local_30_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.In(logic_uScriptAct_PlayAnimation_Target_29, logic_uScriptAct_PlayAnimation_Animation_29, logic_uScriptAct_PlayAnimation_SpeedFactor_29, logic_uScriptAct_PlayAnimation_AnimWrapMode_29, logic_uScriptAct_PlayAnimation_StopOtherAnimations_29);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_30_System.String : Lvl_06
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Out;
@@ -1729,7 +1729,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_32 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_32 = local_33_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_32.In(logic_uScriptAct_PlayAnimation_Target_32, logic_uScriptAct_PlayAnimation_Animation_32, logic_uScriptAct_PlayAnimation_SpeedFactor_32, logic_uScriptAct_PlayAnimation_AnimWrapMode_32, logic_uScriptAct_PlayAnimation_StopOtherAnimations_32);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_33_System.String : Lvl_07
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_32.Out;
@@ -1797,7 +1797,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_35 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_35 = local_36_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35.In(logic_uScriptAct_PlayAnimation_Target_35, logic_uScriptAct_PlayAnimation_Animation_35, logic_uScriptAct_PlayAnimation_SpeedFactor_35, logic_uScriptAct_PlayAnimation_AnimWrapMode_35, logic_uScriptAct_PlayAnimation_StopOtherAnimations_35);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_36_System.String : Lvl_08
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35.Out;
@@ -1865,7 +1865,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_38 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_38 = local_39_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_38.In(logic_uScriptAct_PlayAnimation_Target_38, logic_uScriptAct_PlayAnimation_Animation_38, logic_uScriptAct_PlayAnimation_SpeedFactor_38, logic_uScriptAct_PlayAnimation_AnimWrapMode_38, logic_uScriptAct_PlayAnimation_StopOtherAnimations_38);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_39_System.String : Lvl_09
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_38.Out;
@@ -1933,7 +1933,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_41 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_41 = local_42_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41.In(logic_uScriptAct_PlayAnimation_Target_41, logic_uScriptAct_PlayAnimation_Animation_41, logic_uScriptAct_PlayAnimation_SpeedFactor_41, logic_uScriptAct_PlayAnimation_AnimWrapMode_41, logic_uScriptAct_PlayAnimation_StopOtherAnimations_41);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_42_System.String : Lvl_010
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41.Out;
@@ -2001,7 +2001,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_44 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_44 = local_45_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.In(logic_uScriptAct_PlayAnimation_Target_44, logic_uScriptAct_PlayAnimation_Animation_44, logic_uScriptAct_PlayAnimation_SpeedFactor_44, logic_uScriptAct_PlayAnimation_AnimWrapMode_44, logic_uScriptAct_PlayAnimation_StopOtherAnimations_44);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_45_System.String : Lvl_011
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.Out;
@@ -2069,7 +2069,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_47 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_47 = local_48_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_47.In(logic_uScriptAct_PlayAnimation_Target_47, logic_uScriptAct_PlayAnimation_Animation_47, logic_uScriptAct_PlayAnimation_SpeedFactor_47, logic_uScriptAct_PlayAnimation_AnimWrapMode_47, logic_uScriptAct_PlayAnimation_StopOtherAnimations_47);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_48_System.String : Lvl_012
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_47.Out;
@@ -2137,7 +2137,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_50 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_50 = local_51_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.In(logic_uScriptAct_PlayAnimation_Target_50, logic_uScriptAct_PlayAnimation_Animation_50, logic_uScriptAct_PlayAnimation_SpeedFactor_50, logic_uScriptAct_PlayAnimation_AnimWrapMode_50, logic_uScriptAct_PlayAnimation_StopOtherAnimations_50);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_51_System.String : Lvl_013
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_50.Out;
@@ -2208,7 +2208,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_55 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_55 = local_61_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55.In(logic_uScriptAct_PlayAnimation_Target_55, logic_uScriptAct_PlayAnimation_Animation_55, logic_uScriptAct_PlayAnimation_SpeedFactor_55, logic_uScriptAct_PlayAnimation_AnimWrapMode_55, logic_uScriptAct_PlayAnimation_StopOtherAnimations_55);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_61_System.String : Lvl_014
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55.Out;
@@ -2280,7 +2280,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_57 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_57 = local_56_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.In(logic_uScriptAct_PlayAnimation_Target_57, logic_uScriptAct_PlayAnimation_Animation_57, logic_uScriptAct_PlayAnimation_SpeedFactor_57, logic_uScriptAct_PlayAnimation_AnimWrapMode_57, logic_uScriptAct_PlayAnimation_StopOtherAnimations_57);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_56_System.String : Lvl_016
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_57.Out;
@@ -2352,7 +2352,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_60 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_60 = local_59_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_60.In(logic_uScriptAct_PlayAnimation_Target_60, logic_uScriptAct_PlayAnimation_Animation_60, logic_uScriptAct_PlayAnimation_SpeedFactor_60, logic_uScriptAct_PlayAnimation_AnimWrapMode_60, logic_uScriptAct_PlayAnimation_StopOtherAnimations_60);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_59_System.String : Lvl_015
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_60.Out;
@@ -2424,7 +2424,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_63 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_63 = local_64_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_63.In(logic_uScriptAct_PlayAnimation_Target_63, logic_uScriptAct_PlayAnimation_Animation_63, logic_uScriptAct_PlayAnimation_SpeedFactor_63, logic_uScriptAct_PlayAnimation_AnimWrapMode_63, logic_uScriptAct_PlayAnimation_StopOtherAnimations_63);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_64_System.String : Levels_Tex_Anim
 			bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_63.Out;
@@ -2495,7 +2495,7 @@ private System.String local_65_System_String = "Goco_Anim";
 			logic_uScriptAct_PlayAnimation_Target_66 = targets.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_66 = local_65_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_66.In(logic_uScriptAct_PlayAnimation_Target_66, logic_uScriptAct_PlayAnimation_Animation_66, logic_uScriptAct_PlayAnimation_SpeedFactor_66, logic_uScriptAct_PlayAnimation_AnimWrapMode_66, logic_uScriptAct_PlayAnimation_StopOtherAnimations_66);
-			//uScript_PlayAnimations LibraryObject : Play Animation
+			//uScriptAct_PlayAnimation LibraryObject : Play Animation
 			//Given : Game Object
 			//local_65_System.String : Goco_Anim
 		}
