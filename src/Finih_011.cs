@@ -399,15 +399,15 @@ public class Finih_011 : uScriptLogic
       {
          if (null != Text_Next_K_previous)
          {
-            uScript_Mouse trigger = Text_Next_K_previous.GetComponent<uScript_Mouse>();
-            if ( null != trigger )
+            uScript_Mouse mouse = Text_Next_K_previous.GetComponent<uScript_Mouse>();
+            if ( null != mouse )
             {
-               trigger.OnEnter -= Instance_OnEnter_13;
-               trigger.OnOver -= Instance_OnOver_13;
-               trigger.OnExit -= Instance_OnExit_13;
-               trigger.OnDown -= Instance_OnDown_13;
-               trigger.OnUp -= Instance_OnUp_13;
-               trigger.OnDrag -= Instance_OnDrag_13;
+               mouse.OnEnter -= Instance_OnEnter_13;
+               mouse.OnOver -= Instance_OnOver_13;
+               mouse.OnExit -= Instance_OnExit_13;
+               mouse.OnDown -= Instance_OnDown_13;
+               mouse.OnUp -= Instance_OnUp_13;
+               mouse.OnDrag -= Instance_OnDrag_13;
             }
          }
          
@@ -416,19 +416,19 @@ public class Finih_011 : uScriptLogic
          // setup in the scene.
          if (null != Text_Next_K)
          {
-            uScript_Mouse trigger = Text_Next_K.GetComponent<uScript_Mouse>();
-            if ( null == trigger )
+            uScript_Mouse mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+            if ( null == mouse )
             {
-               trigger = Text_Next_K.AddComponent<uScript_Mouse>();
+               mouse = Text_Next_K.AddComponent<uScript_Mouse>();
             }
-            if ( null != trigger )
+            if ( null != mouse )
             {
-               trigger.OnEnter += Instance_OnEnter_13;
-               trigger.OnOver += Instance_OnOver_13;
-               trigger.OnExit += Instance_OnExit_13;
-               trigger.OnDown += Instance_OnDown_13;
-               trigger.OnUp += Instance_OnUp_13;
-               trigger.OnDrag += Instance_OnDrag_13;
+               mouse.OnEnter += Instance_OnEnter_13;
+               mouse.OnOver += Instance_OnOver_13;
+               mouse.OnExit += Instance_OnExit_13;
+               mouse.OnDown += Instance_OnDown_13;
+               mouse.OnUp += Instance_OnUp_13;
+               mouse.OnDrag += Instance_OnDrag_13;
             }
          }
       }
@@ -441,15 +441,15 @@ public class Finih_011 : uScriptLogic
       {
          if (null != Text_Reload_K_previous)
          {
-            uScript_Mouse trigger = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
-            if ( null != trigger )
+            uScript_Mouse mouse = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
+            if ( null != mouse )
             {
-               trigger.OnEnter -= Instance_OnEnter_14;
-               trigger.OnOver -= Instance_OnOver_14;
-               trigger.OnExit -= Instance_OnExit_14;
-               trigger.OnDown -= Instance_OnDown_14;
-               trigger.OnUp -= Instance_OnUp_14;
-               trigger.OnDrag -= Instance_OnDrag_14;
+               mouse.OnEnter -= Instance_OnEnter_14;
+               mouse.OnOver -= Instance_OnOver_14;
+               mouse.OnExit -= Instance_OnExit_14;
+               mouse.OnDown -= Instance_OnDown_14;
+               mouse.OnUp -= Instance_OnUp_14;
+               mouse.OnDrag -= Instance_OnDrag_14;
             }
          }
          
@@ -458,19 +458,19 @@ public class Finih_011 : uScriptLogic
          // six handlers.
          if (null != Text_Reload_K)
          {
-            uScript_Mouse trigger = Text_Reload_K.GetComponent<uScript_Mouse>();
-            if ( null == trigger )
+            uScript_Mouse mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+            if ( null == mouse )
             {
-               trigger = Text_Reload_K.AddComponent<uScript_Mouse>();
+               mouse = Text_Reload_K.AddComponent<uScript_Mouse>();
             }
-            if ( null != trigger )
+            if ( null != mouse )
             {
-               trigger.OnEnter += Instance_OnEnter_14;
-               trigger.OnOver += Instance_OnOver_14;
-               trigger.OnExit += Instance_OnExit_14;
-               trigger.OnDown += Instance_OnDown_14;
-               trigger.OnUp += Instance_OnUp_14;
-               trigger.OnDrag += Instance_OnDrag_14;
+               mouse.OnEnter += Instance_OnEnter_14;
+               mouse.OnOver += Instance_OnOver_14;
+               mouse.OnExit += Instance_OnExit_14;
+               mouse.OnDown += Instance_OnDown_14;
+               mouse.OnUp += Instance_OnUp_14;
+               mouse.OnDrag += Instance_OnDrag_14;
             }
          }
       }
@@ -579,34 +579,34 @@ public class Finih_011 : uScriptLogic
       {
          if (null != Text_Next_K_previous)
          {
-            uScript_Mouse trigger = Text_Next_K_previous.GetComponent<uScript_Mouse>();
-            if ( null != trigger )
+            uScript_Mouse mouse = Text_Next_K_previous.GetComponent<uScript_Mouse>();
+            if ( null != mouse )
             {
-               trigger.OnEnter -= Instance_OnEnter_13;
-               trigger.OnOver -= Instance_OnOver_13;
-               trigger.OnExit -= Instance_OnExit_13;
-               trigger.OnDown -= Instance_OnDown_13;
-               trigger.OnUp -= Instance_OnUp_13;
-               trigger.OnDrag -= Instance_OnDrag_13;
+               mouse.OnEnter -= Instance_OnEnter_13;
+               mouse.OnOver -= Instance_OnOver_13;
+               mouse.OnExit -= Instance_OnExit_13;
+               mouse.OnDown -= Instance_OnDown_13;
+               mouse.OnUp -= Instance_OnUp_13;
+               mouse.OnDrag -= Instance_OnDrag_13;
             }
          }
          
          Text_Next_K_previous = Text_Next_K;
          if (null != Text_Next_K)
          {
-            uScript_Mouse trigger = Text_Next_K.GetComponent<uScript_Mouse>();
-            if ( null == trigger )
+            uScript_Mouse mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+            if ( null == mouse )
             {
-               trigger = Text_Next_K.AddComponent<uScript_Mouse>();
+               mouse = Text_Next_K.AddComponent<uScript_Mouse>();
             }
-            if ( null != trigger )
+            if ( null != mouse )
             {
-               trigger.OnEnter += Instance_OnEnter_13;
-               trigger.OnOver += Instance_OnOver_13;
-               trigger.OnExit += Instance_OnExit_13;
-               trigger.OnDown += Instance_OnDown_13;
-               trigger.OnUp += Instance_OnUp_13;
-               trigger.OnDrag += Instance_OnDrag_13;
+               mouse.OnEnter += Instance_OnEnter_13;
+               mouse.OnOver += Instance_OnOver_13;
+               mouse.OnExit += Instance_OnExit_13;
+               mouse.OnDown += Instance_OnDown_13;
+               mouse.OnUp += Instance_OnUp_13;
+               mouse.OnDrag += Instance_OnDrag_13;
             }
          }
       }
@@ -614,34 +614,34 @@ public class Finih_011 : uScriptLogic
       {
          if (null != Text_Reload_K_previous)
          {
-            uScript_Mouse trigger = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
-            if ( null != trigger )
+            uScript_Mouse mouse = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
+            if ( null != mouse )
             {
-               trigger.OnEnter -= Instance_OnEnter_14;
-               trigger.OnOver -= Instance_OnOver_14;
-               trigger.OnExit -= Instance_OnExit_14;
-               trigger.OnDown -= Instance_OnDown_14;
-               trigger.OnUp -= Instance_OnUp_14;
-               trigger.OnDrag -= Instance_OnDrag_14;
+               mouse.OnEnter -= Instance_OnEnter_14;
+               mouse.OnOver -= Instance_OnOver_14;
+               mouse.OnExit -= Instance_OnExit_14;
+               mouse.OnDown -= Instance_OnDown_14;
+               mouse.OnUp -= Instance_OnUp_14;
+               mouse.OnDrag -= Instance_OnDrag_14;
             }
          }
          
          Text_Reload_K_previous = Text_Reload_K;
          if (null != Text_Reload_K)
          {
-            uScript_Mouse trigger = Text_Reload_K.GetComponent<uScript_Mouse>();
-            if ( null == trigger )
+            uScript_Mouse mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+            if ( null == mouse )
             {
-               trigger = Text_Reload_K.AddComponent<uScript_Mouse>();
+               mouse = Text_Reload_K.AddComponent<uScript_Mouse>();
             }
-            if ( null != trigger )
+            if ( null != mouse )
             {
-               trigger.OnEnter += Instance_OnEnter_14;
-               trigger.OnOver += Instance_OnOver_14;
-               trigger.OnExit += Instance_OnExit_14;
-               trigger.OnDown += Instance_OnDown_14;
-               trigger.OnUp += Instance_OnUp_14;
-               trigger.OnDrag += Instance_OnDrag_14;
+               mouse.OnEnter += Instance_OnEnter_14;
+               mouse.OnOver += Instance_OnOver_14;
+               mouse.OnExit += Instance_OnExit_14;
+               mouse.OnDown += Instance_OnDown_14;
+               mouse.OnUp += Instance_OnUp_14;
+               mouse.OnDrag += Instance_OnDrag_14;
             }
          }
       }
@@ -689,28 +689,28 @@ public class Finih_011 : uScriptLogic
       }
       if (null != Text_Next_K)
       {
-         uScript_Mouse trigger = Text_Next_K.GetComponent<uScript_Mouse>();
-         if ( null != trigger )
+         uScript_Mouse mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+         if ( null != mouse )
          {
-            trigger.OnEnter -= Instance_OnEnter_13;
-            trigger.OnOver -= Instance_OnOver_13;
-            trigger.OnExit -= Instance_OnExit_13;
-            trigger.OnDown -= Instance_OnDown_13;
-            trigger.OnUp -= Instance_OnUp_13;
-            trigger.OnDrag -= Instance_OnDrag_13;
+            mouse.OnEnter -= Instance_OnEnter_13;
+            mouse.OnOver -= Instance_OnOver_13;
+            mouse.OnExit -= Instance_OnExit_13;
+            mouse.OnDown -= Instance_OnDown_13;
+            mouse.OnUp -= Instance_OnUp_13;
+            mouse.OnDrag -= Instance_OnDrag_13;
          }
       }
       if (null != Text_Reload_K)
       {
-         uScript_Mouse trigger = Text_Reload_K.GetComponent<uScript_Mouse>();
-         if ( null != trigger )
+         uScript_Mouse mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+         if ( null != mouse )
          {
-            trigger.OnEnter -= Instance_OnEnter_14;
-            trigger.OnOver -= Instance_OnOver_14;
-            trigger.OnExit -= Instance_OnExit_14;
-            trigger.OnDown -= Instance_OnDown_14;
-            trigger.OnUp -= Instance_OnUp_14;
-            trigger.OnDrag -= Instance_OnDrag_14;
+            mouse.OnEnter -= Instance_OnEnter_14;
+            mouse.OnOver -= Instance_OnOver_14;
+            mouse.OnExit -= Instance_OnExit_14;
+            mouse.OnDown -= Instance_OnDown_14;
+            mouse.OnUp -= Instance_OnUp_14;
+            mouse.OnDrag -= Instance_OnDrag_14;
          }
       }
    }
