@@ -47,43 +47,42 @@ public class Finih_08 : uScriptLogic
 				// Otherwise a replaced trigger object would keep firing into this graph.
 				if (null != Finih_F_previous)
 				{
-					uScript_Triggers ctRef0;
-					ctRef0 = Finih_F_previous.GetComponent<uScript_Triggers>();
-					if (null != ctRef0)
+					uScript_Triggers trigger;
+					trigger = Finih_F_previous.GetComponent<uScript_Triggers>();
+					if (null != trigger)
 					{
-						 ctRef0.OnEnterTrigger -= Instance_OnEnterTrigger_0;
-						 ctRef0.OnExitTrigger -= Instance_OnExitTrigger_0;
-						 ctRef0.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
+						 trigger.OnEnterTrigger -= Instance_OnEnterTrigger_0;
+						 trigger.OnExitTrigger -= Instance_OnExitTrigger_0;
+						 trigger.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
 					}
 				}
 				Finih_F_previous = Finih_F;
 				if (null != Finih_F)
 				{
-					uScript_Triggers ctRef1;
-					ctRef1 = Finih_F.GetComponent<uScript_Triggers>();
+					uScript_Triggers trigger;
+					trigger = Finih_F.GetComponent<uScript_Triggers>();
 					// A trigger component is added when missing, so the finish object needs only a
 					// collider set up for triggers to raise enter events.
-					if ((null == ctRef1))
+					if ((null == trigger))
 					{
-						 ctRef1 = Finih_F.AddComponent<uScript_Triggers>();
+						 trigger = Finih_F.AddComponent<uScript_Triggers>();
 					}
-					if (null != ctRef1)
+					if (null != trigger)
 					{
 						// TimesToTrigger is copied from
 						// event_UnityEngine_GameObject_TimesToTrigger_0, which is 0 here.
-						ctRef1.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+						trigger.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
 					}
-					uScript_Triggers ctRef2;
-					ctRef2 = Finih_F.GetComponent<uScript_Triggers>();
-					if ((null == ctRef2))
+					trigger = Finih_F.GetComponent<uScript_Triggers>();
+					if ((null == trigger))
 					{
-						 ctRef2 = Finih_F.AddComponent<uScript_Triggers>();
+						 trigger = Finih_F.AddComponent<uScript_Triggers>();
 					}
-					if (null != ctRef2)
+					if (null != trigger)
 					{
-						 ctRef2.OnEnterTrigger += Instance_OnEnterTrigger_0;
-						 ctRef2.OnExitTrigger += Instance_OnExitTrigger_0;
-						 ctRef2.WhileInsideTrigger += Instance_WhileInsideTrigger_0;
+						 trigger.OnEnterTrigger += Instance_OnEnterTrigger_0;
+						 trigger.OnExitTrigger += Instance_OnExitTrigger_0;
+						 trigger.WhileInsideTrigger += Instance_WhileInsideTrigger_0;
 					}
 				}
 			}
@@ -105,35 +104,35 @@ public class Finih_08 : uScriptLogic
 			{
 				if (null != Text_Next_K_previous)
 				{
-					uScript_Mouse ctRef3;
-					ctRef3 = Text_Next_K_previous.GetComponent<uScript_Mouse>();
-					if (null != ctRef3)
+					uScript_Mouse mouse;
+					mouse = Text_Next_K_previous.GetComponent<uScript_Mouse>();
+					if (null != mouse)
 					{
-						 ctRef3.OnEnter -= Instance_OnEnter_13;
-						 ctRef3.OnOver -= Instance_OnOver_13;
-						 ctRef3.OnExit -= Instance_OnExit_13;
-						 ctRef3.OnDown -= Instance_OnDown_13;
-						 ctRef3.OnUp -= Instance_OnUp_13;
-						 ctRef3.OnDrag -= Instance_OnDrag_13;
+						 mouse.OnEnter -= Instance_OnEnter_13;
+						 mouse.OnOver -= Instance_OnOver_13;
+						 mouse.OnExit -= Instance_OnExit_13;
+						 mouse.OnDown -= Instance_OnDown_13;
+						 mouse.OnUp -= Instance_OnUp_13;
+						 mouse.OnDrag -= Instance_OnDrag_13;
 					}
 				}
 				Text_Next_K_previous = Text_Next_K;
 				if (null != Text_Next_K)
 				{
-					uScript_Mouse ctRef4;
-					ctRef4 = Text_Next_K.GetComponent<uScript_Mouse>();
-					if ((null == ctRef4))
+					uScript_Mouse mouse;
+					mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+					if ((null == mouse))
 					{
-						 ctRef4 = Text_Next_K.AddComponent<uScript_Mouse>();
+						 mouse = Text_Next_K.AddComponent<uScript_Mouse>();
 					}
-					if (null != ctRef4)
+					if (null != mouse)
 					{
-						 ctRef4.OnEnter += Instance_OnEnter_13;
-						 ctRef4.OnOver += Instance_OnOver_13;
-						 ctRef4.OnExit += Instance_OnExit_13;
-						 ctRef4.OnDown += Instance_OnDown_13;
-						 ctRef4.OnUp += Instance_OnUp_13;
-						 ctRef4.OnDrag += Instance_OnDrag_13;
+						 mouse.OnEnter += Instance_OnEnter_13;
+						 mouse.OnOver += Instance_OnOver_13;
+						 mouse.OnExit += Instance_OnExit_13;
+						 mouse.OnDown += Instance_OnDown_13;
+						 mouse.OnUp += Instance_OnUp_13;
+						 mouse.OnDrag += Instance_OnDrag_13;
 					}
 				}
 			}
@@ -146,35 +145,35 @@ public class Finih_08 : uScriptLogic
 			{
 				if (null != Text_Reload_K_previous)
 				{
-					uScript_Mouse ctRef5;
-					ctRef5 = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
-					if (null != ctRef5)
+					uScript_Mouse mouse;
+					mouse = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
+					if (null != mouse)
 					{
-						 ctRef5.OnEnter -= Instance_OnEnter_14;
-						 ctRef5.OnOver -= Instance_OnOver_14;
-						 ctRef5.OnExit -= Instance_OnExit_14;
-						 ctRef5.OnDown -= Instance_OnDown_14;
-						 ctRef5.OnUp -= Instance_OnUp_14;
-						 ctRef5.OnDrag -= Instance_OnDrag_14;
+						 mouse.OnEnter -= Instance_OnEnter_14;
+						 mouse.OnOver -= Instance_OnOver_14;
+						 mouse.OnExit -= Instance_OnExit_14;
+						 mouse.OnDown -= Instance_OnDown_14;
+						 mouse.OnUp -= Instance_OnUp_14;
+						 mouse.OnDrag -= Instance_OnDrag_14;
 					}
 				}
 				Text_Reload_K_previous = Text_Reload_K;
 				if (null != Text_Reload_K)
 				{
-					uScript_Mouse ctRef6;
-					ctRef6 = Text_Reload_K.GetComponent<uScript_Mouse>();
-					if ((null == ctRef6))
+					uScript_Mouse mouse;
+					mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+					if ((null == mouse))
 					{
-						 ctRef6 = Text_Reload_K.AddComponent<uScript_Mouse>();
+						 mouse = Text_Reload_K.AddComponent<uScript_Mouse>();
 					}
-					if (null != ctRef6)
+					if (null != mouse)
 					{
-						 ctRef6.OnEnter += Instance_OnEnter_14;
-						 ctRef6.OnOver += Instance_OnOver_14;
-						 ctRef6.OnExit += Instance_OnExit_14;
-						 ctRef6.OnDown += Instance_OnDown_14;
-						 ctRef6.OnUp += Instance_OnUp_14;
-						 ctRef6.OnDrag += Instance_OnDrag_14;
+						 mouse.OnEnter += Instance_OnEnter_14;
+						 mouse.OnOver += Instance_OnOver_14;
+						 mouse.OnExit += Instance_OnExit_14;
+						 mouse.OnDown += Instance_OnDown_14;
+						 mouse.OnUp += Instance_OnUp_14;
+						 mouse.OnDrag += Instance_OnDrag_14;
 					}
 				}
 			}
@@ -231,39 +230,38 @@ public class Finih_08 : uScriptLogic
 			{
 				if (null != Finih_F_previous)
 				{
-					uScript_Triggers ctRef7;
-					ctRef7 = Finih_F_previous.GetComponent<uScript_Triggers>();
-					if (null != ctRef7)
+					uScript_Triggers trigger;
+					trigger = Finih_F_previous.GetComponent<uScript_Triggers>();
+					if (null != trigger)
 					{
-						 ctRef7.OnEnterTrigger -= Instance_OnEnterTrigger_0;
-						 ctRef7.OnExitTrigger -= Instance_OnExitTrigger_0;
-						 ctRef7.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
+						 trigger.OnEnterTrigger -= Instance_OnEnterTrigger_0;
+						 trigger.OnExitTrigger -= Instance_OnExitTrigger_0;
+						 trigger.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
 					}
 				}
 				Finih_F_previous = Finih_F;
 				if (null != Finih_F)
 				{
-					uScript_Triggers ctRef8;
-					ctRef8 = Finih_F.GetComponent<uScript_Triggers>();
-					if ((null == ctRef8))
+					uScript_Triggers trigger;
+					trigger = Finih_F.GetComponent<uScript_Triggers>();
+					if ((null == trigger))
 					{
-						 ctRef8 = Finih_F.AddComponent<uScript_Triggers>();
+						 trigger = Finih_F.AddComponent<uScript_Triggers>();
 					}
-					if (null != ctRef8)
+					if (null != trigger)
 					{
-						ctRef8.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+						trigger.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
 					}
-					uScript_Triggers ctRef9;
-					ctRef9 = Finih_F.GetComponent<uScript_Triggers>();
-					if ((null == ctRef9))
+					trigger = Finih_F.GetComponent<uScript_Triggers>();
+					if ((null == trigger))
 					{
-						 ctRef9 = Finih_F.AddComponent<uScript_Triggers>();
+						 trigger = Finih_F.AddComponent<uScript_Triggers>();
 					}
-					if (null != ctRef9)
+					if (null != trigger)
 					{
-						 ctRef9.OnEnterTrigger += Instance_OnEnterTrigger_0;
-						 ctRef9.OnExitTrigger += Instance_OnExitTrigger_0;
-						 ctRef9.WhileInsideTrigger += Instance_WhileInsideTrigger_0;
+						 trigger.OnEnterTrigger += Instance_OnEnterTrigger_0;
+						 trigger.OnExitTrigger += Instance_OnExitTrigger_0;
+						 trigger.WhileInsideTrigger += Instance_WhileInsideTrigger_0;
 					}
 				}
 			}
@@ -275,35 +273,35 @@ public class Finih_08 : uScriptLogic
 			{
 				if (null != Text_Next_K_previous)
 				{
-					uScript_Mouse ctRef10;
-					ctRef10 = Text_Next_K_previous.GetComponent<uScript_Mouse>();
-					if (null != ctRef10)
+					uScript_Mouse mouse;
+					mouse = Text_Next_K_previous.GetComponent<uScript_Mouse>();
+					if (null != mouse)
 					{
-						 ctRef10.OnEnter -= Instance_OnEnter_13;
-						 ctRef10.OnOver -= Instance_OnOver_13;
-						 ctRef10.OnExit -= Instance_OnExit_13;
-						 ctRef10.OnDown -= Instance_OnDown_13;
-						 ctRef10.OnUp -= Instance_OnUp_13;
-						 ctRef10.OnDrag -= Instance_OnDrag_13;
+						 mouse.OnEnter -= Instance_OnEnter_13;
+						 mouse.OnOver -= Instance_OnOver_13;
+						 mouse.OnExit -= Instance_OnExit_13;
+						 mouse.OnDown -= Instance_OnDown_13;
+						 mouse.OnUp -= Instance_OnUp_13;
+						 mouse.OnDrag -= Instance_OnDrag_13;
 					}
 				}
 				Text_Next_K_previous = Text_Next_K;
 				if (null != Text_Next_K)
 				{
-					uScript_Mouse ctRef11;
-					ctRef11 = Text_Next_K.GetComponent<uScript_Mouse>();
-					if ((null == ctRef11))
+					uScript_Mouse mouse;
+					mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+					if ((null == mouse))
 					{
-						 ctRef11 = Text_Next_K.AddComponent<uScript_Mouse>();
+						 mouse = Text_Next_K.AddComponent<uScript_Mouse>();
 					}
-					if (null != ctRef11)
+					if (null != mouse)
 					{
-						 ctRef11.OnEnter += Instance_OnEnter_13;
-						 ctRef11.OnOver += Instance_OnOver_13;
-						 ctRef11.OnExit += Instance_OnExit_13;
-						 ctRef11.OnDown += Instance_OnDown_13;
-						 ctRef11.OnUp += Instance_OnUp_13;
-						 ctRef11.OnDrag += Instance_OnDrag_13;
+						 mouse.OnEnter += Instance_OnEnter_13;
+						 mouse.OnOver += Instance_OnOver_13;
+						 mouse.OnExit += Instance_OnExit_13;
+						 mouse.OnDown += Instance_OnDown_13;
+						 mouse.OnUp += Instance_OnUp_13;
+						 mouse.OnDrag += Instance_OnDrag_13;
 					}
 				}
 			}
@@ -311,35 +309,35 @@ public class Finih_08 : uScriptLogic
 			{
 				if (null != Text_Reload_K_previous)
 				{
-					uScript_Mouse ctRef12;
-					ctRef12 = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
-					if (null != ctRef12)
+					uScript_Mouse mouse;
+					mouse = Text_Reload_K_previous.GetComponent<uScript_Mouse>();
+					if (null != mouse)
 					{
-						 ctRef12.OnEnter -= Instance_OnEnter_14;
-						 ctRef12.OnOver -= Instance_OnOver_14;
-						 ctRef12.OnExit -= Instance_OnExit_14;
-						 ctRef12.OnDown -= Instance_OnDown_14;
-						 ctRef12.OnUp -= Instance_OnUp_14;
-						 ctRef12.OnDrag -= Instance_OnDrag_14;
+						 mouse.OnEnter -= Instance_OnEnter_14;
+						 mouse.OnOver -= Instance_OnOver_14;
+						 mouse.OnExit -= Instance_OnExit_14;
+						 mouse.OnDown -= Instance_OnDown_14;
+						 mouse.OnUp -= Instance_OnUp_14;
+						 mouse.OnDrag -= Instance_OnDrag_14;
 					}
 				}
 				Text_Reload_K_previous = Text_Reload_K;
 				if (null != Text_Reload_K)
 				{
-					uScript_Mouse ctRef13;
-					ctRef13 = Text_Reload_K.GetComponent<uScript_Mouse>();
-					if ((null == ctRef13))
+					uScript_Mouse mouse;
+					mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+					if ((null == mouse))
 					{
-						 ctRef13 = Text_Reload_K.AddComponent<uScript_Mouse>();
+						 mouse = Text_Reload_K.AddComponent<uScript_Mouse>();
 					}
-					if (null != ctRef13)
+					if (null != mouse)
 					{
-						 ctRef13.OnEnter += Instance_OnEnter_14;
-						 ctRef13.OnOver += Instance_OnOver_14;
-						 ctRef13.OnExit += Instance_OnExit_14;
-						 ctRef13.OnDown += Instance_OnDown_14;
-						 ctRef13.OnUp += Instance_OnUp_14;
-						 ctRef13.OnDrag += Instance_OnDrag_14;
+						 mouse.OnEnter += Instance_OnEnter_14;
+						 mouse.OnOver += Instance_OnOver_14;
+						 mouse.OnExit += Instance_OnExit_14;
+						 mouse.OnDown += Instance_OnDown_14;
+						 mouse.OnUp += Instance_OnUp_14;
+						 mouse.OnDrag += Instance_OnDrag_14;
 					}
 				}
 			}
@@ -375,41 +373,41 @@ public class Finih_08 : uScriptLogic
 	   {
 			if (null != Finih_F)
 			{
-				uScript_Triggers ctRef14;
-				ctRef14 = Finih_F.GetComponent<uScript_Triggers>();
-				if (null != ctRef14)
+				uScript_Triggers trigger;
+				trigger = Finih_F.GetComponent<uScript_Triggers>();
+				if (null != trigger)
 				{
-					 ctRef14.OnEnterTrigger -= Instance_OnEnterTrigger_0;
-					 ctRef14.OnExitTrigger -= Instance_OnExitTrigger_0;
-					 ctRef14.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
+					 trigger.OnEnterTrigger -= Instance_OnEnterTrigger_0;
+					 trigger.OnExitTrigger -= Instance_OnExitTrigger_0;
+					 trigger.WhileInsideTrigger -= Instance_WhileInsideTrigger_0;
 				}
 			}
 			if (null != Text_Next_K)
 			{
-				uScript_Mouse ctRef15;
-				ctRef15 = Text_Next_K.GetComponent<uScript_Mouse>();
-				if (null != ctRef15)
+				uScript_Mouse mouse;
+				mouse = Text_Next_K.GetComponent<uScript_Mouse>();
+				if (null != mouse)
 				{
-					 ctRef15.OnEnter -= Instance_OnEnter_13;
-					 ctRef15.OnOver -= Instance_OnOver_13;
-					 ctRef15.OnExit -= Instance_OnExit_13;
-					 ctRef15.OnDown -= Instance_OnDown_13;
-					 ctRef15.OnUp -= Instance_OnUp_13;
-					 ctRef15.OnDrag -= Instance_OnDrag_13;
+					 mouse.OnEnter -= Instance_OnEnter_13;
+					 mouse.OnOver -= Instance_OnOver_13;
+					 mouse.OnExit -= Instance_OnExit_13;
+					 mouse.OnDown -= Instance_OnDown_13;
+					 mouse.OnUp -= Instance_OnUp_13;
+					 mouse.OnDrag -= Instance_OnDrag_13;
 				}
 			}
 			if (null != Text_Reload_K)
 			{
-				uScript_Mouse ctRef16;
-				ctRef16 = Text_Reload_K.GetComponent<uScript_Mouse>();
-				if (null != ctRef16)
+				uScript_Mouse mouse;
+				mouse = Text_Reload_K.GetComponent<uScript_Mouse>();
+				if (null != mouse)
 				{
-					 ctRef16.OnEnter -= Instance_OnEnter_14;
-					 ctRef16.OnOver -= Instance_OnOver_14;
-					 ctRef16.OnExit -= Instance_OnExit_14;
-					 ctRef16.OnDown -= Instance_OnDown_14;
-					 ctRef16.OnUp -= Instance_OnUp_14;
-					 ctRef16.OnDrag -= Instance_OnDrag_14;
+					 mouse.OnEnter -= Instance_OnEnter_14;
+					 mouse.OnOver -= Instance_OnOver_14;
+					 mouse.OnExit -= Instance_OnExit_14;
+					 mouse.OnDown -= Instance_OnDown_14;
+					 mouse.OnUp -= Instance_OnUp_14;
+					 mouse.OnDrag -= Instance_OnDrag_14;
 				}
 			}
 	   }
@@ -562,7 +560,7 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet0_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			// Result_Fon is never looked up by name in the hook setup, so it must be assigned on
 			// the component. With no value, null is what goes into the target list.
 			if ((Result_Fon_previous != Result_Fon) || (false == m_RegisteredForEvents))
@@ -571,8 +569,8 @@ public class Finih_08 : uScriptLogic
 			}
 			// A new one-element array is built on every call, so the node always gets the current
 			// field value.
-			ctTarGet0_list.Add(Result_Fon);
-			logic_uScriptAct_PlayAnimation_Target_2 = ctTarGet0_list.ToArray();
+			tempList.Add(Result_Fon);
+			logic_uScriptAct_PlayAnimation_Target_2 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_2 = local_3_System_String;
 			// SpeedFactor_2 is 1, while the later plays of the same clip name on Result_Fon (nodes
 			// 39 and 41) use -1.
@@ -677,13 +675,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet1_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Play_Tex_D_previous != Play_Tex_D) || (false == m_RegisteredForEvents))
 			{
 					Play_Tex_D_previous = Play_Tex_D;
 			}
-			ctTarGet1_list.Add(Play_Tex_D);
-			logic_uScriptAct_Destroy_Target_6 = ctTarGet1_list.ToArray();
+			tempList.Add(Play_Tex_D);
+			logic_uScriptAct_Destroy_Target_6 = tempList.ToArray();
 			logic_uScriptAct_Destroy_uScriptAct_Destroy_6.In( logic_uScriptAct_Destroy_Target_6, logic_uScriptAct_Destroy_DelayTime_6 );
 			logic_uScriptAct_Destroy_WaitOneTick_6 = true;
 		} else {
@@ -694,13 +692,13 @@ public class Finih_08 : uScriptLogic
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet1_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Play_Tex_D_previous != Play_Tex_D) || (false == m_RegisteredForEvents))
 			{
 					Play_Tex_D_previous = Play_Tex_D;
 			}
-			ctTarGet1_list.Add(Play_Tex_D);
-			logic_uScriptAct_Destroy_Target_6 = ctTarGet1_list.ToArray();
+			tempList.Add(Play_Tex_D);
+			logic_uScriptAct_Destroy_Target_6 = tempList.ToArray();
 			logic_uScriptAct_Destroy_WaitOneTick_6 = logic_uScriptAct_Destroy_uScriptAct_Destroy_6.WaitOneTick();
 			if ( logic_uScriptAct_Destroy_WaitOneTick_6 )
 			{
@@ -883,13 +881,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet0_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_L_previous != Logo_L) || (false == m_RegisteredForEvents))
 			{
 					Logo_L_previous = Logo_L;
 			}
-			ctTarGet0_list.Add(Logo_L);
-			logic_uScriptAct_PlayAnimation_Target_19 = ctTarGet0_list.ToArray();
+			tempList.Add(Logo_L);
+			logic_uScriptAct_PlayAnimation_Target_19 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_19 = local_18_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19.In(logic_uScriptAct_PlayAnimation_Target_19, logic_uScriptAct_PlayAnimation_Animation_19, logic_uScriptAct_PlayAnimation_SpeedFactor_19, logic_uScriptAct_PlayAnimation_AnimWrapMode_19, logic_uScriptAct_PlayAnimation_StopOtherAnimations_19);
 			bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19.Out;
@@ -924,13 +922,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet1_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_R_previous != Logo_R) || (false == m_RegisteredForEvents))
 			{
 					Logo_R_previous = Logo_R;
 			}
-			ctTarGet1_list.Add(Logo_R);
-			logic_uScriptAct_PlayAnimation_Target_21 = ctTarGet1_list.ToArray();
+			tempList.Add(Logo_R);
+			logic_uScriptAct_PlayAnimation_Target_21 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_21 = local_22_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.In(logic_uScriptAct_PlayAnimation_Target_21, logic_uScriptAct_PlayAnimation_Animation_21, logic_uScriptAct_PlayAnimation_SpeedFactor_21, logic_uScriptAct_PlayAnimation_AnimWrapMode_21, logic_uScriptAct_PlayAnimation_StopOtherAnimations_21);
 			bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.Out;
@@ -971,13 +969,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet2_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_V_previous != Logo_V) || (false == m_RegisteredForEvents))
 			{
 					Logo_V_previous = Logo_V;
 			}
-			ctTarGet2_list.Add(Logo_V);
-			logic_uScriptAct_PlayAnimation_Target_24 = ctTarGet2_list.ToArray();
+			tempList.Add(Logo_V);
+			logic_uScriptAct_PlayAnimation_Target_24 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_24 = local_25_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24.In(logic_uScriptAct_PlayAnimation_Target_24, logic_uScriptAct_PlayAnimation_Animation_24, logic_uScriptAct_PlayAnimation_SpeedFactor_24, logic_uScriptAct_PlayAnimation_AnimWrapMode_24, logic_uScriptAct_PlayAnimation_StopOtherAnimations_24);
 		} else {
@@ -1058,13 +1056,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet3_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_L_previous != Logo_L) || (false == m_RegisteredForEvents))
 			{
 					Logo_L_previous = Logo_L;
 			}
-			ctTarGet3_list.Add(Logo_L);
-			logic_uScriptAct_PlayAnimation_Target_31 = ctTarGet3_list.ToArray();
+			tempList.Add(Logo_L);
+			logic_uScriptAct_PlayAnimation_Target_31 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_31 = local_33_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.In(logic_uScriptAct_PlayAnimation_Target_31, logic_uScriptAct_PlayAnimation_Animation_31, logic_uScriptAct_PlayAnimation_SpeedFactor_31, logic_uScriptAct_PlayAnimation_AnimWrapMode_31, logic_uScriptAct_PlayAnimation_StopOtherAnimations_31);
 			bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.Out;
@@ -1096,13 +1094,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet4_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_R_previous != Logo_R) || (false == m_RegisteredForEvents))
 			{
 					Logo_R_previous = Logo_R;
 			}
-			ctTarGet4_list.Add(Logo_R);
-			logic_uScriptAct_PlayAnimation_Target_35 = ctTarGet4_list.ToArray();
+			tempList.Add(Logo_R);
+			logic_uScriptAct_PlayAnimation_Target_35 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_35 = local_30_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35.In(logic_uScriptAct_PlayAnimation_Target_35, logic_uScriptAct_PlayAnimation_Animation_35, logic_uScriptAct_PlayAnimation_SpeedFactor_35, logic_uScriptAct_PlayAnimation_AnimWrapMode_35, logic_uScriptAct_PlayAnimation_StopOtherAnimations_35);
 			bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35.Out;
@@ -1141,13 +1139,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet5_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Logo_V_previous != Logo_V) || (false == m_RegisteredForEvents))
 			{
 					Logo_V_previous = Logo_V;
 			}
-			ctTarGet5_list.Add(Logo_V);
-			logic_uScriptAct_PlayAnimation_Target_36 = ctTarGet5_list.ToArray();
+			tempList.Add(Logo_V);
+			logic_uScriptAct_PlayAnimation_Target_36 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_36 = local_32_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36.In(logic_uScriptAct_PlayAnimation_Target_36, logic_uScriptAct_PlayAnimation_Animation_36, logic_uScriptAct_PlayAnimation_SpeedFactor_36, logic_uScriptAct_PlayAnimation_AnimWrapMode_36, logic_uScriptAct_PlayAnimation_StopOtherAnimations_36);
 		} else {
@@ -1179,13 +1177,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet6_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Result_Fon_previous != Result_Fon) || (false == m_RegisteredForEvents))
 			{
 					Result_Fon_previous = Result_Fon;
 			}
-			ctTarGet6_list.Add(Result_Fon);
-			logic_uScriptAct_PlayAnimation_Target_39 = ctTarGet6_list.ToArray();
+			tempList.Add(Result_Fon);
+			logic_uScriptAct_PlayAnimation_Target_39 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_39 = local_37_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_39.In(logic_uScriptAct_PlayAnimation_Target_39, logic_uScriptAct_PlayAnimation_Animation_39, logic_uScriptAct_PlayAnimation_SpeedFactor_39, logic_uScriptAct_PlayAnimation_AnimWrapMode_39, logic_uScriptAct_PlayAnimation_StopOtherAnimations_39);
 		} else {
@@ -1216,13 +1214,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet7_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Result_Fon_previous != Result_Fon) || (false == m_RegisteredForEvents))
 			{
 					Result_Fon_previous = Result_Fon;
 			}
-			ctTarGet7_list.Add(Result_Fon);
-			logic_uScriptAct_PlayAnimation_Target_41 = ctTarGet7_list.ToArray();
+			tempList.Add(Result_Fon);
+			logic_uScriptAct_PlayAnimation_Target_41 = tempList.ToArray();
 			logic_uScriptAct_PlayAnimation_Animation_41 = local_42_System_String;
 			logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41.In(logic_uScriptAct_PlayAnimation_Target_41, logic_uScriptAct_PlayAnimation_Animation_41, logic_uScriptAct_PlayAnimation_SpeedFactor_41, logic_uScriptAct_PlayAnimation_AnimWrapMode_41, logic_uScriptAct_PlayAnimation_StopOtherAnimations_41);
 		} else {
@@ -1254,13 +1252,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_44 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Play(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1275,13 +1273,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_44 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1296,13 +1294,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_44 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Stop(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1411,13 +1409,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_52 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.Play(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1432,13 +1430,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_52 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1453,13 +1451,13 @@ public class Finih_08 : uScriptLogic
 					return;
 				}
 			logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet8_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet8_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_52 = ctTarGet8_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.Stop(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1490,13 +1488,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet9_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet9_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_54 = ctTarGet9_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.Play(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1510,13 +1508,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet9_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet9_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_54 = ctTarGet9_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
@@ -1530,13 +1528,13 @@ public class Finih_08 : uScriptLogic
 				{
 					return;
 				}
-			System.Collections.Generic.List<UnityEngine.GameObject> ctTarGet9_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> tempList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if ((Main_CameraC_previous != Main_CameraC) || (false == m_RegisteredForEvents))
 			{
 					Main_CameraC_previous = Main_CameraC;
 			}
-			ctTarGet9_list.Add(Main_CameraC);
-			logic_uScriptAct_PlaySound_target_54 = ctTarGet9_list.ToArray();
+			tempList.Add(Main_CameraC);
+			logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
 			logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.Stop(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript Finih_08.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",uScriptDebug.Type.Warning);
