@@ -1241,7 +1241,7 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable8 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             // Refreshes the tracked reference before use, so the target list always holds the
             // current Inspector value even if it changed at runtime.
             if (Result_Fon_previous != Result_Fon  ||  !m_RegisteredForEvents)
@@ -1250,8 +1250,8 @@ public class Finih_013 : uScriptLogic
             }
             // A null Result_Fon is still added, giving a one-element array with a null entry
             // rather than an empty target list.
-            foreachVariable8.Add(Result_Fon);               
-            logic_uScriptAct_PlayAnimation_Target_2 = foreachVariable8.ToArray();
+            tempList.Add(Result_Fon);               
+            logic_uScriptAct_PlayAnimation_Target_2 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_2 = local_3_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_2.In(logic_uScriptAct_PlayAnimation_Target_2, logic_uScriptAct_PlayAnimation_Animation_2, logic_uScriptAct_PlayAnimation_SpeedFactor_2, logic_uScriptAct_PlayAnimation_AnimWrapMode_2, logic_uScriptAct_PlayAnimation_StopOtherAnimations_2);
@@ -1374,13 +1374,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable13 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Play_Tex_D_previous != Play_Tex_D  ||  !m_RegisteredForEvents)
             {
                Play_Tex_D_previous = Play_Tex_D;
             }
-            foreachVariable13.Add(Play_Tex_D);               
-            logic_uScriptAct_Destroy_Target_6 = foreachVariable13.ToArray();
+            tempList.Add(Play_Tex_D);               
+            logic_uScriptAct_Destroy_Target_6 = tempList.ToArray();
          }
          logic_uScriptAct_Destroy_uScriptAct_Destroy_6.In(logic_uScriptAct_Destroy_Target_6, logic_uScriptAct_Destroy_DelayTime_6);
          logic_uScriptAct_Destroy_WaitOneTick_6 = true;
@@ -1402,13 +1402,13 @@ public class Finih_013 : uScriptLogic
       {
 
          {
-            List<GameObject> foreachVariable14 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Play_Tex_D_previous != Play_Tex_D  ||  !m_RegisteredForEvents)
             {
                Play_Tex_D_previous = Play_Tex_D;
             }
-            foreachVariable14.Add(Play_Tex_D);               
-            logic_uScriptAct_Destroy_Target_6 = foreachVariable14.ToArray();
+            tempList.Add(Play_Tex_D);               
+            logic_uScriptAct_Destroy_Target_6 = tempList.ToArray();
          }
          logic_uScriptAct_Destroy_WaitOneTick_6 = logic_uScriptAct_Destroy_uScriptAct_Destroy_6.WaitOneTick();
          if (logic_uScriptAct_Destroy_WaitOneTick_6 == true)
@@ -1657,13 +1657,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable20 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_L_previous != Logo_L  ||  !m_RegisteredForEvents)
             {
                Logo_L_previous = Logo_L;
             }
-            foreachVariable20.Add(Logo_L);               
-            logic_uScriptAct_PlayAnimation_Target_19 = foreachVariable20.ToArray();
+            tempList.Add(Logo_L);               
+            logic_uScriptAct_PlayAnimation_Target_19 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_19 = local_18_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_19.In(logic_uScriptAct_PlayAnimation_Target_19, logic_uScriptAct_PlayAnimation_Animation_19, logic_uScriptAct_PlayAnimation_SpeedFactor_19, logic_uScriptAct_PlayAnimation_AnimWrapMode_19, logic_uScriptAct_PlayAnimation_StopOtherAnimations_19);
@@ -1705,13 +1705,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable21 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_R_previous != Logo_R  ||  !m_RegisteredForEvents)
             {
                Logo_R_previous = Logo_R;
             }
-            foreachVariable21.Add(Logo_R);               
-            logic_uScriptAct_PlayAnimation_Target_21 = foreachVariable21.ToArray();
+            tempList.Add(Logo_R);               
+            logic_uScriptAct_PlayAnimation_Target_21 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_21 = local_22_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_21.In(logic_uScriptAct_PlayAnimation_Target_21, logic_uScriptAct_PlayAnimation_Animation_21, logic_uScriptAct_PlayAnimation_SpeedFactor_21, logic_uScriptAct_PlayAnimation_AnimWrapMode_21, logic_uScriptAct_PlayAnimation_StopOtherAnimations_21);
@@ -1763,13 +1763,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable22 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_V_previous != Logo_V  ||  !m_RegisteredForEvents)
             {
                Logo_V_previous = Logo_V;
             }
-            foreachVariable22.Add(Logo_V);               
-            logic_uScriptAct_PlayAnimation_Target_24 = foreachVariable22.ToArray();
+            tempList.Add(Logo_V);               
+            logic_uScriptAct_PlayAnimation_Target_24 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_24 = local_25_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_24.In(logic_uScriptAct_PlayAnimation_Target_24, logic_uScriptAct_PlayAnimation_Animation_24, logic_uScriptAct_PlayAnimation_SpeedFactor_24, logic_uScriptAct_PlayAnimation_AnimWrapMode_24, logic_uScriptAct_PlayAnimation_StopOtherAnimations_24);
@@ -1886,13 +1886,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable24 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_L_previous != Logo_L  ||  !m_RegisteredForEvents)
             {
                Logo_L_previous = Logo_L;
             }
-            foreachVariable24.Add(Logo_L);               
-            logic_uScriptAct_PlayAnimation_Target_31 = foreachVariable24.ToArray();
+            tempList.Add(Logo_L);               
+            logic_uScriptAct_PlayAnimation_Target_31 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_31 = local_33_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_31.In(logic_uScriptAct_PlayAnimation_Target_31, logic_uScriptAct_PlayAnimation_Animation_31, logic_uScriptAct_PlayAnimation_SpeedFactor_31, logic_uScriptAct_PlayAnimation_AnimWrapMode_31, logic_uScriptAct_PlayAnimation_StopOtherAnimations_31);
@@ -1934,13 +1934,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable26 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_R_previous != Logo_R  ||  !m_RegisteredForEvents)
             {
                Logo_R_previous = Logo_R;
             }
-            foreachVariable26.Add(Logo_R);               
-            logic_uScriptAct_PlayAnimation_Target_35 = foreachVariable26.ToArray();
+            tempList.Add(Logo_R);               
+            logic_uScriptAct_PlayAnimation_Target_35 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_35 = local_30_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_35.In(logic_uScriptAct_PlayAnimation_Target_35, logic_uScriptAct_PlayAnimation_Animation_35, logic_uScriptAct_PlayAnimation_SpeedFactor_35, logic_uScriptAct_PlayAnimation_AnimWrapMode_35, logic_uScriptAct_PlayAnimation_StopOtherAnimations_35);
@@ -1987,13 +1987,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable27 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Logo_V_previous != Logo_V  ||  !m_RegisteredForEvents)
             {
                Logo_V_previous = Logo_V;
             }
-            foreachVariable27.Add(Logo_V);               
-            logic_uScriptAct_PlayAnimation_Target_36 = foreachVariable27.ToArray();
+            tempList.Add(Logo_V);               
+            logic_uScriptAct_PlayAnimation_Target_36 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_36 = local_32_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_36.In(logic_uScriptAct_PlayAnimation_Target_36, logic_uScriptAct_PlayAnimation_Animation_36, logic_uScriptAct_PlayAnimation_SpeedFactor_36, logic_uScriptAct_PlayAnimation_AnimWrapMode_36, logic_uScriptAct_PlayAnimation_StopOtherAnimations_36);
@@ -2040,13 +2040,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable29 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Result_Fon_previous != Result_Fon  ||  !m_RegisteredForEvents)
             {
                Result_Fon_previous = Result_Fon;
             }
-            foreachVariable29.Add(Result_Fon);               
-            logic_uScriptAct_PlayAnimation_Target_39 = foreachVariable29.ToArray();
+            tempList.Add(Result_Fon);               
+            logic_uScriptAct_PlayAnimation_Target_39 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_39 = local_37_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_39.In(logic_uScriptAct_PlayAnimation_Target_39, logic_uScriptAct_PlayAnimation_Animation_39, logic_uScriptAct_PlayAnimation_SpeedFactor_39, logic_uScriptAct_PlayAnimation_AnimWrapMode_39, logic_uScriptAct_PlayAnimation_StopOtherAnimations_39);
@@ -2090,13 +2090,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable31 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Result_Fon_previous != Result_Fon  ||  !m_RegisteredForEvents)
             {
                Result_Fon_previous = Result_Fon;
             }
-            foreachVariable31.Add(Result_Fon);               
-            logic_uScriptAct_PlayAnimation_Target_41 = foreachVariable31.ToArray();
+            tempList.Add(Result_Fon);               
+            logic_uScriptAct_PlayAnimation_Target_41 = tempList.ToArray();
          }
          logic_uScriptAct_PlayAnimation_Animation_41 = local_42_System_String;
          logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_41.In(logic_uScriptAct_PlayAnimation_Target_41, logic_uScriptAct_PlayAnimation_Animation_41, logic_uScriptAct_PlayAnimation_SpeedFactor_41, logic_uScriptAct_PlayAnimation_AnimWrapMode_41, logic_uScriptAct_PlayAnimation_StopOtherAnimations_41);
@@ -2139,13 +2139,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
          {
-            List<GameObject> foreachVariable36 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable36.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_44 = foreachVariable36.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Play(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
       }
@@ -2169,13 +2169,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
          {
-            List<GameObject> foreachVariable36 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable36.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_44 = foreachVariable36.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
       }
@@ -2196,13 +2196,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_44 = KnopkaK;
          {
-            List<GameObject> foreachVariable36 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable36.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_44 = foreachVariable36.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_44 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Stop(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
       }
@@ -2331,13 +2331,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
          {
-            List<GameObject> foreachVariable51 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable51.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_52 = foreachVariable51.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.Play(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
       }
@@ -2358,13 +2358,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
          {
-            List<GameObject> foreachVariable51 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable51.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_52 = foreachVariable51.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
       }
@@ -2385,13 +2385,13 @@ public class Finih_013 : uScriptLogic
 
          logic_uScriptAct_PlaySound_audioClip_52 = FF_2FX134722;
          {
-            List<GameObject> foreachVariable51 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable51.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_52 = foreachVariable51.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_52 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_52.Stop(logic_uScriptAct_PlaySound_audioClip_52, logic_uScriptAct_PlaySound_target_52, logic_uScriptAct_PlaySound_volume_52, logic_uScriptAct_PlaySound_loop_52);
       }
@@ -2432,13 +2432,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable56 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable56.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_54 = foreachVariable56.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.Play(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
       }
@@ -2458,13 +2458,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable56 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable56.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_54 = foreachVariable56.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
       }
@@ -2484,13 +2484,13 @@ public class Finih_013 : uScriptLogic
          }
 
          {
-            List<GameObject> foreachVariable56 = new List<GameObject>();
+            List<GameObject> tempList = new List<GameObject>();
             if (Main_CameraC_previous != Main_CameraC  ||  !m_RegisteredForEvents)
             {
                Main_CameraC_previous = Main_CameraC;
             }
-            foreachVariable56.Add(Main_CameraC);               
-            logic_uScriptAct_PlaySound_target_54 = foreachVariable56.ToArray();
+            tempList.Add(Main_CameraC);               
+            logic_uScriptAct_PlaySound_target_54 = tempList.ToArray();
          }
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_54.Stop(logic_uScriptAct_PlaySound_audioClip_54, logic_uScriptAct_PlaySound_target_54, logic_uScriptAct_PlaySound_volume_54, logic_uScriptAct_PlaySound_loop_54);
       }
