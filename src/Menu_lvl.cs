@@ -1745,9 +1745,9 @@ public class Menu_lvl : uScriptLogic
          {
             // The click sound plays on the object found as "Main Camera". If it was not found, the
             // one target in this array is null.
-            List<GameObject> transformList44 = new List<GameObject>();
-            transformList44.Add(Main_CameraC);
-            logic_uScriptAct_PlaySound_target_44 = transformList44.ToArray();
+            List<GameObject> properties = new List<GameObject>();
+            properties.Add(Main_CameraC);
+            logic_uScriptAct_PlaySound_target_44 = properties.ToArray();
          }
 
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Play(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
@@ -1773,9 +1773,9 @@ public class Menu_lvl : uScriptLogic
             Main_CameraC_previous = Main_CameraC;
          }
          {
-            List<GameObject> transformList44 = new List<GameObject>();
-            transformList44.Add(Main_CameraC);
-            logic_uScriptAct_PlaySound_target_44 = transformList44.ToArray();
+            List<GameObject> properties = new List<GameObject>();
+            properties.Add(Main_CameraC);
+            logic_uScriptAct_PlaySound_target_44 = properties.ToArray();
          }
 
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
@@ -1801,9 +1801,9 @@ public class Menu_lvl : uScriptLogic
             Main_CameraC_previous = Main_CameraC;
          }
          {
-            List<GameObject> transformList44 = new List<GameObject>();
-            transformList44.Add(Main_CameraC);
-            logic_uScriptAct_PlaySound_target_44 = transformList44.ToArray();
+            List<GameObject> properties = new List<GameObject>();
+            properties.Add(Main_CameraC);
+            logic_uScriptAct_PlaySound_target_44 = properties.ToArray();
          }
 
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_44.Stop(logic_uScriptAct_PlaySound_audioClip_44, logic_uScriptAct_PlaySound_target_44, logic_uScriptAct_PlaySound_volume_44, logic_uScriptAct_PlaySound_loop_44);
