@@ -1195,9 +1195,6 @@ public class Finih_011 : uScriptLogic
          logic_uScriptAct_Delay_uScriptAct_Delay_5.In(logic_uScriptAct_Delay_Duration_5, logic_uScriptAct_Delay_SingleFrame_5);
          // Sets the polling flag, so Update keeps calling DrivenDelay until the delay ends.
          logic_uScriptAct_Delay_DrivenDelay_5 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_5.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_5.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_5.Immediate == true )
          {
             Relay_In_10();
@@ -1227,9 +1224,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_5.Stop(logic_uScriptAct_Delay_Duration_5, logic_uScriptAct_Delay_SingleFrame_5);
          logic_uScriptAct_Delay_DrivenDelay_5 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_5.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_5.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_5.Immediate == true )
          {
             Relay_In_10();
@@ -1355,8 +1349,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptCon_CompareInt_A_9 = local_11_System_Int32;
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9.In(logic_uScriptCon_CompareInt_A_9, logic_uScriptCon_CompareInt_B_9);
-         bool test = false;
-         test |= logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9.EqualTo;
          if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_9.EqualTo == true )
          {
             Relay_In_8();
@@ -2082,8 +2074,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptCon_CompareBool_Bool_47 = local_48_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47.In(logic_uScriptCon_CompareBool_Bool_47);
-         bool test = false;
-         test |= logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47.False;
          if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_47.False == true )
          {
             // Starts the result panel animation for "next". Its Finished event drives the logo
@@ -2113,8 +2103,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptCon_CompareBool_Bool_49 = local_48_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.In(logic_uScriptCon_CompareBool_Bool_49);
-         bool test = false;
-         test |= logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.False;
          if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.False == true )
          {
             // Starts the result panel animation for "reload". Its Finished event leads to the logo
@@ -2321,9 +2309,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_56.In(logic_uScriptAct_Delay_Duration_56, logic_uScriptAct_Delay_SingleFrame_56);
          logic_uScriptAct_Delay_DrivenDelay_56 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_56.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_56.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_56.Immediate == true )
          {
             Relay_Play_54();
@@ -2349,9 +2334,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_56.Stop(logic_uScriptAct_Delay_Duration_56, logic_uScriptAct_Delay_SingleFrame_56);
          logic_uScriptAct_Delay_DrivenDelay_56 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_56.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_56.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_56.Immediate == true )
          {
             Relay_Play_54();
@@ -2407,9 +2389,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_57.In(logic_uScriptAct_Delay_Duration_57, logic_uScriptAct_Delay_SingleFrame_57);
          logic_uScriptAct_Delay_DrivenDelay_57 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_57.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_57.Immediate == true )
          {
             Relay_Play_54();
@@ -2435,9 +2414,6 @@ public class Finih_011 : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_57.Stop(logic_uScriptAct_Delay_Duration_57, logic_uScriptAct_Delay_SingleFrame_57);
          logic_uScriptAct_Delay_DrivenDelay_57 = true;
-         bool test = true;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_57.Immediate;
-         test |= logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay;
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_57.Immediate == true )
          {
             Relay_Play_54();
