@@ -811,10 +811,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "dda87c93-d04d-41ad-93a0-b90e41c67d6a";
-				const string name = "Set Texture";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_1);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("dda87c93-d04d-41ad-93a0-b90e41c67d6a", "Set Texture", new ContinueExecution(Relay_In_1))) { return; }
 			}
 			// Set Texture uScriptAct_SetMainTexture
 			logic_uScriptAct_SetMainTexture_material_1 = Menu_01M;
@@ -830,40 +827,28 @@ public class V_Lvles : uScriptLogic
 	private void Relay_OnEnter_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnEnter_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnEnter_3))) { return; }
 		}
 	}
 
 	private void Relay_OnOver_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnOver_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnOver_3))) { return; }
 		}
 	}
 
 	private void Relay_OnExit_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnExit_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnExit_3))) { return; }
 		}
 	}
 
 	private void Relay_OnDown_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnDown_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnDown_3))) { return; }
 		}
 		// Only the press goes on into the graph. Enter, over, exit, up and drag stop after their
 		// breakpoint check.
@@ -873,20 +858,14 @@ public class V_Lvles : uScriptLogic
 	private void Relay_OnUp_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnUp_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnUp_3))) { return; }
 		}
 	}
 
 	private void Relay_OnDrag_3()
 	{
 		{
-			const string id = "0682f075-ca64-4b60-b2de-46d95e684ef7";
-			const string name = "Mouse Cursor Events";
-			ContinueExecution methodToCall = new ContinueExecution(Relay_OnDrag_3);
-			if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+			if ( CheckDebugBreak("0682f075-ca64-4b60-b2de-46d95e684ef7", "Mouse Cursor Events", new ContinueExecution(Relay_OnDrag_3))) { return; }
 		}
 	}
 
@@ -898,10 +877,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "24fb7be2-5a39-4cb2-89bd-7cfef5a7e4ae";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_5);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("24fb7be2-5a39-4cb2-89bd-7cfef5a7e4ae", "Play Animation", new ContinueExecution(Relay_Finished_5))) { return; }
 			}
 		}
 		else
@@ -919,10 +895,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "24fb7be2-5a39-4cb2-89bd-7cfef5a7e4ae";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_5);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("24fb7be2-5a39-4cb2-89bd-7cfef5a7e4ae", "Play Animation", new ContinueExecution(Relay_In_5))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -955,10 +928,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "1ce47c3b-e052-4475-a0fa-4e5a3b290f98";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_7);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("1ce47c3b-e052-4475-a0fa-4e5a3b290f98", "Play Animation", new ContinueExecution(Relay_Finished_7))) { return; }
 			}
 		}
 		else
@@ -975,10 +945,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "1ce47c3b-e052-4475-a0fa-4e5a3b290f98";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_7);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("1ce47c3b-e052-4475-a0fa-4e5a3b290f98", "Play Animation", new ContinueExecution(Relay_In_7))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1011,10 +978,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "c3d78e23-70ec-4fa0-a504-382e62f5e315";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_8);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("c3d78e23-70ec-4fa0-a504-382e62f5e315", "Delay", new ContinueExecution(Relay_In_8))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_8.In(logic_uScriptAct_Delay_Duration_8, logic_uScriptAct_Delay_SingleFrame_8);
 			logic_uScriptAct_Delay_DrivenDelay_8 = true;
@@ -1035,10 +999,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "c3d78e23-70ec-4fa0-a504-382e62f5e315";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_8);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("c3d78e23-70ec-4fa0-a504-382e62f5e315", "Delay", new ContinueExecution(Relay_Stop_8))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_8.Stop(logic_uScriptAct_Delay_Duration_8, logic_uScriptAct_Delay_SingleFrame_8);
 			logic_uScriptAct_Delay_DrivenDelay_8 = true;
@@ -1079,10 +1040,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "054c484f-f461-4484-8ae9-476ca4ed157f";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_10);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("054c484f-f461-4484-8ae9-476ca4ed157f", "Play Animation", new ContinueExecution(Relay_Finished_10))) { return; }
 			}
 			// Runs before Relay_In_25, so Menu_01M already carries Menu_01T when the logo
 			// animations begin.
@@ -1104,10 +1062,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "054c484f-f461-4484-8ae9-476ca4ed157f";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_10);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("054c484f-f461-4484-8ae9-476ca4ed157f", "Play Animation", new ContinueExecution(Relay_In_10))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1139,10 +1094,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "9aa0f74a-c7ae-4474-9ac5-0baa8e2ad017";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_14);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("9aa0f74a-c7ae-4474-9ac5-0baa8e2ad017", "Delay", new ContinueExecution(Relay_In_14))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_14.In(logic_uScriptAct_Delay_Duration_14, logic_uScriptAct_Delay_SingleFrame_14);
 			logic_uScriptAct_Delay_DrivenDelay_14 = true;
@@ -1161,10 +1113,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "9aa0f74a-c7ae-4474-9ac5-0baa8e2ad017";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_14);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("9aa0f74a-c7ae-4474-9ac5-0baa8e2ad017", "Delay", new ContinueExecution(Relay_Stop_14))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_14.Stop(logic_uScriptAct_Delay_Duration_14, logic_uScriptAct_Delay_SingleFrame_14);
 			logic_uScriptAct_Delay_DrivenDelay_14 = true;
@@ -1201,10 +1150,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "afb02b2d-fd10-4120-a531-017d2eb9959f";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_15);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("afb02b2d-fd10-4120-a531-017d2eb9959f", "Delay", new ContinueExecution(Relay_In_15))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_15.In(logic_uScriptAct_Delay_Duration_15, logic_uScriptAct_Delay_SingleFrame_15);
 			// Set after In so that the next normal Update begins polling this delay.
@@ -1224,10 +1170,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "afb02b2d-fd10-4120-a531-017d2eb9959f";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_15);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("afb02b2d-fd10-4120-a531-017d2eb9959f", "Delay", new ContinueExecution(Relay_Stop_15))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_15.Stop(logic_uScriptAct_Delay_Duration_15, logic_uScriptAct_Delay_SingleFrame_15);
 			logic_uScriptAct_Delay_DrivenDelay_15 = true;
@@ -1260,10 +1203,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "eb2d142e-f500-4ecb-9612-848cfaf9f1ab";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_18);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("eb2d142e-f500-4ecb-9612-848cfaf9f1ab", "Play Animation", new ContinueExecution(Relay_Finished_18))) { return; }
 			}
 		}
 		else
@@ -1281,10 +1221,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "eb2d142e-f500-4ecb-9612-848cfaf9f1ab";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_18);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("eb2d142e-f500-4ecb-9612-848cfaf9f1ab", "Play Animation", new ContinueExecution(Relay_In_18))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1323,10 +1260,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "cfb73d9e-b020-45b1-b15b-7f8f660a4074";
-				const string name = "Compare Bool";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_20);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("cfb73d9e-b020-45b1-b15b-7f8f660a4074", "Compare Bool", new ContinueExecution(Relay_In_20))) { return; }
 			}
 			// Compare Bool uScriptCon_CompareBool
 			logic_uScriptCon_CompareBool_Bool_20 = local_22_System_Boolean;
@@ -1346,10 +1280,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "087e4ef8-2fb1-408d-a7f9-bb02b2726fee";
-				const string name = "Invert Bool";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_21);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("087e4ef8-2fb1-408d-a7f9-bb02b2726fee", "Invert Bool", new ContinueExecution(Relay_In_21))) { return; }
 			}
 			// Invert Bool uScriptAct_InvertBool
 			logic_uScriptAct_InvertBool_Target_21 = local_22_System_Boolean;
@@ -1377,10 +1308,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "94c76b72-1d88-4bec-9730-7c38a0aa216a";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_23);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("94c76b72-1d88-4bec-9730-7c38a0aa216a", "Play Animation", new ContinueExecution(Relay_Finished_23))) { return; }
 			}
 		}
 		else
@@ -1394,10 +1322,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "94c76b72-1d88-4bec-9730-7c38a0aa216a";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_23);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("94c76b72-1d88-4bec-9730-7c38a0aa216a", "Play Animation", new ContinueExecution(Relay_In_23))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1427,10 +1352,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "a3b950c3-8adc-40ea-b55e-d10d22241329";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_25);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("a3b950c3-8adc-40ea-b55e-d10d22241329", "Play Animation", new ContinueExecution(Relay_Finished_25))) { return; }
 			}
 		}
 		else
@@ -1448,10 +1370,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "a3b950c3-8adc-40ea-b55e-d10d22241329";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_25);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("a3b950c3-8adc-40ea-b55e-d10d22241329", "Play Animation", new ContinueExecution(Relay_In_25))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1484,10 +1403,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "3deb2b2c-ad61-4dac-b589-a1152a722e1c";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_27);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("3deb2b2c-ad61-4dac-b589-a1152a722e1c", "Play Animation", new ContinueExecution(Relay_Finished_27))) { return; }
 			}
 			Relay_In_39();
 		}
@@ -1506,10 +1422,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "3deb2b2c-ad61-4dac-b589-a1152a722e1c";
-				const string name = "Play Animation";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_27);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("3deb2b2c-ad61-4dac-b589-a1152a722e1c", "Play Animation", new ContinueExecution(Relay_In_27))) { return; }
 			}
 			// Play Animation uScriptAct_PlayAnimation
 			{
@@ -1537,10 +1450,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "633a2977-6a32-4121-8a01-5b61f6339914";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_32);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("633a2977-6a32-4121-8a01-5b61f6339914", "Play Sound", new ContinueExecution(Relay_Finished_32))) { return; }
 			}
 		}
 		else
@@ -1558,10 +1468,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "633a2977-6a32-4121-8a01-5b61f6339914";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Play_32);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("633a2977-6a32-4121-8a01-5b61f6339914", "Play Sound", new ContinueExecution(Relay_Play_32))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			logic_uScriptAct_PlaySound_audioClip_32 = KnopkaK;
@@ -1589,10 +1496,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "633a2977-6a32-4121-8a01-5b61f6339914";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_UpdateVolume_32);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("633a2977-6a32-4121-8a01-5b61f6339914", "Play Sound", new ContinueExecution(Relay_UpdateVolume_32))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			logic_uScriptAct_PlaySound_audioClip_32 = KnopkaK;
@@ -1619,10 +1523,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "633a2977-6a32-4121-8a01-5b61f6339914";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_32);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("633a2977-6a32-4121-8a01-5b61f6339914", "Play Sound", new ContinueExecution(Relay_Stop_32))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			logic_uScriptAct_PlaySound_audioClip_32 = KnopkaK;
@@ -1650,10 +1551,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "c4fe5853-f584-4334-9ba2-9a28e08fa0a7";
-				const string name = "Load Level";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Loaded_35);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("c4fe5853-f584-4334-9ba2-9a28e08fa0a7", "Load Level", new ContinueExecution(Relay_Loaded_35))) { return; }
 			}
 		}
 		else
@@ -1671,10 +1569,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "c4fe5853-f584-4334-9ba2-9a28e08fa0a7";
-				const string name = "Load Level";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_35);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("c4fe5853-f584-4334-9ba2-9a28e08fa0a7", "Load Level", new ContinueExecution(Relay_In_35))) { return; }
 			}
 			logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_35.In(logic_uScriptAct_LoadLevel_name_35, logic_uScriptAct_LoadLevel_destroyOtherObjects_35, logic_uScriptAct_LoadLevel_blockUntilLoaded_35);
 			return;
@@ -1690,10 +1585,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "77ae2a3f-3310-489a-ba6c-eff6448ad03c";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Finished_36);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("77ae2a3f-3310-489a-ba6c-eff6448ad03c", "Play Sound", new ContinueExecution(Relay_Finished_36))) { return; }
 			}
 		}
 		else
@@ -1711,10 +1603,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "77ae2a3f-3310-489a-ba6c-eff6448ad03c";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Play_36);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("77ae2a3f-3310-489a-ba6c-eff6448ad03c", "Play Sound", new ContinueExecution(Relay_Play_36))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			{
@@ -1741,10 +1630,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "77ae2a3f-3310-489a-ba6c-eff6448ad03c";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_UpdateVolume_36);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("77ae2a3f-3310-489a-ba6c-eff6448ad03c", "Play Sound", new ContinueExecution(Relay_UpdateVolume_36))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			{
@@ -1770,10 +1656,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "77ae2a3f-3310-489a-ba6c-eff6448ad03c";
-				const string name = "Play Sound";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_36);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("77ae2a3f-3310-489a-ba6c-eff6448ad03c", "Play Sound", new ContinueExecution(Relay_Stop_36))) { return; }
 			}
 			// Play Sound uScriptAct_PlaySound
 			{
@@ -1805,10 +1688,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "23392af5-cc82-46c1-8682-14b55df0514a";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_In_39);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("23392af5-cc82-46c1-8682-14b55df0514a", "Delay", new ContinueExecution(Relay_In_39))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_39.In(logic_uScriptAct_Delay_Duration_39, logic_uScriptAct_Delay_SingleFrame_39);
 			logic_uScriptAct_Delay_DrivenDelay_39 = true;
@@ -1831,10 +1711,7 @@ public class V_Lvles : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			{
-				const string id = "23392af5-cc82-46c1-8682-14b55df0514a";
-				const string name = "Delay";
-				ContinueExecution methodToCall = new ContinueExecution(Relay_Stop_39);
-				if ( CheckDebugBreak(id, name, methodToCall)) { return; }
+				if ( CheckDebugBreak("23392af5-cc82-46c1-8682-14b55df0514a", "Delay", new ContinueExecution(Relay_Stop_39))) { return; }
 			}
 			logic_uScriptAct_Delay_uScriptAct_Delay_39.Stop(logic_uScriptAct_Delay_Duration_39, logic_uScriptAct_Delay_SingleFrame_39);
 			logic_uScriptAct_Delay_DrivenDelay_39 = true;
