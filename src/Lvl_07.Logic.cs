@@ -2281,7 +2281,7 @@ public class Lvl_07 : uScriptLogic
                 Debug.Break();
                 // The relay that hit the breakpoint is stored so Update can call it again after
                 // the editor un-pauses.
-                m_ContinueExecution = method.Invoke;
+                m_ContinueExecution = new ContinueExecution(method);
                 m_Breakpoint = true;
                 return true;
             }

@@ -3062,7 +3062,7 @@ uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d283a014-ced4-4f0
                 UpdateEditorValues();
                 UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time.ToString());
                 UnityEngine.Debug.Break(); 
-                m_ContinueExecution = new ContinueExecution(method.Invoke);
+                m_ContinueExecution = new ContinueExecution(method);
                 m_Breakpoint = true;
                 return true;
             }
