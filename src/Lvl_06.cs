@@ -270,8 +270,8 @@ public class Lvl_06 : uScriptLogic
       System.Boolean logic_uScriptAct_SetMainTexture_Out_64 = true;
       uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_66 = new uScriptAct_GetPreferenceKeyInt( );
       /// <summary>
-      /// Preference key holding the unlocked-level count. The click path at line 283 must use the
-      /// same key, or the artwork and the click gate will disagree.
+      /// Preference key holding the unlocked-level count. The click path's key (KeyName_79) must be
+      /// the same, or the artwork and the click gate will disagree.
       /// </summary>
       System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_66 = "Lvl_int";
       System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_66 = true;
